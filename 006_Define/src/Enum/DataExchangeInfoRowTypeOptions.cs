@@ -1,0 +1,12 @@
+namespace Define.Enum
+{
+   /// <summary>
+   /// Read is the default zero value, so an uninitialised row counts as Read.
+   /// </summary>
+   public enum DataExchangeInfoRowTypeOptions
+    {
+        Read,
+
+        Write,
+    }
+}

@@ -1,0 +1,19 @@
+using Define.Packet;
+using Utility.Extension;
+using Define.Enum;
+using Define.Varaible.BaseStruct;
+using Utility;
+using Define;
+
+
+namespace Define.Protocol.HWCONFIG
+{
+    /// <summary>
+    /// Inclusive bounds; only Min.Value and Max.Value are compared when checking an address.
+    /// </summary>
+    public class AddressInterval
+    {
+        public AddressInfo Min { get; set; }
+        public AddressInfo Max { get; set; }
+    }
+}
