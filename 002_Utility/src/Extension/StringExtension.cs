@@ -365,7 +365,7 @@ namespace Utility.Extension
         /// </summary>
         /// <param name="ipAddress"></param>
         /// <returns></returns>
-        private static string IpUintToStr(UInt32 ipAddress)
+        internal static string IpUintToStr(UInt32 ipAddress)
         {
             return IpByteToStr(BitConverter.GetBytes(ipAddress), 0);
         }

@@ -1,8 +1,6 @@
 using System;
-using Define.Packet;
 using Utility.Extension;
 using Define.Enum;
-using Define.Varaible.BaseStruct;
 using Utility;
 using Define;
 

@@ -1,7 +1,5 @@
-using Define.Packet;
 using Utility.Extension;
 using Define.Enum;
-using Define.Varaible.BaseStruct;
 using Utility;
 using Define;
 

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
-using Define.Packet;
 using Utility.Extension;
 using System.Collections.Generic;
 using System.Linq;
 using Define.Enum;
-using Define.Varaible.BaseStruct;
 using Utility;
 using System.Linq;
 using Define;
