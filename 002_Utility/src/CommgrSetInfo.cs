@@ -26,6 +26,7 @@ namespace Utility
             USB_VIRTUAL_COM = 2,
             [System.ComponentModel.Description("Ethernet")]
             ETHERNET = 3,
+            PCI = 4,
             [System.ComponentModel.Description("DirectLink (USB)")]
             DIRECTLINK_USB = 5,
             [System.ComponentModel.Description("DirectLink (Ethernet)")]

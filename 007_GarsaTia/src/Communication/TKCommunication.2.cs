@@ -125,7 +125,7 @@ namespace GarsaTia.Communication
 
             // The bridge envelope is stripped first; ComLib.Data then holds the Modbus frame that
             // TK.Unpack parses.
-            if (!ComLib.Unpack(packet))
+            if (!ComLib.Unpack(packet, packet.Length))
             {
                 XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[182] + ": " + ComLib.GetLastError(), "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;

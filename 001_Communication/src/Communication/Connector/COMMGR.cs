@@ -90,7 +90,7 @@ namespace Communication.Connector
                 res.DestinationIP = "COM" + comPortNumber.ToString();
             }
 
-            CommgrSetInfo.GetDriverNameByDriverId(DriverID, out res.DriverName);
+            CommgrSetInfo.GetDriverNameByDriverId(DriverID, ref res.DriverName);
             
             res.Time = DateTime.Now;
             res.Data = tmp;
@@ -333,7 +333,7 @@ namespace Communication.Connector
             }
         }
 
-        private string GetLastError()
+        public string GetLastError()
         {
             return LastErrorMsg;
         }
@@ -347,7 +347,7 @@ namespace Communication.Connector
         /// Frame layout, all fields big-endian: function(2) driver(2) address(4) port(2) then
         /// payload, so a 4-byte payload gives a 14-byte frame.
         /// </summary>
-        private byte[] Pack(byte[] DataArray, int DataLen)
+        public byte[] Pack(byte[] DataArray, int DataLen)
         {
             if (DataArray == null)
             {
@@ -379,7 +379,7 @@ namespace Communication.Connector
         /// Returns true for function 256 (data) or 257 (no data); any other code maps the exception
         /// code to LastErrorMsg and returns false.
         /// </summary>
-        private bool Unpack(byte[] DataArray, int DataLen)
+        public bool Unpack(byte[] DataArray, int DataLen)
         {
             LastErrorMsg = string.Empty;
 

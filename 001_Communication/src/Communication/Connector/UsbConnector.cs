@@ -65,7 +65,7 @@ namespace Communication.Connector
             }
             catch (Exception e)
             {
-                Log.Write(Level.Warning, e.Message);
+                Log.Write(Level.Warn, e.Message);
                 this.isConnected = false;
                 this.hUSB = IntPtr.Zero;
                 throw;

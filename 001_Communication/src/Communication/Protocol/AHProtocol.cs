@@ -41,4 +41,50 @@ namespace Communication.Protocol
         Run = 1,
         Stop = 2,
     }
+
+    /// <summary>
+    /// Function codes of the AH frame; each value is the number in the name of its Set42xx setter.
+    /// </summary>
+    public enum AHProtocolFrame : ushort
+    {
+        PG_PROGRAM = 0x4211,
+        PG_ACTIVE = 0x4212,
+        PG_WRITE = 0x4221,
+        PG_READ = 0x4222,
+        PG_SET_STATUS = 0x4224,
+        PG_RESERVE = 0x4228,
+        PG_DIAGNOSTIC = 0x4229,
+        PG_CLRDIAG = 0x422A,
+        PG_FUNCBLOCKOPER = 0x4252,
+        PG_DATACOLLECT_SETTING = 0x4253,
+        PG_DATACOLLECT_GET = 0x4254,
+        PG_NETWORKMANAGER = 0x4255,
+        PG_SET_IO_TABLE = 0x4257,
+        PG_CONFIGURATION = 0x4258,
+    }
+
+    /// <summary>
+    /// Area codes of the I/O table write (0x4257) and configuration read (0x4258) frames.
+    /// </summary>
+    public enum AreaCodeMasterFule : ushort
+    {
+        AreaCode00 = 0x0000,
+        AreaCode01 = 0x0001,
+        AreaCode02 = 0x0002,
+        AreaCode03 = 0x0003,
+        AreaCode04 = 0x0004,
+        AreaCode05 = 0x0005,
+        AreaCode06 = 0x0006,
+        AreaCode10 = 0x0010,
+        AreaCode12 = 0x0012,
+    }
+
+    /// <summary>
+    /// Action types of the clear/reserve frame (0x4228): Set4228FuncParams0000 clears, Set4228FuncParams0001 reserves.
+    /// </summary>
+    public enum ClearAndResveFuncCode : ushort
+    {
+        CLEAR = 0x0000,
+        RESERVE = 0x0001,
+    }
 }

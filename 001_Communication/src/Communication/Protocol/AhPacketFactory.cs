@@ -1700,7 +1700,7 @@ namespace Communication.Protocol
                         // these bytes exist. AHExceptionCode turns the code into the message
                         // returned by GetLastError.
                         ResponseBlock.ExceptCode = System.BitConverter.ToUInt16(DataArray, 3).ReverseBytes();
-                        AHExceptionCode exceptionCode = new AHExceptionCode();
+                        AS.AsExceptionCode exceptionCode = new AS.AsExceptionCode();
                         _lastErrorMsg = exceptionCode.GetExceptionCodeMsg(ResponseBlock.ExceptCode);
                         return false;
                     }
