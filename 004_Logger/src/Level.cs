@@ -10,5 +10,6 @@ namespace Logger
         Info,
         Warn,
         Error,
+        Fatal
     }
 }
