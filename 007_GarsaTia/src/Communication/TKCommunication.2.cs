@@ -6,7 +6,6 @@ using System.Globalization;
 using GarsaTia.TK;
 using GarsaTia.TK.Utility;
 using Delta.Communication.Protocol;
-using DevExpress.Data.Filtering;
 
 using Com = GarsaTia.TK;
 using DevExpress.Utils;

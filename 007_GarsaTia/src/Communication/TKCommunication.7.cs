@@ -4,7 +4,6 @@ using System.IO;
 using GarsaTia.TK;
 using Delta.Communication.Protocol;
 using System.Windows.Forms;
-using DevExpress.Data.Mask;
 
 namespace GarsaTia.Communication
 {

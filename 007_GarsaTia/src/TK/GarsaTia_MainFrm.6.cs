@@ -5,7 +5,6 @@ using System.Drawing.Imaging;
 using Infralution.Localization;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Utils;
 using System.Xml.Serialization;
 using Delta.General;

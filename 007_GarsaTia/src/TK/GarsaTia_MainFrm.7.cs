@@ -6,7 +6,6 @@ using System.IO;
 using Delta.General.Commgr;
 using Delta.General.Globalization;
 using DevExpress.XtraEditors;
-using DevExpress.LookAndFeel;
 using Resources;
 
 namespace GarsaTia.TK

@@ -1,5 +1,3 @@
-using DevExpress.TKTool;
-using DevExpress.TKTool.AddModule;
 using DevExpress.XtraEditors;
 using Infralution.Localization;
 using ProjectManagement;
@@ -17,8 +15,6 @@ using System.Data;
 using System.Globalization;
 using System.Resources;
 using Delta.IO;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using GarsaTia_TKTU;
 using Resx = Resource.Resx;
 

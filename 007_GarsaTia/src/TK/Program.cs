@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.IO;
-using DevExpress.Skins;
-using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using GarsaTia.TK.Utility;
 

@@ -1,5 +1,4 @@
 using Delta.IO;
-using DevExpress.Data.Helpers;
 using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;

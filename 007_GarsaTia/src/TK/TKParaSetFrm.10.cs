@@ -7,11 +7,9 @@ using System.IO.Ports;
 using System.Threading;
 
 using DevExpress.XtraEditors;
-using DevExpress.Data;
 using GarsaTia.TK.Utility;
 using System.Xml.Serialization;
 using System.Drawing;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors.Controls;
 using System.Windows.Forms.DataVisualization.Charting;
 using Resource.Resx;

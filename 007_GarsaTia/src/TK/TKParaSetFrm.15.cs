@@ -1,7 +1,6 @@
 namespace GarsaTia.TK
 {
     using Delta.IO;
-    using DevExpress.Utils.Localization;
     using DevExpress.XtraEditors;
     using System;
     using System.Globalization;

@@ -8,7 +8,6 @@ using Resources;
 using DevExpress.XtraEditors.Controls;
 using TKCommonHSMS;
 using System.Drawing.Printing;
-using DevExpress.XtraPrinting;
 
 namespace GarsaTia.TK
 {

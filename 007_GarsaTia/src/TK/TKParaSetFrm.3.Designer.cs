@@ -1,6 +1,3 @@
-using DevExpress.Data;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using System;
