@@ -63,19 +63,22 @@ namespace DevExpress.Utils
         }
 
         /// <summary>
-        /// Sets the control's colours and font from this appearance; a setting this appearance
-        /// doesn't use comes from fallback (when given), else the control's inherited default.
+        /// Sets the control's colours and font from this appearance. Without fallback, settings
+        /// this appearance doesn't use are left as they are; with one, they come from fallback, and
+        /// what neither uses goes back to the control's inherited default.
         /// </summary>
         internal void ApplyTo(Control control, AppearanceObject fallback = null)
         {
             AppearanceObject back = Options.UseBackColor || fallback == null ? this : fallback;
-            control.BackColor = back.Options.UseBackColor ? back.BackColor : Color.Empty;
+            if (back.Options.UseBackColor || fallback != null)
+                control.BackColor = back.Options.UseBackColor ? back.BackColor : Color.Empty;
             AppearanceObject fore = Options.UseForeColor || fallback == null ? this : fallback;
-            control.ForeColor = fore.Options.UseForeColor ? fore.ForeColor : Color.Empty;
+            if (fore.Options.UseForeColor || fallback != null)
+                control.ForeColor = fore.Options.UseForeColor ? fore.ForeColor : Color.Empty;
             AppearanceObject fontSource = Options.UseFont || fallback == null ? this : fallback;
-            Font ambient = control.Parent?.Font ?? Control.DefaultFont;
-            control.Font = fontSource.Options.UseFont || fontSource.fontSizeDelta != 0 || fontSource.fontStyleDelta != FontStyle.Regular
-                ? fontSource.GetFont(ambient) : null;
+            bool fontUsed = fontSource.Options.UseFont || fontSource.fontSizeDelta != 0 || fontSource.fontStyleDelta != FontStyle.Regular;
+            if (fontUsed || fallback != null)
+                control.Font = fontUsed ? fontSource.GetFont(control.Parent?.Font ?? Control.DefaultFont) : null;
         }
 
         /// <summary>

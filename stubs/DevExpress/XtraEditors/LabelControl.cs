@@ -42,7 +42,7 @@ namespace DevExpress.XtraEditors
 
         private void ApplyAppearance()
         {
-            CurrentAppearance.ApplyTo(this, pressed ? Appearance : null);
+            CurrentAppearance.ApplyTo(this, Appearance);
             Invalidate();
         }
 

@@ -19,8 +19,10 @@ namespace DevExpress.XtraEditors
                 return form.ShowDialog();
         }
 
+        /// <summary>Icon at the left, the text beside it, the buttons right-aligned below.</summary>
         private static Form CreateForm(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
+            const int margin = 12, gap = 6;
             Form form = new Form
             {
                 Text = caption,
@@ -28,28 +30,42 @@ namespace DevExpress.XtraEditors
                 StartPosition = FormStartPosition.CenterScreen,
                 MinimizeBox = false,
                 MaximizeBox = false,
-                ShowInTaskbar = false,
-                AutoSize = true,
-                AutoSizeMode = AutoSizeMode.GrowAndShrink
+                ShowInTaskbar = false
             };
-            TableLayoutPanel layout = new TableLayoutPanel { AutoSize = true, ColumnCount = 2, RowCount = 2, Padding = new Padding(12) };
+            int textLeft = margin, bottom = margin;
             Icon image = IconOf(icon);
             if (image != null)
-                layout.Controls.Add(new PictureBox { Image = image.ToBitmap(), SizeMode = PictureBoxSizeMode.AutoSize, Margin = new Padding(0, 0, 12, 0) }, 0, 0);
-            layout.Controls.Add(new Label { Text = text, AutoSize = true, MaximumSize = new Size(480, 0), Margin = new Padding(0, 0, 0, 12) }, 1, 0);
-            FlowLayoutPanel buttonRow = new FlowLayoutPanel { AutoSize = true, Anchor = AnchorStyles.Right, WrapContents = false };
-            foreach (DialogResult result in ResultsOf(buttons))
             {
-                Button button = new Button { Text = Localizer.Active.GetLocalizedString(TextOf(result)), DialogResult = result };
-                buttonRow.Controls.Add(button);
+                PictureBox picture = new PictureBox { Image = image.ToBitmap(), Location = new Point(margin, margin), Size = image.Size };
+                form.Controls.Add(picture);
+                textLeft = picture.Right + margin;
+                bottom = picture.Bottom;
+            }
+            Label label = new Label { Text = text, AutoSize = true, MaximumSize = new Size(480, 0), Location = new Point(textLeft, margin) };
+            form.Controls.Add(label);
+            Size textSize = label.PreferredSize;
+            bottom = System.Math.Max(bottom, margin + textSize.Height);
+            DialogResult[] results = ResultsOf(buttons);
+            Size buttonSize = new Size(80, 26);
+            int rowWidth = results.Length * buttonSize.Width + (results.Length - 1) * gap;
+            int width = System.Math.Max(textLeft + textSize.Width, margin + rowWidth) + margin;
+            int x = width - margin - rowWidth;
+            foreach (DialogResult result in results)
+            {
+                Button button = new Button
+                {
+                    Text = Localizer.Active.GetLocalizedString(TextOf(result)),
+                    DialogResult = result,
+                    Bounds = new Rectangle(new Point(x, bottom + margin), buttonSize)
+                };
+                form.Controls.Add(button);
+                x += buttonSize.Width + gap;
                 if (form.AcceptButton == null)
                     form.AcceptButton = button;
                 if (result == DialogResult.Cancel || buttons == MessageBoxButtons.OK)
                     form.CancelButton = button;
             }
-            layout.Controls.Add(buttonRow, 0, 1);
-            layout.SetColumnSpan(buttonRow, 2);
-            form.Controls.Add(layout);
+            form.ClientSize = new Size(width, bottom + margin + buttonSize.Height + margin);
             return form;
         }
 
