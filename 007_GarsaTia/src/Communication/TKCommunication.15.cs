@@ -35,35 +35,35 @@ namespace GarsaTia.Communication
                 // Module blocks are 4096 registers apart and this page starts 39 registers after
                 // 4100. For TUPos 3 the start is 4100 + 39 + 4096 * 3 = 16427. Thirty-two
                 // registers come back as 64 bytes.
-                RtnVal = this.Parse03Header(4100 + 39, 32, out getData, token);
+                RtnVal = this.Parse03Header(4100 + 39, 32, ref getData, token);
             }
             else if (TUPos == 1)
             {
-                RtnVal = this.Parse03Header(4100 + 39 + 4096, 32, out getData, token);
+                RtnVal = this.Parse03Header(4100 + 39 + 4096, 32, ref getData, token);
             }
             else if (TUPos == 2)
             {
-                RtnVal = this.Parse03Header(4100 + 39 + 4096 * 2, 32, out getData, token);
+                RtnVal = this.Parse03Header(4100 + 39 + 4096 * 2, 32, ref getData, token);
             }
             else if (TUPos == 3)
             {
-                RtnVal = this.Parse03Header(4100 + 39 + 4096 * 3, 32, out getData, token);
+                RtnVal = this.Parse03Header(4100 + 39 + 4096 * 3, 32, ref getData, token);
             }
             else if (TUPos == 4)
             {
-                RtnVal = this.Parse03Header(4100 + 39 + 4096 * 4, 32, out getData, token);
+                RtnVal = this.Parse03Header(4100 + 39 + 4096 * 4, 32, ref getData, token);
             }
             else if (TUPos == 5)
             {
-                RtnVal = this.Parse03Header(4100 + 39 + 4096 * 5, 32, out getData, token);
+                RtnVal = this.Parse03Header(4100 + 39 + 4096 * 5, 32, ref getData, token);
             }
             else if (TUPos == 6)
             {
-                RtnVal = this.Parse03Header(4100 + 39 + 4096 * 6, 32, out getData, token);
+                RtnVal = this.Parse03Header(4100 + 39 + 4096 * 6, 32, ref getData, token);
             }
             else if (TUPos == 7)
             {
-                RtnVal = this.Parse03Header(4100 + 39 + 4096 * 7, 32, out getData, token);
+                RtnVal = this.Parse03Header(4100 + 39 + 4096 * 7, 32, ref getData, token);
             }
 
             // Reached only after one of the branches has read. A failed read returns before any
@@ -140,7 +140,7 @@ namespace GarsaTia.Communication
                 // This page starts 7 registers after 4100 in each 4096-register block. For TUPos 1
                 // the start is 4100 + 7 + 4096 = 8203. A failed read sets the message and returns
                 // before the structure changes.
-                if (this.Parse03Header(4100 + 7, 32, out getData, token) == false)
+                if (this.Parse03Header(4100 + 7, 32, ref getData, token) == false)
                 {
                     this.LastErrorMsg = GarsaTia_MainFrm.MsgList[149];
                     return false;
@@ -148,7 +148,7 @@ namespace GarsaTia.Communication
             }
             else if (TUPos == 1)
             {
-                if (this.Parse03Header(4100 + 7 + 4096, 32, out getData, token) == false)
+                if (this.Parse03Header(4100 + 7 + 4096, 32, ref getData, token) == false)
                 {
                     this.LastErrorMsg = GarsaTia_MainFrm.MsgList[149];
                     return false;
@@ -156,7 +156,7 @@ namespace GarsaTia.Communication
             }
             else if (TUPos == 2)
             {
-                if (this.Parse03Header(4100 + 7 + 4096 * 2, 32, out getData, token) == false)
+                if (this.Parse03Header(4100 + 7 + 4096 * 2, 32, ref getData, token) == false)
                 {
                     this.LastErrorMsg = GarsaTia_MainFrm.MsgList[149];
                     return false;
@@ -164,7 +164,7 @@ namespace GarsaTia.Communication
             }
             else if (TUPos == 3)
             {
-                if (this.Parse03Header(4100 + 7 + 4096 * 3, 32, out getData, token) == false)
+                if (this.Parse03Header(4100 + 7 + 4096 * 3, 32, ref getData, token) == false)
                 {
                     this.LastErrorMsg = GarsaTia_MainFrm.MsgList[149];
                     return false;
@@ -172,7 +172,7 @@ namespace GarsaTia.Communication
             }
             else if (TUPos == 4)
             {
-                if (this.Parse03Header(4100 + 7 + 4096 * 4, 32, out getData, token) == false)
+                if (this.Parse03Header(4100 + 7 + 4096 * 4, 32, ref getData, token) == false)
                 {
                     this.LastErrorMsg = GarsaTia_MainFrm.MsgList[149];
                     return false;
@@ -180,7 +180,7 @@ namespace GarsaTia.Communication
             }
             else if (TUPos == 5)
             {
-                if (this.Parse03Header(4100 + 7 + 4096 * 5, 32, out getData, token) == false)
+                if (this.Parse03Header(4100 + 7 + 4096 * 5, 32, ref getData, token) == false)
                 {
                     this.LastErrorMsg = GarsaTia_MainFrm.MsgList[149];
                     return false;
@@ -188,7 +188,7 @@ namespace GarsaTia.Communication
             }
             else if (TUPos == 6)
             {
-                if (this.Parse03Header(4100 + 7 + 4096 * 6, 32, out getData, token) == false)
+                if (this.Parse03Header(4100 + 7 + 4096 * 6, 32, ref getData, token) == false)
                 {
                     this.LastErrorMsg = GarsaTia_MainFrm.MsgList[149];
                     return false;
@@ -196,7 +196,7 @@ namespace GarsaTia.Communication
             }
             else if (TUPos == 7)
             {
-                if (this.Parse03Header(4100 + 7 + 4096 * 7, 32, out getData, token) == false)
+                if (this.Parse03Header(4100 + 7 + 4096 * 7, 32, ref getData, token) == false)
                 {
                     this.LastErrorMsg = GarsaTia_MainFrm.MsgList[149];
                     return false;
@@ -274,7 +274,7 @@ namespace GarsaTia.Communication
                 getData = null;
                 // Eleven registers return 22 bytes. Only ten words are read below, so the eleventh
                 // is ignored.
-                if (this.Parse03Header(4096, 11, out getData, token) == false)
+                if (this.Parse03Header(4096, 11, ref getData, token) == false)
                 {
                     this.LastErrorMsg = GarsaTia_MainFrm.MsgList[149];
                     return false;
@@ -283,7 +283,7 @@ namespace GarsaTia.Communication
             else if (TUPos == 1)
             {
                 getData = null;
-                if (this.Parse03Header(8192, 11, out getData, token) == false)
+                if (this.Parse03Header(8192, 11, ref getData, token) == false)
                 {
                     this.LastErrorMsg = GarsaTia_MainFrm.MsgList[149];
                     return false;
@@ -292,7 +292,7 @@ namespace GarsaTia.Communication
             else if (TUPos == 2)
             {
                 getData = null;
-                if (this.Parse03Header(12288, 11, out getData, token) == false)
+                if (this.Parse03Header(12288, 11, ref getData, token) == false)
                 {
                     this.LastErrorMsg = GarsaTia_MainFrm.MsgList[149];
                     return false;
@@ -301,7 +301,7 @@ namespace GarsaTia.Communication
             else if (TUPos == 3)
             {
                 getData = null;
-                if (this.Parse03Header(16384, 11, out getData, token) == false)
+                if (this.Parse03Header(16384, 11, ref getData, token) == false)
                 {
                     this.LastErrorMsg = GarsaTia_MainFrm.MsgList[149];
                     return false;
@@ -310,7 +310,7 @@ namespace GarsaTia.Communication
             else if (TUPos == 4)
             {
                 getData = null;
-                if (this.Parse03Header(20480, 11, out getData, token) == false)
+                if (this.Parse03Header(20480, 11, ref getData, token) == false)
                 {
                     this.LastErrorMsg = GarsaTia_MainFrm.MsgList[149];
                     return false;
@@ -319,7 +319,7 @@ namespace GarsaTia.Communication
             else if (TUPos == 5)
             {
                 getData = null;
-                if (this.Parse03Header(24576, 11, out getData, token) == false)
+                if (this.Parse03Header(24576, 11, ref getData, token) == false)
                 {
                     this.LastErrorMsg = GarsaTia_MainFrm.MsgList[149];
                     return false;
@@ -328,7 +328,7 @@ namespace GarsaTia.Communication
             else if (TUPos == 6)
             {
                 getData = null;
-                if (this.Parse03Header(28672, 11, out getData, token) == false)
+                if (this.Parse03Header(28672, 11, ref getData, token) == false)
                 {
                     this.LastErrorMsg = GarsaTia_MainFrm.MsgList[149];
                     return false;
@@ -337,7 +337,7 @@ namespace GarsaTia.Communication
             else if (TUPos == 7)
             {
                 getData = null;
-                if (this.Parse03Header(32768, 11, out getData, token) == false)
+                if (this.Parse03Header(32768, 11, ref getData, token) == false)
                 {
                     this.LastErrorMsg = GarsaTia_MainFrm.MsgList[149];
                     return false;

@@ -39,8 +39,8 @@ namespace GarsaTia.Communication {
             // Each value passes through ReverseBytes before BinaryWriter, which writes
             // little-endian. The field order here is the word order at the device, so reordering
             // or adding fields shifts every later register.
-            BW1.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].TU_DetailInfo.CH1_SV));
-            BW1.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].TU_DetailInfo.CH2_SV));
+            BW1.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].TU_DetailInfo.CH1_SV));
+            BW1.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].TU_DetailInfo.CH2_SV));
             BW1.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].TU_DetailInfo.CH1_Status));
             BW1.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].TU_DetailInfo.CH2_Status));
             BW1.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].TU_DetailInfo.CH1_AutoTune));
@@ -93,36 +93,36 @@ namespace GarsaTia.Communication {
             // CH1 page 0 holds 31 one-word fields, which matches the count of 31 sent at offset
             // 11. Keep this list and its CH2 copy below in the same order.
             BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.TransSensorType));
-            BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.TemperatureType));
-            BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.TemperatureDif));
-            BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.TemperatureScope));
-            BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.FilterElement));
+            BW2.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH1.TemperatureType));
+            BW2.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH1.TemperatureDif));
+            BW2.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH1.TemperatureScope));
+            BW2.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH1.FilterElement));
             BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.ControlType));
             BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.Output1ControlOpt));
             BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.Output2ControlOpt));
-            BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.Output1UpperLimit));
-            BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.Output1LowerLimit));
+            BW2.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH1.Output1UpperLimit));
+            BW2.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH1.Output1LowerLimit));
             BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.OutputCtrl));
             BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.Output2LowerLimit));
             BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.Output1HeatColdCyc));
             BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.Output2HeatColdCyc));
             BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.Alarm1OutputMode));
             BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.Alarm2OutputMode));
-            BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.Alarm1UpperValue));
-            BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.Alarm1LowerValue));
-            BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.Alarm2UpperValue));
-            BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.Alarm2LowerValue));
+            BW2.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH1.Alarm1UpperValue));
+            BW2.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH1.Alarm1LowerValue));
+            BW2.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH1.Alarm2UpperValue));
+            BW2.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH1.Alarm2LowerValue));
             BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.COEFSetting));
             BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.RETRANSMISSION_Max));
             BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.RETRANSMISSION_Min));
             BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.Reserved_CR34));
-            BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.ON_OFF_HeatingCtrl));
-            BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.ON_OFF_CoolingCtrl));
+            BW2.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH1.ON_OFF_HeatingCtrl));
+            BW2.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH1.ON_OFF_CoolingCtrl));
             BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.AnalogOutMode));
             BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.ErrorLED));
-            BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.ON_OFF_DeadBand));
+            BW2.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH1.ON_OFF_DeadBand));
             BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.Reserved_CR40));
-            BW2.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH1.ShowPV));
+            BW2.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH1.ShowPV));
 
             byte[] Sendbuf2 = WMS2.ToArray();
 
@@ -537,36 +537,36 @@ namespace GarsaTia.Communication {
 
             // CH2 page 0 uses the same 31-field layout as CH1, at offset 235 instead of 11.
             BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.TransSensorType));
-            BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.TemperatureType));
-            BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.TemperatureDif));
-            BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.TemperatureScope));
-            BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.FilterElement));
+            BW9.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH2.TemperatureType));
+            BW9.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH2.TemperatureDif));
+            BW9.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH2.TemperatureScope));
+            BW9.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH2.FilterElement));
             BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.ControlType));
             BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.Output1ControlOpt));
             BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.Output2ControlOpt));
-            BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.Output1UpperLimit));
-            BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.Output1LowerLimit));
+            BW9.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH2.Output1UpperLimit));
+            BW9.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH2.Output1LowerLimit));
             BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.OutputCtrl));
             BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.Output2LowerLimit));
             BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.Output1HeatColdCyc));
             BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.Output2HeatColdCyc));
             BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.Alarm1OutputMode));
             BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.Alarm2OutputMode));
-            BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.Alarm1UpperValue));
-            BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.Alarm1LowerValue));
-            BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.Alarm2UpperValue));
-            BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.Alarm2LowerValue));
+            BW9.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH2.Alarm1UpperValue));
+            BW9.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH2.Alarm1LowerValue));
+            BW9.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH2.Alarm2UpperValue));
+            BW9.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH2.Alarm2LowerValue));
             BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.COEFSetting));
             BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.RETRANSMISSION_Max));
             BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.RETRANSMISSION_Min));
             BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.Reserved_CR34));
-            BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.ON_OFF_HeatingCtrl));
-            BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.ON_OFF_CoolingCtrl));
+            BW9.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH2.ON_OFF_HeatingCtrl));
+            BW9.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH2.ON_OFF_CoolingCtrl));
             BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.AnalogOutMode));
             BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.ErrorLED));
-            BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.ON_OFF_DeadBand));
+            BW9.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH2.ON_OFF_DeadBand));
             BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.Reserved_CR40));
-            BW9.Write(COMMGR.ReverseBytes(cTUstruct[CurTUModuleID].Page0_CH2.ShowPV));
+            BW9.Write(COMMGR.ReverseBytes((UInt16)cTUstruct[CurTUModuleID].Page0_CH2.ShowPV));
 
             byte[] Sendbuf9 = WMS9.ToArray();
 

@@ -117,7 +117,7 @@ namespace GarsaTia.TK
                 // 傳送
                 clientConn.Send(buf, pos);
                 // 接受
-                int recvLen = clientConn.Recv();
+                int recvLen = clientConn.Recv().Length;
                 // 關閉溝通端口
                 clientConn.Close();
             }
@@ -153,7 +153,7 @@ namespace GarsaTia.TK
                 // 傳送
                 clientConn.Send(buf, pos);
                 // 接受
-                int recvLen = clientConn.Recv();
+                int recvLen = clientConn.Recv().Length;
                 // 關閉溝通端口
                 clientConn.Close();
             }

@@ -109,7 +109,6 @@ namespace GarsaTia.TK
         #endregion
 
         #region Controls
-        private IContainer components;
         private ToolStrip toolStrip1;
         private ToolStripDropDownButton MmFile;
         private ToolStripMenuItem openToolStripMenuItem;

@@ -19,10 +19,6 @@ namespace GarsaTia.TK
     {
         #region TK Parameter
         //-----------定義列舉型別-----------//-----------//-----------//-----------//-----------//-----------//
-        public enum Channel
-        {
-            CH1, CH2
-        }
         //-----CommSetting  & Monitor value-----//-----------//-----------//-----------//-----------//
         public bool COMMGRSetting()
         {

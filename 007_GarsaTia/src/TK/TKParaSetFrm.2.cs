@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ReadRangeIni;
+using static GarsaTia.TK.ReadRangeIni;
 using Delta.General;
 using DevExpress.XtraEditors;
 using System.Windows.Forms.DataVisualization.Charting;

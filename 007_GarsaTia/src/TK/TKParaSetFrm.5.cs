@@ -806,7 +806,7 @@ namespace GarsaTia.TK
             cxTextEdit_TKCH1_Beta.Text = System.Convert.ToString((Int32)CurTU_Struct.Page1_CH1.Beta);
             // Enum-like registers are used directly as combo indexes. The device codes must match
             // the item order of each combo.
-            cxComboBox_TKCH1_TempUnitE.SelectedIndex = CurTU_Struct.Page0_CH1.TemperatureType;
+            cxComboBox_TKCH1_TempUnitE.SelectedIndex = (int)CurTU_Struct.Page0_CH1.TemperatureType;
             cxComboBox_TKCH1_CtrlE.SelectedIndex = CurTU_Struct.Page0_CH1.ControlType;
             // This records the control-type index actually applied to the combo, so later logic
             // can compare against what was loaded from the device.
@@ -1024,7 +1024,7 @@ namespace GarsaTia.TK
             cxTextEdit_TKCH2_Output2CycE.Text = System.Convert.ToString((Int32)CurTU_Struct.Page0_CH2.Output2HeatColdCyc);
             cxTextEdit_TKCH2_Alpha.Text = System.Convert.ToString((Int32)CurTU_Struct.Page1_CH2.CYCLE);
             cxTextEdit_TKCH2_Beta.Text = System.Convert.ToString((Int32)CurTU_Struct.Page1_CH2.Beta);
-            cxComboBox_TKCH2_TempUnitE.SelectedIndex = CurTU_Struct.Page0_CH2.TemperatureType;
+            cxComboBox_TKCH2_TempUnitE.SelectedIndex = (int)CurTU_Struct.Page0_CH2.TemperatureType;
             cxComboBox_TKCH2_CtrlE.SelectedIndex = CurTU_Struct.Page0_CH2.ControlType;
             controlMannerIndexCh2 = cxComboBox_TKCH2_CtrlE.SelectedIndex;
             cxComboBox_TKCH2_Alarm1E.SelectedIndex = CurTU_Struct.Page0_CH2.Alarm1OutputMode;
