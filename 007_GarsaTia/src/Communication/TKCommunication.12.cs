@@ -3,11 +3,9 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
-using GarsaTia.Common;
 using GarsaTia.TK;
 using DevExpress;
 using EvriLor;
-using EvriLor.Common;
 using Delta.Communication.Protocol;
 
 namespace GarsaTia.Communication

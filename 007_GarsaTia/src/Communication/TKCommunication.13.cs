@@ -5,9 +5,7 @@ using System.IO.Ports;
 using System.IO;
 using System.IO.Compression;
 using System.Windows.Forms;
-using Delta.Utility.Model;
 using Delta.Communication.Protocol;
-using Delta.Windows.UI.Controls;
 using DevExpress.XtraEditors;
 
 

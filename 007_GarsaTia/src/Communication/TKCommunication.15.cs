@@ -1,12 +1,9 @@
 using System;
 using System.IO;
-using Delta.Communication.Protocol.Modbus;
 using System.IO.Ports;
 using Delta.Communication;
 using System.Threading;
 using GarsaTia.TK;
-using Delta.General.Function;
-using GarsaTia.Recipe;
 
 namespace GarsaTia.Communication
 {

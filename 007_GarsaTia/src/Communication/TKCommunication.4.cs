@@ -1,10 +1,6 @@
 using System;
 using System.IO.Ports;
 using System.Threading;
-using Delta.General;
-using Delta.General.Application;
-using Delta.General.IO;
-using Delta.General.Utility;
 using Delta.Communication.Protocol;
 using GarsaTia.TK;
 using GarsaTia.TK.Utility;

@@ -1,25 +1,11 @@
 using Communication;
-using Delta.Communication.Attributes;
-using Delta.Communication.ComPortCommunication;
-using Delta.Communication.ComPortCommunication.Pipeline.Buffer;
-using Delta.Communication.ComPortCommunication.Pipeline.Packet;
 using Delta.Communication.Protocol;
-using Delta.Communication.Protocol.Model;
 using GarsaTia.TK;
-using GarsaTia.TK_MM;
-using LibXSDParser.LibCompare;
-using MBTKWS;
-using MBTKWS.Tools.Compare;
-using MBTKWS.Tools.EE;
-using MBTKWS.Tools.Other;
-using ServiceHost;
-using ServiceHost.MachineConfiguration.Tool;
 using System;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using System.IO;
-using static Resources.Resource;
 
 namespace GarsaTia.Communication
 {

@@ -1,7 +1,6 @@
 using System;
 using System.IO.Ports;
 using System.Windows.Forms;
-using GarsaTia.Data;
 using GarsaTia.TK;
 using System.IO;
 using System.Threading;

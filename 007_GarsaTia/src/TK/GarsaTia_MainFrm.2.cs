@@ -12,7 +12,6 @@ using System.Security.AccessControl;
 using System.Security.Principal;
 using System.Globalization;
 using Resource;
-using DVPTUTKDLL;
 using DevExpress.XtraEditors;
 using GarsaTia.TK;
 using GarsaTia.TK.Utility;

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using Resource;
-using Delta_Localization;
 
 
 namespace GarsaTia.TK

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Utils;
 using System.Xml.Serialization;
-using Delta.General;
 
 namespace GarsaTia.TK
 {

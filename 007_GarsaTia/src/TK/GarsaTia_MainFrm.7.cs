@@ -3,11 +3,8 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.IO;
 
-using Delta.General.Commgr;
-using Delta.General.Globalization;
 using DevExpress.XtraEditors;
 using DevExpress.LookAndFeel;
-using Resources;
 
 namespace GarsaTia.TK
 {
@@ -22,7 +19,7 @@ namespace GarsaTia.TK
         /// cTKstruct.TU_DetailInfo.FirmwareVer must already be set, because it decides which
         /// optional blocks follow the modules.
         /// </summary>
-        private void ReadTuInFile(System.IO.BinaryReader ReadFile_reader, Delta.General.Commgr.COMMGRLib TKReadFile)
+        private void ReadTuInFile(System.IO.BinaryReader ReadFile_reader, COMMGRLib TKReadFile)
         {
 
             // Each module takes a fixed 400 words (800 bytes): 8 detail words, then 196 words for

@@ -2,16 +2,15 @@ using DevExpress.TKTool;
 using DevExpress.TKTool.AddModule;
 using DevExpress.XtraEditors;
 using Infralution.Localization;
-using ProjectManagement;
 using Resource;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using File = System.IO.File;
 using System.Linq;
 using System.Windows.Forms;
-using COMMGRLib;
 using GarsaTia.TK.Utility;
 using System.Data;
 using System.Globalization;
@@ -56,7 +55,7 @@ namespace GarsaTia.TK
 
                     BinaryReader binaryReader = new BinaryReader(memoryStream);
 
-                    COMMGRLib.COMMGRLib cOMMGRLib = new COMMGRLib.COMMGRLib();
+                    COMMGRLib cOMMGRLib = new COMMGRLib();
                     // The file starts with three 16-bit header words, each passed through
                     // ReverseBytes before use: PLC type, language choice, then module count. The
                     // reads below are sequential, so their order follows the file layout.

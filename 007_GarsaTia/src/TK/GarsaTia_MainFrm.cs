@@ -8,6 +8,7 @@ using System.Globalization;
 using GarsaTia.TK.Utility;
 using DevExpress.XtraEditors;
 using System.IO;
+using File = System.IO.File;
 using Infralution.Localization;
 
 namespace GarsaTia.TK

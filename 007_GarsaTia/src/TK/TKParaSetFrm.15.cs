@@ -6,6 +6,7 @@ namespace GarsaTia.TK
     using System;
     using System.Globalization;
     using System.IO;
+    using File = System.IO.File;
     using System.Threading;
     using System.Windows.Forms;
     using System.Windows.Forms.DataVisualization.Charting;

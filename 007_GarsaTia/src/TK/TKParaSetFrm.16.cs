@@ -1,12 +1,8 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using GarsaTia_TK.TK;
 using GarsaTia;
-using TKUDBRead;
-using Resources;
 using DevExpress.XtraEditors.Controls;
-using TKCommonHSMS;
 using System.Drawing.Printing;
 using DevExpress.XtraPrinting;
 

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Delta.Tools;
-using Delta.Library.LocalizeProvider;
 namespace GarsaTia.TK
 {
     public partial class TKParaSetFrm : Form

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using GarsaTia.TK.Utility;
 using GarsaTia_TKTU;
 using DevExpress.XtraEditors;
-using GarsaTia_TKTU.Helper;
 using System.Diagnostics;
 using System.Globalization;
 using System.Linq;

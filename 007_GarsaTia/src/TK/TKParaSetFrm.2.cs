@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using static GarsaTia.TK.ReadRangeIni;
-using Delta.General;
 using DevExpress.XtraEditors;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Resources;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 
 
-using Delta.TK.General;
 using System.Data.Odbc;
 
 
@@ -14,7 +13,6 @@ using Microsoft.Win32;
 
 
 
-using GarsaTia.COM;
 
 using System.IO.Ports;
 

@@ -9,10 +9,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using Delta.SI_Gen;
-using Delta.Win.CommonControl;
-using GarsaTia.TK.Properties;
-using Delta.Automation.GenFramework;
 using System.Data;
 
 namespace GarsaTia.TK {

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Delta.General;
 using DevExpress.XtraEditors;
 using Resource;
 using Infralution.Localization;

@@ -6,8 +6,6 @@ using System.IO.Ports;
 using System.Data.OleDb;
 using System.Windows.Forms.DataVisualization.Charting;
 
-using InforOutput;
-using ModelTable;
 using DevExpress.XtraEditors.Repository;
 using Infralution.Localization;
 

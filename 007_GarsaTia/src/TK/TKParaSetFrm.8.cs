@@ -1,4 +1,3 @@
-using Delta.General;
 using DevExpress.XtraEditors;
 using Infralution.Localization;
 using System.IO.Ports;

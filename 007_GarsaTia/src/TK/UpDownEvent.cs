@@ -7,7 +7,6 @@ using GarsaTia;
 using GarsaTia.Communication;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Delta.Win.TMPS.Device;
 using GarsaTia_TKTU;
 using System.Resources;
 namespace GarsaTia.TK

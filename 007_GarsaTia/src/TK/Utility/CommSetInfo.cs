@@ -6,7 +6,6 @@ using System.Security.Principal;
 using System.Xml.Linq;
 using System.Linq;
 using Delta.Communication.Protocol;
-using Delta.Communication.Protocol.Ethernet;
 using Microsoft.Win32;
 
 namespace GarsaTia.TK.Utility

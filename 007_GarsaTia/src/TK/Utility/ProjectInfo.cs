@@ -3,7 +3,6 @@ using Microsoft.Win32;
 using System.Windows.Forms;
 using System.Linq;
 using Delta.Communication.Protocol;
-using GarsaTia_PLC_Config;
 
 namespace GarsaTia.TK.Utility
 {
