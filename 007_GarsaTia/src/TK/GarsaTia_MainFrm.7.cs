@@ -4,7 +4,6 @@ using System.IO.Ports;
 using System.IO;
 
 using DevExpress.XtraEditors;
-using DevExpress.LookAndFeel;
 
 namespace GarsaTia.TK
 {

@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using GarsaTia;
 using DevExpress.XtraEditors.Controls;
 using System.Drawing.Printing;
-using DevExpress.XtraPrinting;
 
 namespace GarsaTia.TK
 {
