@@ -24,13 +24,13 @@ namespace GarsaTia.TK
         }
 
         /// <summary>
-        /// Creates the data folder one level at a time, outermost first. For the fixed path the
-        /// three checks cover "C:\ProgramData\", then "C:\ProgramData\Contoso Controls\", then the
-        /// full path.
+        /// Creates the data folder one level at a time, outermost first. The three checks cover
+        /// the common application data folder ("C:\ProgramData" on Windows), then its
+        /// "Contoso Controls\", then the full path.
         /// </summary>
         private static void GetArguments()
         {
-            ProjectInfo.GarsaTiaProjectPath = @"C:\ProgramData\Contoso Controls\GarsaTia";
+            ProjectInfo.GarsaTiaProjectPath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\Contoso Controls\GarsaTia";
             if (!Directory.Exists(ProjectInfo.GarsaTiaProjectPath.Replace(@"Contoso Controls\GarsaTia", "")))
             {
                  Directory.CreateDirectory(ProjectInfo.GarsaTiaProjectPath.Replace(@"Contoso Controls\GarsaTia", ""));
