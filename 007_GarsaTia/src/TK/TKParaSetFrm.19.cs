@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using GarsaTia.TK.Utility;
 using GarsaTia_TKTU;
 using DevExpress.XtraEditors;
-using GarsaTia_TKTU.Helper;
 using System.Diagnostics;
 using System.Globalization;
 using System.Linq;
@@ -19,10 +18,6 @@ namespace GarsaTia.TK
     {
         #region TK Parameter
         //-----------定義列舉型別-----------//-----------//-----------//-----------//-----------//-----------//
-        public enum Channel
-        {
-            CH1, CH2
-        }
         //-----CommSetting  & Monitor value-----//-----------//-----------//-----------//-----------//
         public bool COMMGRSetting()
         {

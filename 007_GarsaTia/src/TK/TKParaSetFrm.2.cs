@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ReadRangeIni;
-using Delta.General;
+using static GarsaTia.TK.ReadRangeIni;
 using DevExpress.XtraEditors;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Resources;
