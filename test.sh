@@ -5,10 +5,13 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build GarsaTia.sln -c Debug -v q -nologo
 packages="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')"
-runner="$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
+# The runner is copied next to Tests.dll: the program reads its data files from the folder of
+# the exe that started it (Application.StartupPath).
+out=tests/bin/Debug/net48
+cp "$packages"/xunit.runner.console/2.9.3/tools/net472/xunit.* "$out"/
 log="$(mktemp)"
 set +e
-xvfb-run -a mono "$runner" tests/bin/Debug/net48/Tests.dll -noshadow -parallel none 2>&1 | tee "$log"
+(cd "$out" && xvfb-run -a mono xunit.console.exe Tests.dll -noshadow -parallel none) 2>&1 | tee "$log"
 set -e
 summary="$(grep -E 'Total: [0-9]+' "$log" | tail -1)"
 total="$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$summary")"
