@@ -1,0 +1,73 @@
+// Stand-in for the devices behind the relay: one TK host and the TU modules in its slots,
+// holding 16-bit registers that device frames 03 (read) and 10 (write) reach.
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Commgr
+{
+    sealed class Device
+    {
+        const int UnitWords = 0x0F00;      // words of one unit: host at 0, slot k at k * 0x1000
+        const int RackWords = 0x0F00;      // host: module count, slot models 0x0F01-0x0F08, RS-485 0x0F09-0x0F0C
+        const int StationWord = 0x0F0C;    // RS-485 station: the one station number answered
+        const ushort HostFirmware = 0x0104, ModuleFirmware = 0x0416;
+
+        readonly ushort[] memory = new ushort[0x9000];
+        readonly bool[] fitted = new bool[9];
+
+        public Device(ushort hostModel, Dictionary<int, ushort> slotModels, byte station)
+        {
+            memory[0] = hostModel;
+            memory[1] = HostFirmware;
+            fitted[0] = true;
+            foreach (var slot in slotModels)
+            {
+                memory[slot.Key * 0x1000] = slot.Value;
+                memory[slot.Key * 0x1000 + 1] = ModuleFirmware;
+                memory[RackWords + slot.Key] = slot.Value;
+                fitted[slot.Key] = true;
+            }
+            memory[RackWords] = (ushort)slotModels.Count;
+            memory[StationWord] = station;
+        }
+
+        bool InMap(int address)
+        {
+            int unit = address >> 12, offset = address & 0x0FFF;
+            return unit <= 8 && fitted[unit] && (offset < UnitWords || unit == 0 && offset <= StationWord);
+        }
+
+        /// <summary>
+        /// [st 03 aH aL nH nL] -> [st 03 2n words]; [st 10 aH aL nH nL 2n data] -> [st 10 aH aL nH nL];
+        /// exception [st fc|0x80 code]; null (no answer) for another station.
+        /// </summary>
+        public byte[] Answer(byte[] frame)
+        {
+            if (frame[0] != memory[StationWord])
+                return null;
+            if (frame[1] != 0x03 && frame[1] != 0x10)
+                return Exception(frame, 0x01);
+            if (frame.Length < 6)
+                return Exception(frame, 0x03);
+            int address = frame[2] << 8 | frame[3], count = frame[4] << 8 | frame[5];
+            if (count < 1 || count > 125 || frame[1] == 0x10 && (frame.Length < 7 + count * 2 || frame[6] != count * 2))
+                return Exception(frame, 0x03);
+            if (Enumerable.Range(address, count).Any(word => !InMap(word)))
+                return Exception(frame, 0x02);
+
+            if (frame[1] == 0x10)
+            {
+                for (int i = 0; i < count; i++)
+                    memory[address + i] = (ushort)(frame[7 + i * 2] << 8 | frame[8 + i * 2]);
+                return frame.Take(6).ToArray();
+            }
+            return new byte[] { frame[0], 0x03, (byte)(count * 2) }
+                .Concat(memory.Skip(address).Take(count).SelectMany(word => new[] { (byte)(word >> 8), (byte)word })).ToArray();
+        }
+
+        static byte[] Exception(byte[] frame, byte code)
+        {
+            return new byte[] { frame[0], (byte)(frame[1] | 0x80), code };
+        }
+    }
+}
