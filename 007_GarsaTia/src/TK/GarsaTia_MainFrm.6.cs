@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using System.Xml.Serialization;
-using Delta.General;
 
 namespace GarsaTia.TK
 {

@@ -8,6 +8,7 @@ using System.Globalization;
 using GarsaTia.TK.Utility;
 using DevExpress.XtraEditors;
 using System.IO;
+using File = System.IO.File;
 using Infralution.Localization;
 
 namespace GarsaTia.TK
@@ -109,7 +110,6 @@ namespace GarsaTia.TK
         #endregion
 
         #region Controls
-        private IContainer components;
         private ToolStrip toolStrip1;
         private ToolStripDropDownButton MmFile;
         private ToolStripMenuItem openToolStripMenuItem;
