@@ -28,7 +28,7 @@ namespace GarsaTia.TK
         /// </summary>
         private void SL_TU_Set_Detail(int MoudleNum, int TU_MachineType ,PictureBox pic)
         {
-            string FileName = GetTkExePath() + @"\ADDTU_new.bmp";
+            string FileName = Path.Combine(GetTkExePath(), "ADDTU_new.bmp");
             pic.Image = Image.FromFile(FileName);
             cTUstruct[MoudleNum].ModuleType = (short)TU_MachineType;
             cTUstruct[MoudleNum].TU_DetailInfo.MachineType = (short)TU_MachineType;
@@ -784,7 +784,7 @@ namespace GarsaTia.TK
 
             // Only the first slot stays visible and shows the add-module image, so modules can
             // then be added again starting from slot 1.
-            string FileName = GetTkExePath() + @"\AddTU_2.bmp";
+            string FileName = Path.Combine(GetTkExePath(), "AddTU_2.bmp");
             cxImage_TU1.Image = Image.FromFile(FileName);
             cxImage_TU2.Visible = false;
             cxImage_TU3.Visible = false;

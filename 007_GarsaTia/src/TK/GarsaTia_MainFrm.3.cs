@@ -3,6 +3,7 @@ namespace GarsaTia.TK
     using DevExpress.XtraEditors;
     using System;
     using System.Drawing;
+    using System.IO;
     using System.Windows.Forms;
     using GarsaTia.TK.Utility;
 
@@ -55,7 +56,7 @@ namespace GarsaTia.TK
                     this.cxLabel_TK.Text = "02TKR";
                 }
                 int num = 0;
-                string fileName = GetTkExePath() + @"\" + "AddTU_2.bmp";
+                string fileName = Path.Combine(GetTkExePath(), "AddTU_2.bmp");
                 // Slot 1 gets the "add" picture even when no module answers, so an empty scan
                 // still shows one slot.
                 if (num == 0)

@@ -90,7 +90,7 @@ namespace GarsaTia.TK
                     {
                         cxLabel_TK.Text = MsgList[178];
                     }
-                    string addTU_SmallPath = GetTkExePath() + @"\AddTU_2.bmp";  //加號的小圖
+                    string addTU_SmallPath = Path.Combine(GetTkExePath(), "AddTU_2.bmp");  //加號的小圖
 
                     // With no TU modules, only the first slot is shown, and it holds the plus icon
                     // for adding one.
@@ -357,7 +357,7 @@ namespace GarsaTia.TK
 
             // Every slot that held a module gets this same image, whatever its module type, and
             // its label is made visible again.
-            string lastTU_SmallPath = GetTkExePath() + @"\ADDTU_new.bmp";   //最後一個TU所存的圖片
+            string lastTU_SmallPath = Path.Combine(GetTkExePath(), "ADDTU_new.bmp");   //最後一個TU所存的圖片
             if(pre_cxImage_TU1_visible)
             {
                 cxLabel_TU1.Visible = pre_cxImage_TU1_visible;
@@ -408,7 +408,7 @@ namespace GarsaTia.TK
             }
             // The module and plus flags are never both true for one slot, so these blocks do not
             // overwrite the module images set above.
-            string addTU_SmallPath = GetTkExePath() + @"\AddTU_2.bmp";  //加號的小圖
+            string addTU_SmallPath = Path.Combine(GetTkExePath(), "AddTU_2.bmp");  //加號的小圖
             if (pre_cxAddImage_TU1_visible)
             {
                 cxImage_TU1.Visible = true;
@@ -538,7 +538,7 @@ namespace GarsaTia.TK
                 return;
             }
 
-            string addTU_SmallPath = GetTkExePath() + @"\AddTU_2.bmp";  //加號的小圖
+            string addTU_SmallPath = Path.Combine(GetTkExePath(), "AddTU_2.bmp");  //加號的小圖
 
             cTUstruct[deleteTuIndex] = new TUstruct();
             TU_ModuleImgSave[deleteTuIndex] = false;

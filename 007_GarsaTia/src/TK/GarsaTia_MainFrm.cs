@@ -441,7 +441,7 @@ namespace GarsaTia.TK
                     // Each occupied slot i shows its module, and slot i+1 gets the "add" image.
                     // For example, modules in slots 0 and 1 leave slot 2 showing the add image.
                     // Slot 7 has no successor.
-                    string pngFilePath = GetTkExePath() + "\\AddTU_2.bmp";
+                    string pngFilePath = Path.Combine(GetTkExePath(), "AddTU_2.bmp");
 
                     for (int i = 0; i < 8; i++)
                     {
@@ -693,7 +693,7 @@ namespace GarsaTia.TK
 
             //"ADDTU.bmp" 此圖表示為該位置可加入TU模組連接，但由於 "ADDTU.bmp" 與"ADD_TUModule.bmp"
             //圖檔中包含色塊訊息，為移植方便直接更名為"ADDTU_new.bmp"以防圖檔中色塊資訊不符導致與原程序移植過來的檢查比對語法不相符
-            string pngFilePath = GetTkExePath() + "\\ADDTU_new.bmp";
+            string pngFilePath = Path.Combine(GetTkExePath(), "ADDTU_new.bmp");
             string mTUtypeName;
             // The slot Tag holds its index 0 to 7. A non-numeric Tag throws, and an index above 7
             // would overrun the eight-entry lists.
@@ -772,7 +772,7 @@ namespace GarsaTia.TK
                 // The slot is marked occupied first, so a second drop onto it takes the
                 // replacement path.
                 TU_ModuleImgSave[MoudleNum] = true;
-                string pngFilePath_2 = GetTkExePath() + "\\AddTU_2.bmp";
+                string pngFilePath_2 = Path.Combine(GetTkExePath(), "AddTU_2.bmp");
                 //調整Module欄位顯示格式
                 if (MoudleNum == 0)
                 {
