@@ -157,6 +157,8 @@ namespace GarsaTia.TK
                
                 // The tabs are replaced only after a successful scan. On failure the page set is
                 // left as it was.
+                // No page selected first: Mono's TabControl fails removing the selected page that holds the focus.
+                TK_PgCtrl.SelectedIndex = -1;
                 TK_PgCtrl.TabPages.Clear();
                 TK_PgCtrl.TabPages.Add(TK_TU_SetPage);
                 return;
@@ -196,6 +198,8 @@ namespace GarsaTia.TK
                 {
                     cTUstruct[i - 1] = task01.Result[i];
                 }
+                // No page selected first: Mono's TabControl fails removing the selected page that holds the focus.
+                TK_PgCtrl.SelectedIndex = -1;
                 TK_PgCtrl.TabPages.Clear();
                 TK_PgCtrl.TabPages.Add(TK_TU_SetPage);
                 XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[186], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Information);
