@@ -1,4 +1,5 @@
 using System;
+using Utility.Extension;
 
 namespace GarsaTia.TK
 {
@@ -11,7 +12,7 @@ namespace GarsaTia.TK
     {
         public UInt16 ReverseBytes(UInt16 value)
         {
-            return (UInt16)((value << 8) | (value >> 8));
+            return value.ReverseBytes();
         }
 
         public Int16 ReverseBytes(Int16 value)
