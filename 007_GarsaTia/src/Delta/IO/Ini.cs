@@ -94,7 +94,8 @@ namespace Delta.IO
         {
             if (sectionIndex < 0)
                 return -1;
-            for (int i = sectionIndex + 1; i < SectionEnd(lines, sectionIndex); i++)
+            int end = SectionEnd(lines, sectionIndex);
+            for (int i = sectionIndex + 1; i < end; i++)
             {
                 string line = lines[i].TrimStart();
                 int equals = line.IndexOf('=');
