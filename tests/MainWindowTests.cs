@@ -22,7 +22,7 @@ namespace GarsaTia.Tests
         /// start in a modal box and goes on; such a box is closed here and its text returned, so a
         /// failed start fails the test instead of waiting for a click.
         /// </summary>
-        private static GarsaTia_MainFrm Start(List<string> errors)
+        internal static GarsaTia_MainFrm Start(List<string> errors)
         {
             typeof(GarsaTia_MainFrm).Assembly.GetType("GarsaTia.TK.Program").GetMethod("GetArguments", Members).Invoke(null, null);
             Timer closer = new Timer { Interval = 200 };

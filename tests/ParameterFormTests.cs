@@ -46,20 +46,11 @@ namespace GarsaTia.Tests
             return seen;
         }
 
-        private static GarsaTia_MainFrm StartMainWindow(List<string> errors)
-        {
-            typeof(GarsaTia_MainFrm).Assembly.GetType("GarsaTia.TK.Program")
-                .GetMethod("GetArguments", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
-            GarsaTia_MainFrm main = null;
-            Run(() => main = new GarsaTia_MainFrm(), errors);
-            return main;
-        }
-
         [Fact]
         public void The_TK_host_form_shows_the_host_model_and_its_RS485_settings()
         {
             List<string> errors = new List<string>();
-            using (GarsaTia_MainFrm main = StartMainWindow(errors))
+            using (GarsaTia_MainFrm main = MainWindowTests.Start(errors))
             {
                 var seen = Run(() => typeof(GarsaTia_MainFrm).GetMethod("cxImage_SL_TKHost_DoubleClick", Private)
                     .Invoke(main, new object[] { null, EventArgs.Empty }), errors);
@@ -73,7 +64,7 @@ namespace GarsaTia.Tests
         public void A_TU_form_shows_the_TU_model_and_hides_the_RS485_settings()
         {
             List<string> errors = new List<string>();
-            using (GarsaTia_MainFrm main = StartMainWindow(errors))
+            using (GarsaTia_MainFrm main = MainWindowTests.Start(errors))
             {
                 Type type = typeof(GarsaTia_MainFrm);
                 type.GetMethod("Default_TU", Private).Invoke(main, new object[] { (int)GarsaTia_MainFrm.MachineType.DVP02TUN, 0 });
