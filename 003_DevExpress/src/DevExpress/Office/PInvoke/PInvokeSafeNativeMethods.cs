@@ -1,5 +1,4 @@
 using System.Security;
-using DevExpress.Office.Utils;
 namespace DevExpress.Office.PInvoke {
 	#region SafeNativeMethods
 	[SuppressUnmanagedCodeSecurity]

@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using DevExpress.Utils;
-using DevExpress.Utils.Localization.Internal;
 
 namespace DevExpress.XtraVerticalGrid.Localization {
 	/// <summary>

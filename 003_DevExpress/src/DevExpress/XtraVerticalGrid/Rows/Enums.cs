@@ -1,12 +1,9 @@
 using System;
 using System.Drawing.Design;
 using System.Windows.Forms;
-using DevExpress.Data;
 using DevExpress.XtraEditors.Repository;
 using System.Security.Permissions;
-using DevExpress.Utils.Extensions;
 using DevExpress.Utils;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraVerticalGrid.Utils;
 using System.Drawing.Printing;
 using System.Runtime.InteropServices;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using System.Runtime.InteropServices;
 using DevExpress.XtraVerticalGrid.Localization;
-using DevExpress.Utils.DirectXPaint;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraVerticalGrid.Rows {

@@ -1,7 +1,6 @@
 namespace DevExpress.XtraRichEdit.API.Word {
         using System.CodeDom.Compiler;
         using System.Runtime.InteropServices;
-        using DevExpress.XtraRichEdit.API.Native;
         
         
         [GeneratedCode("Suppress FxCop check", "")]
