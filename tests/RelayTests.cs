@@ -21,7 +21,7 @@ namespace GarsaTia.Tests
         static readonly Type CommSetInfo = Program.GetType("GarsaTia.TK.Utility.CommSetInfo");
         static readonly Action<string> NoText = text => { };
 
-        sealed class Relay : IDisposable
+        internal sealed class Relay : IDisposable
         {
             readonly Process process;
             readonly object communication = Activator.CreateInstance(Program.GetType("GarsaTia.Communication.TKCommunication"), true);
@@ -69,15 +69,35 @@ namespace GarsaTia.Tests
             }
         }
 
-        static IEnumerable<object> Pages(TUstruct unit) => typeof(TUstruct).GetFields().Select(field => field.GetValue(unit)).Where(page => page != null && !(page is short));
+        internal static IEnumerable<object> Pages(TUstruct unit) => typeof(TUstruct).GetFields().Select(field => field.GetValue(unit)).Where(page => page != null && !(page is short));
 
         /// <summary>
         /// The fields a module download writes: not the reserved words, the live values (PV,
         /// current step, error code, lock), the loop count it writes as 0, nor the host's RS-485 settings.
         /// </summary>
-        static string[] Written(TUstruct unit) => Pages(unit).Where(page => !(page is TU_COMInfo))
+        internal static string[] Written(TUstruct unit) => Pages(unit).Where(page => !(page is TU_COMInfo))
             .SelectMany(page => page.GetType().GetFields().Where(field => !Regex.IsMatch(field.Name, "^(Reserve|ErrorCode|LockSet|CH._PV|Cur|SteRemainTime|ExeTypeLoopCount)"))
                 .Select(field => page.GetType().Name + "." + field.Name + "=" + (field.GetValue(page) is short[] words ? string.Join(",", words) : field.GetValue(page)))).ToArray();
+
+        /// <summary>
+        /// A module whose every field has its own value, counting on from next; the return step
+        /// and type stay within 0..7.
+        /// </summary>
+        internal static TUstruct Distinct(int next)
+        {
+            TUstruct unit = new TUstruct();
+            foreach (object page in Pages(unit))
+                foreach (FieldInfo field in page.GetType().GetFields())
+                {
+                    short value = (short)(field.Name.StartsWith("Return") ? ++next % 8 : ++next);
+                    if (field.GetValue(page) is short[] words)
+                        for (int i = 0; i < words.Length; i++)
+                            words[i] = (short)(value * 10 + i);
+                    else
+                        field.SetValue(page, Convert.ChangeType(value, field.FieldType));
+                }
+            return unit;
+        }
 
         [Fact]
         public void A_scan_finds_the_host_and_the_modules_in_their_slots()
@@ -96,19 +116,7 @@ namespace GarsaTia.Tests
         {
             using (Relay relay = new Relay("--tk 1359 --tu 2:591"))
             {
-                // Every field gets its own value; the return step and type must stay within 0..7.
-                TUstruct written = new TUstruct();
-                int next = 0;
-                foreach (object page in Pages(written))
-                    foreach (FieldInfo field in page.GetType().GetFields())
-                    {
-                        short value = (short)(field.Name.StartsWith("Return") ? ++next % 8 : ++next);
-                        if (field.GetValue(page) is short[] words)
-                            for (int i = 0; i < words.Length; i++)
-                                words[i] = (short)(value * 10 + i);
-                        else
-                            field.SetValue(page, Convert.ChangeType(value, field.FieldType));
-                    }
+                TUstruct written = Distinct(0);
                 written.TU_DetailInfo.MachineType = 591;
                 written.TU_DetailInfo.FirmwareVer = 0x0416;
                 TUstruct[] modules = Enumerable.Range(0, 8).Select(i => i == 1 ? written : new TUstruct()).ToArray();
