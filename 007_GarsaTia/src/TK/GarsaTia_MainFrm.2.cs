@@ -423,6 +423,7 @@ namespace GarsaTia.TK
             TKParaSet.CheckTUModuleFieldEnableOrDisable(FileName, GarsaTia_MainFrm.ModuleType.TU);
             TKParaSet.UpdateCurMachineType(this.CurTKModuleID, this.CurTUModuleID);
             TKParaSet.ShowDialog();
+            MmFile.Visible = true;
         }
 
         private void cxImage_TU1_DoubleClick(object sender, EventArgs e)
@@ -514,6 +515,7 @@ namespace GarsaTia.TK
             widgetFrm.CheckTUModuleFieldEnableOrDisable(FileName, GarsaTia_MainFrm.ModuleType.TK);
             widgetFrm.UpdateCurMachineType(this.CurTKModuleID, this.CurTUModuleID);
             widgetFrm.ShowDialog();
+            MmFile.Visible = true;
         }
 
         ///<summary>TK Download時，Xml讀取範圍檔，有系統設定範圍，則此函數帶入系統可設定範圍</summary>

@@ -27,8 +27,7 @@ namespace GarsaTia.TK
             // but the main-unit blocks below are still read.
             for (int i = 0; i < this.MoudleNum; i++)
             {
-                // MachineType and FirmwareVer are read before everything else in the module
-                // because the FirmwareVer < 1045 test further down depends on this stored value.
+                // MachineType and FirmwareVer are read before everything else in the module.
                 this.cTUstruct[i].TU_DetailInfo.MachineType = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
                 this.cTUstruct[i].TU_DetailInfo.FirmwareVer = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
                 // CH1_SV uses a plain (Int16) cast, which wraps values above 32767 into negatives.
@@ -290,13 +289,8 @@ namespace GarsaTia.TK
             }
             else
             {
-                // The main unit's limits come first, in the order CH1 max, CH1 min, CH2 max, CH2
-                // min. The same four words then follow for each module, in module order.
-                this.cTKstruct.Page1_CH1.MVMax = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTKstruct.Page1_CH1.MVMin = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTKstruct.Page1_CH2.MVMax = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTKstruct.Page1_CH2.MVMin = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-
+                // Each module's limits come first, in the order CH1 max, CH1 min, CH2 max, CH2
+                // min, in module order. The main unit's four words follow, as SaveTuValue writes them.
                 for (int i = 0; i < this.MoudleNum; i++)
                 {
                     // MVMax here goes through Convert without a cast, while MVMin is cast first. A
@@ -306,15 +300,18 @@ namespace GarsaTia.TK
                     this.cTUstruct[i].Page1_CH2.MVMax = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
                     this.cTUstruct[i].Page1_CH2.MVMin = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
                 }
+                this.cTKstruct.Page1_CH1.MVMax = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                this.cTKstruct.Page1_CH1.MVMin = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                this.cTKstruct.Page1_CH2.MVMax = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                this.cTKstruct.Page1_CH2.MVMin = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
             }
 
-            // Whether a module has return fields depends on that module's own FirmwareVer as read
-            // above. A file can mix modules that have these 4 words with modules that do not, so
-            // the block length varies per module.
+            // SaveTuValue writes the return words of every module, then the main unit's, whatever
+            // the firmware; only a file that ends before them (written without the block) has none.
             for (int i = 0; i < this.MoudleNum; i++)
             {
-                // Modules below 1045 store no return words, and zero is used for both channels.
-                if (this.cTUstruct[i].TU_DetailInfo.FirmwareVer < 1045)
+                // A file without return words gives zero for both channels.
+                if (ReadFile_reader.PeekChar() == -1)
                 {
                     this.cTUstruct[i].Page2_CH1.ReturnTypeNum = 0;
                     this.cTUstruct[i].Page2_CH1.ReturnStepNum = 0;
@@ -324,17 +321,16 @@ namespace GarsaTia.TK
                 }
                 else
                 {
-                    // Each module that has return fields stores 4 words in the order CH1 type, CH1
-                    // step, CH2 type, CH2 step.
+                    // Each module stores 4 words in the order CH1 type, CH1 step, CH2 type, CH2
+                    // step.
                     this.cTUstruct[i].Page2_CH1.ReturnTypeNum = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
                     this.cTUstruct[i].Page2_CH1.ReturnStepNum = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                     this.cTUstruct[i].Page2_CH2.ReturnTypeNum = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
                     this.cTUstruct[i].Page2_CH2.ReturnStepNum = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 } 
             }
-            // The main unit's return fields are gated separately, on 259 rather than on the
-            // modules' 1045. They are read only after all module return blocks.
-            if (this.cTKstruct.TU_DetailInfo.FirmwareVer < 259)
+            // The main unit's return fields are read only after all module return blocks.
+            if (ReadFile_reader.PeekChar() == -1)
             {
                 this.cTKstruct.Page2_CH1.ReturnTypeNum = 0;
                 this.cTKstruct.Page2_CH1.ReturnStepNum = 0;

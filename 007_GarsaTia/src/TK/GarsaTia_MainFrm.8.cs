@@ -558,6 +558,7 @@ namespace GarsaTia.TK
                     if (cTUstruct[i].TU_DetailInfo.MachineType != 0)
                     {
                         cTUstruct[i - 1] = cTUstruct[i];
+                        TU_ModuleImgSave[i - 1] = true;
                         TU_ModuleImgList[i - 1].Image = TU_ModuleImgList[i].Image;
                         ModuleNameList[i - 1].Text = ModuleNameList[i].Text;
                         ModuleNameList[i - 1].Visible = true;
