@@ -59,10 +59,13 @@ namespace GarsaTia.Tests
         }
 
         [Fact]
-        public void Deleting_the_second_of_three_modules_moves_the_third_into_its_slot()
+        public void Deleting_the_second_of_three_modules_moves_the_third_into_its_slot_and_Write_waits_for_a_selection()
         {
             using (GarsaTia_MainFrm form = MainWindowTests.Start(new List<string>()))
             {
+                form.Show(); // check boxes count as visible only on a shown window
+                Button write = Field<Button>(form, "btn_SL_TK_Write");
+                Assert.False(write.Enabled);
                 Drop(form, GarsaTia_MainFrm.AIO_DVP02TUL, 1);
                 Drop(form, GarsaTia_MainFrm.AIO_DVP02TUN, 2);
                 Drop(form, GarsaTia_MainFrm.AIO_DVP02TUR, 3);
@@ -75,6 +78,9 @@ namespace GarsaTia.Tests
                 Assert.Equal("02TUR", Field<Label>(form, "cxLabel_TU2").Text);
                 // The moved module still counts as placed: the project file holds two modules.
                 Assert.Equal(new[] { true, true, false }, Field<List<bool>>(form, "TU_ModuleImgSave").Take(3));
+                Field<CheckBox>(form, "cb_TU_all").Checked = true;
+                Call(form, "cb_TU_all_Click", null, EventArgs.Empty);
+                Assert.True(write.Enabled && Field<CheckBox>(form, "cb_TU2").Checked);
             }
         }
 
