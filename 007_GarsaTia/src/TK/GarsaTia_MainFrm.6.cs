@@ -99,6 +99,7 @@ namespace GarsaTia.TK
                     // Runs only after the file has been read, so it works on the freshly loaded
                     // values.
                     Check_TU_CheckBox();
+                    IsDownloadButtonEnable();
 
                 }
             }

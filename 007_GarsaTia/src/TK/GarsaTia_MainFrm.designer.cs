@@ -197,6 +197,7 @@ namespace GarsaTia.TK
             // 
             resources.ApplyResources(this.openToolStripMenuItem, "openToolStripMenuItem");
             this.openToolStripMenuItem.Name = "openToolStripMenuItem";
+            this.openToolStripMenuItem.Click += new System.EventHandler(this.MmOpen_Click);
             // 
             // saveToolStripMenuItem
             // 
