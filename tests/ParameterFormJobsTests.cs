@@ -75,6 +75,13 @@ namespace GarsaTia.Tests
             Open(() => Call(main, "OpenParameterForm", model, slot + 1), job, boxes);
         }
 
+        /// <summary>The boxes shown hold these messages, in this order.</summary>
+        private static void Shown(List<string> boxes, params int[] messages)
+        {
+            Assert.Equal(messages.Length, boxes.Count);
+            Assert.All(messages.Zip(boxes, (message, box) => box.Contains(GarsaTia_MainFrm.MsgList[message])), Assert.True);
+        }
+
         /// <summary>Types text into a box and leaves it, as the user does.</summary>
         private static void Enter(TKParaSetFrm form, string box, string text, string leave)
         {
@@ -136,6 +143,62 @@ namespace GarsaTia.Tests
                 Assert.Equal("33", reopened);
                 Assert.Equal(33, main.get_curTUstr(2).Page0_CH1.Output1HeatColdCyc);
                 Assert.Equal(0, main.get_curTUstr(0).Page0_CH1.Output1HeatColdCyc);
+            }
+        }
+
+        [Fact]
+        public void Download_then_Upload_against_the_device_gives_the_edited_value_back()
+        {
+            List<string> boxes = new List<string>();
+            using (new RelayTests.Relay("--tk 1359 --tu 1:591"))
+            using (GarsaTia_MainFrm main = MainWindowTests.Start(boxes))
+            {
+                Call(main, "Default_TU", (int)GarsaTia_MainFrm.MachineType.DVP02TUN, 0);
+                const string cycle = "cxTextEdit_TKCH1_Output1CycE";
+                string uploaded = null;
+                OpenSlot(main, GarsaTia_MainFrm.MachineType.DVP02TUN, 0, form =>
+                {
+                    Enter(form, cycle, "33", "cxTextEdit_TKCH1_Output1CycE_Leave");
+                    Click(form, "dxBarButton_TU_Download_Click");
+                    Enter(form, cycle, "44", "cxTextEdit_TKCH1_Output1CycE_Leave");
+                    Click(form, "dxBarButton_TU_Upload_Click");
+                    uploaded = Get<TextBox>(form, cycle).Text;
+                    Click(form, "cxButton_TK_Cancel_Click");
+                }, boxes);
+                Shown(boxes, 193, 187, 186);   // download? / download completed / upload completed
+                Assert.Equal("33", uploaded);
+            }
+        }
+
+        [Fact]
+        public void Reset_to_factory_leaves_the_defaults_in_the_device()
+        {
+            List<string> boxes = new List<string>();
+            using (new RelayTests.Relay("--tk 1359 --tu 1:591"))
+            using (GarsaTia_MainFrm main = MainWindowTests.Start(boxes))
+            {
+                Call(main, "Default_TU", (int)GarsaTia_MainFrm.MachineType.DVP02TUN, 0);
+                const string cycle = "cxTextEdit_TKCH1_Output1CycE";
+                string reset = null, uploaded = null;
+                OpenSlot(main, GarsaTia_MainFrm.MachineType.DVP02TUN, 0, form =>
+                {
+                    Enter(form, cycle, "33", "cxTextEdit_TKCH1_Output1CycE_Leave");
+                    Click(form, "dxBarButton_TU_Download_Click");
+                    Click(form, "cxButton_TKResetFactory_Click");
+                    reset = Get<TextBox>(form, cycle).Text;
+                    for (int i = 0; i < 20; i++)   // the reset command is sent from the form's message loop
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(50);
+                    }
+                    Enter(form, cycle, "44", "cxTextEdit_TKCH1_Output1CycE_Leave");
+                    Click(form, "dxBarButton_TU_Upload_Click");
+                    uploaded = Get<TextBox>(form, cycle).Text;
+                    Click(form, "cxButton_TK_Cancel_Click");
+                }, boxes);
+                Shown(boxes, 193, 187, 194, 186);   // download? / download completed / reset? / upload completed
+                Assert.Equal("2", reset);           // DVP02TUN_ValueRange.ini PAGE0 23: (D=2)
+                Assert.Equal("2", uploaded);
             }
         }
     }

@@ -21,7 +21,7 @@ namespace GarsaTia.Tests
         static readonly Type CommSetInfo = Program.GetType("GarsaTia.TK.Utility.CommSetInfo");
         static readonly Action<string> NoText = text => { };
 
-        sealed class Relay : IDisposable
+        internal sealed class Relay : IDisposable
         {
             readonly Process process;
             readonly object communication = Activator.CreateInstance(Program.GetType("GarsaTia.Communication.TKCommunication"), true);

@@ -1,7 +1,10 @@
 // Stand-in for the devices behind the relay: one TK host and the TU modules in its slots,
 // holding 16-bit registers that device frames 03 (read) and 10 (write) reach.
 using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace Commgr
 {
@@ -28,7 +31,7 @@ namespace Commgr
                 fitted[slot.Key] = true;
             }
             memory[RackWords] = (ushort)slotModels.Count;
-            memory[StationWord] = station;
+            memory[StationWord] = answering = station;
         }
 
         bool InMap(int address)
@@ -43,7 +46,7 @@ namespace Commgr
         /// </summary>
         public byte[] Answer(byte[] frame)
         {
-            if (frame[0] != memory[StationWord])
+            if (frame[0] != answering)
                 return null;
             if (frame[1] != 0x03 && frame[1] != 0x10)
                 return Exception(frame, 0x01);
@@ -54,6 +57,8 @@ namespace Commgr
                 return Exception(frame, 0x03);
             if (Enumerable.Range(address, count).Any(word => !InMap(word)))
                 return Exception(frame, 0x02);
+            if (frame[1] == 0x10 && (address & 0x0FFF) == CommandWord)
+                Command(address & 0xF000, frame[7] << 8 | frame[8]);
 
             if (frame[1] == 0x10)
             {
@@ -68,6 +73,52 @@ namespace Commgr
         static byte[] Exception(byte[] frame, byte code)
         {
             return new byte[] { frame[0], (byte)(frame[1] | 0x80), code };
+        }
+
+        const int CommandWord = 589;       // a unit's command word: 0x0501 factory reset, 0x0504 RS-485 settings take effect
+        const int Channel2Words = 224;     // CH2's registers follow CH1's
+        byte answering;                    // the station answered until 0x0504 takes the station word's
+
+        /// <summary>
+        /// 0x0501: the unit's parameter words (2..588) back to the factory defaults of its model's
+        /// range file (DVP02TU{L,N,R}_ValueRange.ini next to this exe): GENERAL 4 is the set value of
+        /// each channel, PAGEp key n the word 32p + n of CH1 and CH2; page 1 keys 27, 29, 31 and 33
+        /// are IEEE singles (low word first). 0x0504: the RS-485 station word becomes the one answered.
+        /// </summary>
+        void Command(int unit, int command)
+        {
+            if (command == 0x0504)
+                answering = (byte)memory[StationWord];
+            if (command != 0x0501)
+                return;
+            System.Array.Clear(memory, unit + 2, CommandWord - 2);
+            int model = memory[unit];
+            char family = model == 591 || model == 1359 ? 'N' : model == 847 || model == 1615 ? 'R' : 'L';
+            string file = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "DVP02TU" + family + "_ValueRange.ini");
+            string section = "";
+            foreach (string line in File.ReadAllLines(file))
+            {
+                Match entry = Regex.Match(line, @"^(\d+)=.*\(D=([-0-9.]+)\)");
+                if (line.StartsWith("["))
+                    section = line.Trim().Trim('[', ']');
+                else if (entry.Success && (section == "GENERAL" && entry.Groups[1].Value == "4" || section.StartsWith("PAGE")))
+                {
+                    int key = int.Parse(entry.Groups[1].Value), page = section == "GENERAL" ? 0 : int.Parse(section.Substring(4));
+                    double value = double.Parse(entry.Groups[2].Value, CultureInfo.InvariantCulture);
+                    for (int channel = 0; channel < 2; channel++)
+                    {
+                        int word = unit + (section == "GENERAL" ? key + channel : 32 * page + key + channel * Channel2Words);
+                        if (page == 1 && key >= 27 && key <= 33 && key % 2 == 1)
+                        {
+                            byte[] single = System.BitConverter.GetBytes((float)value);
+                            memory[word] = System.BitConverter.ToUInt16(single, 0);
+                            memory[word + 1] = System.BitConverter.ToUInt16(single, 2);
+                        }
+                        else
+                            memory[word] = (ushort)(short)value;
+                    }
+                }
+            }
         }
     }
 }
