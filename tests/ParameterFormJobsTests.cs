@@ -174,13 +174,12 @@ namespace GarsaTia.Tests
         public void Reset_to_factory_leaves_the_defaults_in_the_device()
         {
             List<string> boxes = new List<string>();
-            using (new RelayTests.Relay("--tk 1359 --tu 1:591"))
+            using (new RelayTests.Relay("--tk 1359"))
             using (GarsaTia_MainFrm main = MainWindowTests.Start(boxes))
             {
-                Call(main, "Default_TU", (int)GarsaTia_MainFrm.MachineType.DVP02TUN, 0);
                 const string cycle = "cxTextEdit_TKCH1_Output1CycE";
                 string reset = null, uploaded = null;
-                OpenSlot(main, GarsaTia_MainFrm.MachineType.DVP02TUN, 0, form =>
+                Open(() => Call(main, "cxImage_SL_TKHost_DoubleClick", null, EventArgs.Empty), form =>
                 {
                     Enter(form, cycle, "33", "cxTextEdit_TKCH1_Output1CycE_Leave");
                     Click(form, "dxBarButton_TU_Download_Click");

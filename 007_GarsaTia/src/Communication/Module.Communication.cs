@@ -325,10 +325,8 @@ namespace GarsaTia.Communication {
             getTUstruct[RackPos].Page0_CH2.Alarm2UpperValue = (Int16)F_commgr2.ReverseBytes(br10.ReadUInt16());
             getTUstruct[RackPos].Page0_CH2.Alarm2LowerValue = (Int16)F_commgr2.ReverseBytes(br10.ReadUInt16());
             getTUstruct[RackPos].Page0_CH2.COEFSetting = Convert.ToInt16(F_commgr2.ReverseBytes(br10.ReadUInt16())); //20
-            // Here the retransmission limits go through Convert.ToInt16, so a word above 32767
-            // throws instead of wrapping.
-            getTUstruct[RackPos].Page0_CH2.RETRANSMISSION_Max = Convert.ToInt16(F_commgr2.ReverseBytes(br10.ReadUInt16()));
-            getTUstruct[RackPos].Page0_CH2.RETRANSMISSION_Min = Convert.ToInt16(F_commgr2.ReverseBytes(br10.ReadUInt16()));
+            getTUstruct[RackPos].Page0_CH2.RETRANSMISSION_Max = (Int16)F_commgr2.ReverseBytes(br10.ReadUInt16());
+            getTUstruct[RackPos].Page0_CH2.RETRANSMISSION_Min = (Int16)F_commgr2.ReverseBytes(br10.ReadUInt16());
             getTUstruct[RackPos].Page0_CH2.Reserved_CR34 = Convert.ToInt16(F_commgr2.ReverseBytes(br10.ReadUInt16()));//23
             getTUstruct[RackPos].Page0_CH2.ON_OFF_HeatingCtrl = Convert.ToInt16(F_commgr2.ReverseBytes(br10.ReadUInt16()));
             getTUstruct[RackPos].Page0_CH2.ON_OFF_CoolingCtrl = Convert.ToInt16(F_commgr2.ReverseBytes(br10.ReadUInt16()));

@@ -342,10 +342,8 @@ namespace GarsaTia.Communication
             getTKstruct.Page0_CH2.Alarm2UpperValue = (short)myclass.ReverseBytes(br.ReadUInt16());
             getTKstruct.Page0_CH2.Alarm2LowerValue = (short)myclass.ReverseBytes(br.ReadUInt16());
             getTKstruct.Page0_CH2.COEFSetting = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
-            // Here the CH2 retransmission limits go through Convert.ToInt16, so a raw word above
-            // 32767 throws OverflowException for this channel.
-            getTKstruct.Page0_CH2.RETRANSMISSION_Max = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page0_CH2.RETRANSMISSION_Min = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
+            getTKstruct.Page0_CH2.RETRANSMISSION_Max = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page0_CH2.RETRANSMISSION_Min = (short)myclass.ReverseBytes(br.ReadUInt16());
             getTKstruct.Page0_CH2.Reserved_CR34 = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             getTKstruct.Page0_CH2.ON_OFF_HeatingCtrl = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             getTKstruct.Page0_CH2.ON_OFF_CoolingCtrl = (short)myclass.ReverseBytes(br.ReadUInt16());
