@@ -435,8 +435,7 @@ namespace GarsaTia.TK
 
         /// <summary>
         /// Same checks as on key press, run when focus leaves the box. Focus is sent back to the
-        /// box when a check fails. _checkSuccess is cleared only on format errors; an out-of-range
-        /// value returns with it still true.
+        /// box when a check fails, and _checkSuccess is cleared, as on CH1.
         /// </summary>
         private void cxTextEdit_TKCH2_000_Leave(object sender, EventArgs e)
         {
@@ -470,6 +469,7 @@ namespace GarsaTia.TK
                     {
                         XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[138], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                         temText.Focus();
+                        _checkSuccess = false;
                         return;
                     }
                 }
@@ -496,6 +496,7 @@ namespace GarsaTia.TK
                     {
                         XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[138], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                         temText.Focus();
+                        _checkSuccess = false;
                         return;
                     }
                 }

@@ -620,7 +620,7 @@ namespace GarsaTia.TK
 
         #region Event[輸出性質選擇 DropDown]
         /// <summary>
-        /// Shared by the four output-option combos: widens the list to its longest item, since
+        /// Shared by CH1's two output-option combos: widens the list to its longest item, since
         /// the translated option texts are longer than the box.
         /// </summary>
         private void cxComboBox_TKCH1_Output1OptE_DropDown(object sender, EventArgs e)
