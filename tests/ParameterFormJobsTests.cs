@@ -200,5 +200,25 @@ namespace GarsaTia.Tests
                 Assert.Equal("2", uploaded);
             }
         }
+
+        [Fact]
+        public void RS485_settings_give_the_host_a_new_station_that_the_program_then_talks_to()
+        {
+            List<string> boxes = new List<string>();
+            Type commSetInfo = typeof(TUstruct).Assembly.GetType("GarsaTia.TK.Utility.CommSetInfo");
+            using (new RelayTests.Relay("--tk 1359"))
+            using (GarsaTia_MainFrm main = MainWindowTests.Start(boxes))
+            {
+                Open(() => Call(main, "cxImage_SL_TKHost_DoubleClick", null, EventArgs.Empty), form =>
+                {
+                    Get<NumericUpDown>(form, "UpDown_Station").Value = 5;
+                    Click(form, "cxButton_TKSend_Click");
+                    Click(form, "dxBarButton_TU_Upload_Click");
+                    Click(form, "cxButton_TK_Cancel_Click");
+                }, boxes);
+                Shown(boxes, 195, 197, 186);   // write RS-485? / settings written / upload completed
+                Assert.Equal(5, commSetInfo.GetMethod("GetStationNo").Invoke(null, null));
+            }
+        }
     }
 }
