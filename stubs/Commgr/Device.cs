@@ -11,6 +11,8 @@ namespace Commgr
         const int RackWords = 0x0F00;      // host: module count, slot models 0x0F01-0x0F08, RS-485 0x0F09-0x0F0C
         const int StationWord = 0x0F0C;    // RS-485 station: the one station number answered
         const ushort HostFirmware = 0x0104, ModuleFirmware = 0x0416;
+        const int StatusWord = 587, ManualOutputs = 0x40;  // status bit 6: outputs driven from the set-value words
+        const int SetValueWord = 4, OutputWord = 40, Channel2 = 224;
 
         readonly ushort[] memory = new ushort[0x9000];
         readonly bool[] fitted = new bool[9];
@@ -29,6 +31,22 @@ namespace Commgr
             }
             memory[RackWords] = (ushort)slotModels.Count;
             memory[StationWord] = station;
+        }
+
+        /// <summary>
+        /// A register; a write lands in memory. While status bit 6 is on, a set-value word (4, 5)
+        /// is the channel's output command: its bits 0 and 1 drive OUT1 and OUT2 in the output word.
+        /// </summary>
+        public ushort this[int address]
+        {
+            get { return memory[address]; }
+            set
+            {
+                memory[address] = value;
+                int unit = address & 0xF000, channel = (address & 0x0FFF) - SetValueWord;
+                if ((channel == 0 || channel == 1) && (memory[unit + StatusWord] & ManualOutputs) != 0)
+                    memory[unit + OutputWord + channel * Channel2] = (ushort)(value & 0x03);
+            }
         }
 
         bool InMap(int address)
@@ -58,7 +76,7 @@ namespace Commgr
             if (frame[1] == 0x10)
             {
                 for (int i = 0; i < count; i++)
-                    memory[address + i] = (ushort)(frame[7 + i * 2] << 8 | frame[8 + i * 2]);
+                    this[address + i] = (ushort)(frame[7 + i * 2] << 8 | frame[8 + i * 2]);
                 return frame.Take(6).ToArray();
             }
             return new byte[] { frame[0], 0x03, (byte)(count * 2) }

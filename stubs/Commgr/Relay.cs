@@ -36,7 +36,7 @@ namespace Commgr
                     case "--station": station = int.Parse(value); break;
                     case "--tk": tk = value; break;
                     case "--tu": tu = value; break;
-                    default: throw new ArgumentException("usage: COMMGR.exe [--port 8895] [--station 1] [--tk 1359] [--tu 1:591,2:335]");
+                    default: throw new ArgumentException("usage: COMMGR.exe [--port 8895] [--station 1] [--tk 1359] [--tu 1:591,2:335]; stdin: set ADDRESS VALUE, get ADDRESS");
                 }
             }
             Device = new Device(ushort.Parse(tk), tu.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)
@@ -46,6 +46,7 @@ namespace Commgr
             TcpListener listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
             Console.WriteLine("COMMGR stand-in listening on 127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
+            new Thread(Commands) { IsBackground = true }.Start();
             while (true)
             {
                 TcpClient client = listener.AcceptTcpClient();
@@ -80,6 +81,41 @@ namespace Commgr
         {
             return new XElement("Driver", new XAttribute("DriverName", "Driver" + id), new XAttribute("DriverID", id),
                 new XAttribute("CommInterface", commInterface), netInfo ?? new XElement("NetInfo"));
+        }
+
+        /// <summary>
+        /// Standard input, as a hand at the device: "set ADDRESS VALUE" writes a register (a PV,
+        /// a status bit), "get ADDRESS" reads one; each answers the register's value on a line.
+        /// Numbers are decimal or 0x hex; a negative value is stored as its 16-bit word.
+        /// </summary>
+        static void Commands()
+        {
+            string line;
+            while ((line = Console.ReadLine()) != null)
+            {
+                string[] words = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                if (words.Length < 2 || words[0] != "get" && (words[0] != "set" || words.Length < 3))
+                    continue;
+                try
+                {
+                    int address = Number(words[1]);
+                    lock (Lock)
+                    {
+                        if (words[0] == "set")
+                            Device[address] = (ushort)Number(words[2]);
+                        Console.WriteLine(Device[address]);
+                    }
+                }
+                catch (Exception error) when (error is FormatException || error is IndexOutOfRangeException)
+                {
+                    Console.WriteLine("? " + line);
+                }
+            }
+        }
+
+        static int Number(string text)
+        {
+            return text.StartsWith("0x") ? Convert.ToInt32(text.Substring(2), 16) : int.Parse(text);
         }
 
         /// <summary>

@@ -304,9 +304,9 @@ namespace GarsaTia.TK
             {
                 return;
             };
-            // The tab test uses the CH2 page here, so target 4 and state 1 apply while CH2 is
-            // shown.
-            if (cxPageControl_TKModule.SelectedTab == cxPageControl_TKParaSetCH2)
+            // The same tab test as SetCH1OnlineSVE: from the CH2 page (where this box and its
+            // SETVALUE button are) the value goes to target 5, CH2's set value.
+            if (cxPageControl_TKModule.SelectedTab == cxPageControl_TKParaSetCH1)
             {
                 MonitorTarget = 4;
                 State = 1;

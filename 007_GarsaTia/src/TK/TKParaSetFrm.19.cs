@@ -60,7 +60,7 @@ namespace GarsaTia.TK
 
             // Validation runs on every Enter, online or not. Offline, a value is checked and
             // reported but never written.
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 #region 檢查單位，顯示相對應的上下界，如SV檢查溫度單位
                 // Temperature sensor types accept decimals and are scaled. Other sensor types must
@@ -111,7 +111,7 @@ namespace GarsaTia.TK
             #region Monitor tick if check online button is checked------
             // Every failed check above returns first, so only a validated value reaches the
             // register write.
-            if (e.KeyCode.ToString() == "Return" && dxBarButton_TU_Online.CheckState == CheckState.Checked)
+            if (e.KeyCode == Keys.Return && dxBarButton_TU_Online.CheckState == CheckState.Checked)
             {
                 #region get parent and monitor register
                 // The control's name picks the register. The parent address selects the parameter
@@ -282,7 +282,7 @@ namespace GarsaTia.TK
             // validates nor reports.
             if (dxBarButton_TU_Online.CheckState == CheckState.Checked)
             {
-                if (e.KeyCode.ToString() == "Return")
+                if (e.KeyCode == Keys.Return)
                 {
                     TextBox txtCtlMonitor = (TextBox)sender;
                     double d = 0.0;

@@ -365,7 +365,7 @@ namespace GarsaTia.TK
 
             // Only the Return key triggers validation and writing; other keys pass through to the
             // text box unchanged.
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 //判断手动输入的控件的类型
                 TextBox pcxTextEdit = (TextBox)sender;
@@ -595,7 +595,7 @@ namespace GarsaTia.TK
             // validated or reported while offline.
             if (dxBarButton_TU_Online.CheckState == CheckState.Checked)
             {
-                if (e.KeyCode.ToString() == "Return")
+                if (e.KeyCode == Keys.Return)
                 {
                     TextBox pcxTextEdit = (TextBox)sender;
 

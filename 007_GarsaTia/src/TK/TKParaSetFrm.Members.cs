@@ -61,13 +61,13 @@ namespace GarsaTia.TK
 
         #region Online monitor: module state
         /// <summary>
-        /// D4/D5: set values of CH1 and CH2.
+        /// D4/D5: set values of CH1 and CH2, shown in the Monitor groups beside the PV.
         /// </summary>
         public void UpdateSVE(int ch1SetValue, int ch2SetValue)
         {
             if (InvokeOnFormThread(() => UpdateSVE(ch1SetValue, ch2SetValue))) return;
-            SetMonitorText(cxTextEdit_TKCH1_SetSVE, ScaledValueText(Channel.CH1, ch1SetValue));
-            SetMonitorText(cxTextEdit_TKCH2_SetSVE, ScaledValueText(Channel.CH2, ch2SetValue));
+            cxLabel_TKCH1_MoniSVE.Text = ScaledValueText(Channel.CH1, ch1SetValue);
+            cxLabel_TKCH2_MoniSVE.Text = ScaledValueText(Channel.CH2, ch2SetValue);
         }
 
         /// <summary>
