@@ -21,7 +21,7 @@ namespace GarsaTia.Tests
         static readonly Type CommSetInfo = Program.GetType("GarsaTia.TK.Utility.CommSetInfo");
         static readonly Action<string> NoText = text => { };
 
-        sealed class Relay : IDisposable
+        internal sealed class Relay : IDisposable
         {
             readonly Process process;
             readonly object communication = Activator.CreateInstance(Program.GetType("GarsaTia.Communication.TKCommunication"), true);
@@ -29,11 +29,20 @@ namespace GarsaTia.Tests
             public Relay(string models)
             {
                 process = Process.Start(new ProcessStartInfo("mono", "COMMGR.exe --port 0 " + models)
-                    { WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory, RedirectStandardOutput = true, UseShellExecute = false });
+                    { WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory, RedirectStandardOutput = true, RedirectStandardInput = true, UseShellExecute = false });
                 CommSetInfo.GetMethod("SetCOMMGRPort").Invoke(null, new object[] { int.Parse(process.StandardOutput.ReadLine().Split(':').Last()) });
                 CommSetInfo.GetMethod("SetStationNo").Invoke(null, new object[] { 1 });
                 if (GarsaTia_MainFrm.MsgList.Count == 0)
                     GarsaTia_MainFrm.MsgList.AddRange(Enumerable.Range(0, 220).Select(i => "M" + i));
+            }
+
+            /// <summary>
+            /// A hand at the device: "set ADDRESS VALUE" or "get ADDRESS" on the stand-in's input; returns the register.
+            /// </summary>
+            public int Device(string command)
+            {
+                process.StandardInput.WriteLine(command);
+                return int.Parse(process.StandardOutput.ReadLine());
             }
 
             public string LastErrorMsg => (string)communication.GetType().GetField("LastErrorMsg", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(communication);
