@@ -141,6 +141,24 @@ namespace GarsaTia.Tests
         }
 
         [Fact]
+        public void When_the_device_ends_an_auto_tune_the_monitor_shows_the_tuned_alpha_and_beta_and_goes_on()
+        {
+            using (RelayTests.Relay relay = new RelayTests.Relay("--tu 1:591"))
+                OnForm(async form =>
+                {
+                    GoOnline(form);
+                    relay.Device("set " + (Slot1 + 8) + " 1");
+                    await Until(() => ((ComboBox)Find(form, "cxComboBox_TKCH1_AutoTuneE")).SelectedIndex == 1);
+                    relay.Device("set " + (Slot1 + 45) + " 7");
+                    relay.Device("set " + (Slot1 + 58) + " 9");
+                    relay.Device("set " + (Slot1 + 8) + " 0");
+                    await Until(() => Find(form, "cxTextEdit_TKCH1_Alpha").Text == "7" && Find(form, "cxTextEdit_TKCH1_Beta").Text == "9");
+                    relay.Device("set " + (Slot1 + 590) + " 42");
+                    await Until(() => Find(form, "cxLabel_TKCH1_MoniPVE").Text == "42");
+                });
+        }
+
+        [Fact]
         public void PID_auto_tune_writes_its_command_word()
         {
             using (RelayTests.Relay relay = new RelayTests.Relay("--tu 1:591"))

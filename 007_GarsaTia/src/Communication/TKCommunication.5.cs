@@ -639,7 +639,7 @@ namespace GarsaTia.Communication
                     // so this happens once per tuning run.
                     if (tempOnlineChRED == 0 && TKMain_Form.IsAutoTuneCH1_from_TunPar_to_Ctrl())
                     {
-                        TK_OnlineTransferType = 208; //讀取 Channel 1 PID
+                        TU_OnlineTransferType = 208; //讀取 Channel 1 PID
                         TKMain_Form.SetAutoTuneCH1_from_TunPar_to_Ctrl(false);
                     }
                     //Red--end
@@ -662,7 +662,7 @@ namespace GarsaTia.Communication
                     // after use.
                     if (tempOnlineChGREEN == 0 && TKMain_Form.IsAutoTuneCH2_from_TunPar_to_Ctrl())
                     {
-                        TK_OnlineTransferType = 209; //讀取 Channel 2 PID
+                        TU_OnlineTransferType = 209; //讀取 Channel 2 PID
                         TKMain_Form.SetAutoTuneCH2_from_TunPar_to_Ctrl(false);
                     }
                     //Green--end
@@ -750,8 +750,8 @@ namespace GarsaTia.Communication
                     }
                     else //float PID
                     {
-                        // Float layout: Mode comes first, then fourteen words not used here, then
-                        // Tf and eight signed parameter words. The read order below must match
+                        // Float layout: Mode comes first, then twelve words not used here, then
+                        // Tf (D58) and eight signed parameter words, 22 in all. The read order below must match
                         // this layout.
                         if (CurTUModuleID == 0)
                         {
@@ -809,7 +809,6 @@ namespace GarsaTia.Communication
                         FormatConvert.ReverseBytes(getReadDataREG5.ReadUInt16()); //不需讀取 fL1
                         FormatConvert.ReverseBytes(getReadDataREG5.ReadUInt16()); //不需讀取 fL2
                         FormatConvert.ReverseBytes(getReadDataREG5.ReadUInt16()); //不需讀取 fL3
-                        FormatConvert.ReverseBytes(getReadDataREG5.ReadUInt16()); //不需讀取 fL4
                         long _Tf = Convert.ToInt16(FormatConvert.ReverseBytes(getReadDataREG5.ReadUInt16()));
                         // Parameters are cast with (Int16), so negative values wrap instead of
                         // throwing.
@@ -845,35 +844,35 @@ namespace GarsaTia.Communication
                     {
                         if (CurTUModuleID == 0)
                         {
-                            _ReturnStatus = Parse03Header(4365, 5, ref getData, token);
+                            _ReturnStatus = Parse03Header(4365, 14, ref getData, token);
                         }
                         else if (CurTUModuleID == 1)
                         {
-                            _ReturnStatus = Parse03Header(8461, 5, ref getData, token);
+                            _ReturnStatus = Parse03Header(8461, 14, ref getData, token);
                         }
                         else if (CurTUModuleID == 2)
                         {
-                            _ReturnStatus = Parse03Header(12557, 5, ref getData, token);
+                            _ReturnStatus = Parse03Header(12557, 14, ref getData, token);
                         }
                         else if (CurTUModuleID == 3)
                         {
-                            _ReturnStatus = Parse03Header(16653, 5, ref getData, token);
+                            _ReturnStatus = Parse03Header(16653, 14, ref getData, token);
                         }
                         else if (CurTUModuleID == 4)
                         {
-                            _ReturnStatus = Parse03Header(20749, 5, ref getData, token);
+                            _ReturnStatus = Parse03Header(20749, 14, ref getData, token);
                         }
                         else if (CurTUModuleID == 5)
                         {
-                            _ReturnStatus = Parse03Header(24845, 5, ref getData, token);
+                            _ReturnStatus = Parse03Header(24845, 14, ref getData, token);
                         }
                         else if (CurTUModuleID == 6)
                         {
-                            _ReturnStatus = Parse03Header(28941, 5, ref getData, token);
+                            _ReturnStatus = Parse03Header(28941, 14, ref getData, token);
                         }
                         else if (CurTUModuleID == 7)
                         {
-                            _ReturnStatus = Parse03Header(33037, 5, ref getData, token);
+                            _ReturnStatus = Parse03Header(33037, 14, ref getData, token);
                         }
 
                         if (!_ReturnStatus)
@@ -962,7 +961,6 @@ namespace GarsaTia.Communication
                         FormatConvert.ReverseBytes(getReadDataREG7.ReadUInt16()); //不需讀取 fL1
                         FormatConvert.ReverseBytes(getReadDataREG7.ReadUInt16()); //不需讀取 fL2
                         FormatConvert.ReverseBytes(getReadDataREG7.ReadUInt16()); //不需讀取 fL3
-                        FormatConvert.ReverseBytes(getReadDataREG7.ReadUInt16()); //不需讀取 fL4
                         long _Tf = Convert.ToInt16(FormatConvert.ReverseBytes(getReadDataREG7.ReadUInt16()));
                         Int16 _Kp = (Int16)FormatConvert.ReverseBytes(getReadDataREG7.ReadUInt16());
                         Int16 _Ti = (Int16)FormatConvert.ReverseBytes(getReadDataREG7.ReadUInt16());
