@@ -13,6 +13,7 @@ namespace Commgr
         const ushort HostFirmware = 0x0104, ModuleFirmware = 0x0416;
         const int StatusWord = 587, ManualOutputs = 0x40;  // status bit 6: outputs driven from the set-value words
         const int SetValueWord = 4, OutputWord = 40, Channel2 = 224;
+        const int ControlMode = 16, Manual = 1, ManualMV = 44, OutputMV = 54;  // CH1 words; CH2's are 224 above
 
         readonly ushort[] memory = new ushort[0x9000];
         readonly bool[] fitted = new bool[9];
@@ -36,6 +37,7 @@ namespace Commgr
         /// <summary>
         /// A register; a write lands in memory. While status bit 6 is on, a set-value word (4, 5)
         /// is the channel's output command: its bits 0 and 1 drive OUT1 and OUT2 in the output word.
+        /// While a channel's control mode is manual, its manual MV is its output MV.
         /// </summary>
         public ushort this[int address]
         {
@@ -43,9 +45,11 @@ namespace Commgr
             set
             {
                 memory[address] = value;
-                int unit = address & 0xF000, channel = (address & 0x0FFF) - SetValueWord;
-                if ((channel == 0 || channel == 1) && (memory[unit + StatusWord] & ManualOutputs) != 0)
-                    memory[unit + OutputWord + channel * Channel2] = (ushort)(value & 0x03);
+                int unit = address & 0xF000, offset = address & 0x0FFF, channel = offset >= Channel2 ? Channel2 : 0;
+                if ((offset == SetValueWord || offset == SetValueWord + 1) && (memory[unit + StatusWord] & ManualOutputs) != 0)
+                    memory[unit + OutputWord + (offset - SetValueWord) * Channel2] = (ushort)(value & 0x03);
+                if (offset == channel + ManualMV && memory[unit + channel + ControlMode] == Manual)
+                    memory[unit + channel + OutputMV] = value;
             }
         }
 
