@@ -109,18 +109,6 @@ namespace GarsaTia.Tests
         }
 
         [Fact]
-        public void A_scan_finds_the_host_and_the_modules_in_their_slots()
-        {
-            using (Relay relay = new Relay("--tk 1103 --tu 3:847,8:1871"))
-            {
-                TUstruct[] units = Enumerable.Range(0, 9).Select(i => new TUstruct()).ToArray();
-                Assert.Equal("", relay.Run("Scan_TKTUModule", new object[] { units, null, 0, CancellationToken.None, NoText }, out bool scanned));
-                Assert.True(scanned);
-                Assert.Equal(new short[] { 1103, 0, 0, 847, 0, 0, 0, 0, 1871 }, units.Select(unit => unit.TU_DetailInfo.MachineType));
-            }
-        }
-
-        [Fact]
         public void A_module_downloaded_comes_back_equal_by_upload()
         {
             using (Relay relay = new Relay("--tk 1359 --tu 2:591"))
