@@ -29,7 +29,7 @@ namespace GarsaTia.Tests
         /// modal box but the progress bar is answered Yes where it can be, else closed; its text is
         /// kept in boxes.
         /// </summary>
-        private static void Open(Action open, Action<TKParaSetFrm> job, List<string> boxes)
+        internal static void Open(Action open, Action<TKParaSetFrm> job, List<string> boxes)
         {
             bool started = false;
             Exception failed = null;
@@ -69,7 +69,7 @@ namespace GarsaTia.Tests
         /// <summary>
         /// Opens the form of TU slot (0-based) holding the model, as a slot double-click does.
         /// </summary>
-        private static void OpenSlot(GarsaTia_MainFrm main, GarsaTia_MainFrm.MachineType model, int slot, Action<TKParaSetFrm> job, List<string> boxes)
+        internal static void OpenSlot(GarsaTia_MainFrm main, GarsaTia_MainFrm.MachineType model, int slot, Action<TKParaSetFrm> job, List<string> boxes)
         {
             main.GetType().GetField("CurTUModuleID", Members).SetValue(main, slot);
             Open(() => Call(main, "OpenParameterForm", model, slot + 1), job, boxes);
