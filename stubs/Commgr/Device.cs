@@ -98,7 +98,6 @@ namespace Commgr
         }
 
         const int CommandWord = 589;       // a unit's command word: 0x0501 factory reset, 0x0504 RS-485 settings take effect
-        const int Channel2Words = 224;     // CH2's registers follow CH1's
         byte answering;                    // the station answered until 0x0504 takes the station word's
 
         /// <summary>
@@ -129,7 +128,7 @@ namespace Commgr
                     double value = double.Parse(entry.Groups[2].Value, CultureInfo.InvariantCulture);
                     for (int channel = 0; channel < 2; channel++)
                     {
-                        int word = unit + (section == "GENERAL" ? key + channel : 32 * page + key + channel * Channel2Words);
+                        int word = unit + (section == "GENERAL" ? key + channel : 32 * page + key + channel * Channel2);
                         if (page == 1 && key >= 27 && key <= 33 && key % 2 == 1)
                         {
                             byte[] single = System.BitConverter.GetBytes((float)value);
