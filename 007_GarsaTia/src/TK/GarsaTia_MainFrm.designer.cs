@@ -218,6 +218,7 @@ namespace GarsaTia.TK
             // 
             resources.ApplyResources(this.communicationToolStripMenuItem, "communicationToolStripMenuItem");
             this.communicationToolStripMenuItem.Name = "communicationToolStripMenuItem";
+            this.communicationToolStripMenuItem.Click += new System.EventHandler(this.toolStripButton3_Click);
             // 
             // languageSetupToolStripMenuItem
             // 
@@ -250,6 +251,7 @@ namespace GarsaTia.TK
             // 
             resources.ApplyResources(this.aboutToolStripMenuItem, "aboutToolStripMenuItem");
             this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
+            this.aboutToolStripMenuItem.Click += new System.EventHandler(this.MmAbout_Click);
             // 
             // TK_PgCtrl
             // 
