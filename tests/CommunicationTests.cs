@@ -23,7 +23,7 @@ namespace GarsaTia.Tests
             COMMGR comLib = new COMMGR(3, 0x7F000001, 502);
 
             Assert.True(comLib.Unpack(new byte[] { 0x01, 0x01 }, 2));
-            Assert.Null(comLib.Data);
+            Assert.Empty(comLib.Data);
 
             byte[] reply = { 0x01, 0x00, 0x01, 0x03, 0x04, 0x00, 0x2A, 0x00, 0x07 };
             Assert.True(comLib.Unpack(reply, reply.Length));

@@ -130,7 +130,7 @@ namespace GarsaTia.Communication
                 return false;
             }
 
-            if (ComLib.Data == null)
+            if (ComLib.Data == null || ComLib.Data.Length == 0)
             {
                 XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[158], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;

@@ -65,10 +65,10 @@ namespace Communication.Connector
 
                     res.DestinationIP = endIP;
 
-                    // Drops the 11-byte send header (2 function + 2 driver + 4 address + 2 port +
-                    // 1) by shifting the rest left; the tail keeps its old bytes, so the length is
+                    // Drops the 10-byte send header (2 function + 2 driver + 4 address + 2 port)
+                    // by shifting the rest left; the tail keeps its old bytes, so the length is
                     // unchanged.
-                    Array.Copy(tmp, 11, tmp, 0, tmp.Length - 11);
+                    Array.Copy(tmp, 10, tmp, 0, tmp.Length - 10);
                 }
                 else
                 {
@@ -276,8 +276,7 @@ namespace Communication.Connector
                     if (Unpack(byteReadBuffers, result) == false)
                         throw new Exception(GetLastError());
 
-                    // A 257 reply leaves Data from the previous call untouched, so that older
-                    // payload is returned again.
+                    // A 257 reply leaves Data empty, so no payload is returned.
                     result = Data.Length;
                     buffer = new byte[offset + result];
 
@@ -403,6 +402,7 @@ namespace Communication.Connector
                     Data = binaryReader.ReadBytes(dataLen);
                     return true;
                 case 257:
+                    Data = new byte[0];
                     return true;
                 default:
                     // Reads two bytes starting at index 3 in machine byte order, so needs at least
