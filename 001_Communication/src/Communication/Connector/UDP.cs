@@ -63,8 +63,8 @@ namespace Communication.Connector
         {
             lock (this)
             {
-                // A closed UdpClient cannot be reused, so ResetConnect's Open fails after this
-                // Close.
+                // A closed UdpClient cannot be reused, so ResetConnect creates a new one after
+                // this Close.
                 udpClient.Close();
                 IsConnected = false;
             }
@@ -74,7 +74,9 @@ namespace Communication.Connector
         {
             lock (this)
             {
+                var localEP = (IPEndPoint)udpClient.Client.LocalEndPoint;
                 Close();
+                udpClient = new UdpClient(localEP);
                 Open();
             }
         }
