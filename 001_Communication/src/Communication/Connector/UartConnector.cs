@@ -197,8 +197,10 @@ namespace Communication.Connector
             }
             if (result > 0)
             {
-                // Event receives the whole buffer, including unfilled bytes past the read count.
-                OnDataReceived(buffer);
+                // Event receives only the bytes filled by this read.
+                byte[] received = new byte[result];
+                Array.Copy(buffer, offset, received, 0, result);
+                OnDataReceived(received);
             }
             return result;
         }
