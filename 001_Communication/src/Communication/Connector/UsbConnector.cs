@@ -56,11 +56,11 @@ namespace Communication.Connector
         {
             try
             {
-                // isConnected becomes true only if InitializeDevice returns without throwing. On
-                // an exception the handle is reset to zero, the message is logged, and the
+                // isConnected becomes true only if InitializeDevice returns a nonzero handle without
+                // throwing. On an exception the handle is reset to zero, the message is logged, and the
                 // exception is rethrown to the caller.
                 this.hUSB = SafeNativeMethods.InitializeDevice(this.bulkVid, this.bulkPid, ref this.GUID_DEVINTERFACE_LUMINARY_BULK, ref this.bDriverInstalled);
-                this.isConnected = true;
+                this.isConnected = this.hUSB != IntPtr.Zero;
                 this.ClearBuffer();
             }
             catch (Exception e)
@@ -74,7 +74,12 @@ namespace Communication.Connector
 
         public void Close()
         {
-            SafeNativeMethods.TerminateDevice(this.hUSB);
+            if (this.hUSB != IntPtr.Zero)
+            {
+                SafeNativeMethods.TerminateDevice(this.hUSB);
+            }
+            this.hUSB = IntPtr.Zero;
+            this.isConnected = false;
         }
 
         /// <summary>
@@ -93,6 +98,12 @@ namespace Communication.Connector
 
         public void Send(byte[] buffer, int length, int offset = 0)
         {
+            if (offset != 0)
+            {
+                var slice = new byte[length];
+                Buffer.BlockCopy(buffer, offset, slice, 0, length);
+                buffer = slice;
+            }
             SafeNativeMethods.WriteUSBPacket(this.hUSB, buffer, (uint)length, ref this.pulWritten);
         }
 
