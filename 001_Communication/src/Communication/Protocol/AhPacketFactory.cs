@@ -823,6 +823,8 @@ namespace Communication.Protocol
                                 return null;
                             }
                             RequestBlock.ByteLength = (ushort)(DataLen + 2);
+                            bw.Write(RequestBlock.SlaveID);
+                            bw.Write(RequestBlock.FuncCode.ReverseBytes());
                             bw.Write(RequestBlock.ByteLength.ReverseBytes());
                             bw.Write(((ushort)(DataLen / 2)).ReverseBytes());
                             bw.Write(DataArray, 0, DataLen);
@@ -1267,8 +1269,8 @@ namespace Communication.Protocol
         public bool Unpack(byte[] DataArray)
         {
             _lastErrorMsg = "";
-            // The minimum is 5 bytes: SlaveID(1) + FuncCode(2) + ByteLength(2). This matches the
-            // 5-byte offset used for payload copies below.
+            // The minimum is 5 bytes: SlaveID(1) + FuncCode(2) + ByteLength(2). This is the
+            // header that precedes every payload copied below.
             if (DataArray.Length < 5)
             {
                 _lastErrorMsg = "No enough data for unpacking";
@@ -1348,13 +1350,13 @@ namespace Communication.Protocol
                         if (ResponseBlock.WordCount > 0)
                         {
                             int len = ResponseBlock.WordCount * 2;
-                            if (len > DataArray.Length - 5)
+                            if (len > DataArray.Length - 9)
                             {
                                 _lastErrorMsg = "Unexpected response length";
                                 return false;
                             }
                             byte[] Data = new byte[len];
-                            Buffer.BlockCopy(DataArray, 5, Data, 0, len);
+                            Buffer.BlockCopy(DataArray, 9, Data, 0, len);
                             ResponseBlock.Data = Data;
                         }
                         break;
@@ -1517,13 +1519,13 @@ namespace Communication.Protocol
                                     if (ResponseBlock.ByteLength > 0)
                                     {
                                         int len = ResponseBlock.ByteLength - 5;
-                                        if (len < 0 || len > DataArray.Length - 7)
+                                        if (len < 0 || len > DataArray.Length - 10)
                                         {
                                             _lastErrorMsg = "Unexpected response length";
                                             return false;
                                         }
                                         byte[] Data = new byte[len];
-                                        Buffer.BlockCopy(DataArray, 7, Data, 0, len);
+                                        Buffer.BlockCopy(DataArray, 10, Data, 0, len);
                                         ResponseBlock.Data = Data;
                                     }
                                 }
@@ -1559,7 +1561,7 @@ namespace Communication.Protocol
                                     // then read from the last two bytes of Data. Data starts at
                                     // offset 11 = 5 + AreaCode(2) + BID(1) + SID(1) + word
                                     // count(2).
-                                    int len = ResponseBlock.ConfDataWordCount + 2;
+                                    int len = ResponseBlock.ConfDataWordCount * 2 + 2;
                                     if (len > DataArray.Length - 11)
                                     {
                                         _lastErrorMsg = "Unexpected response length";
@@ -1618,9 +1620,9 @@ namespace Communication.Protocol
                             ResponseBlock.ByteLength = br.ReadUInt16().ReverseBytes();
                             ResponseBlock.RackLinkStatus = br.ReadUInt16().ReverseBytes();
                             ResponseBlock.RackCount = br.ReadUInt16().ReverseBytes();
-                            if (ResponseBlock.WordCount > 0)
+                            if (ResponseBlock.ByteLength > 4)
                             {
-                                int len = ResponseBlock.WordCount * 2;
+                                int len = ResponseBlock.ByteLength - 4;
                                 if (len > DataArray.Length - 9)
                                 {
                                     _lastErrorMsg = "Unexpected response length";
