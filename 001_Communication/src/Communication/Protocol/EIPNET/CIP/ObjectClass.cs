@@ -23,7 +23,7 @@ namespace Communication.Protocol.EIPNET.CIP
         
         CTRL = 0x29,
 
-        ACDC_DRIVE = 0x30,
+        ACDC_DRIVE = 0x2A,
 
         QOS = 0x48,
 
