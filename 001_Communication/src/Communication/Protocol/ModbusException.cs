@@ -50,9 +50,10 @@ namespace Communication.Protocol
         public bool IsAbortRetry { get; private set; }
 
         /// <summary>
-        /// Sets no ExceptionCode, leaving it zero, and passes nothing to the base constructor.
+        /// Sets no ExceptionCode, leaving it zero, and passes the message to the base constructor.
         /// </summary>
         public ModbusException(string message, bool isAbortRetry)
+            : base(message)
         {
             this.IsAbortRetry = isAbortRetry;
             this.Message = message;
