@@ -39,8 +39,7 @@ namespace Communication.Protocol
                 return result;
             }
 
-            // Assumes at least 6 bytes arrived; a shorter chunk reported complete would give a
-            // negative length here.
+            // Decode2 reports a result only once at least 6 bytes have arrived.
             resultLength = buffer.Length - 6;
             resultBuffer = new byte[resultLength];
             Array.Copy(buffer, 6, resultBuffer, 0, resultLength);
@@ -48,8 +47,8 @@ namespace Communication.Protocol
         }
 
         /// <summary>
-        /// Treats every non-empty chunk as one whole reply: there is no length check against the
-        /// header, and state is reset after each call.
+        /// Treats every chunk that brings the total to at least 6 bytes as one whole reply: there
+        /// is no length check against the header, and state is reset after each such reply.
         /// </summary>
         private ResultType Decode2(byte[] rxBuffer, int length, out byte[] resultBuffer, out int resultLength, out int exceptionCode)
         {
@@ -78,7 +77,7 @@ namespace Communication.Protocol
             Array.Copy(rxBuffer, 0, decodeBuffer, startIndex, length);
             startIndex += length;
             ResultType retVal;
-            if (resultLength > 0)
+            if (resultLength >= 6)
             {
                 resultBuffer = new byte[resultLength];
                 Array.Copy(decodeBuffer, resultBuffer, resultLength);
