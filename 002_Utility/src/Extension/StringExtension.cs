@@ -197,9 +197,9 @@ namespace Utility.Extension
             if (hexString.ToUpper().Contains("0X"))
             {
                 hexString = hexString.ToUpper().TrimStart("0X");
-                // With AllowHexSpecifier a leading digit 8 to F marks a negative value: "0x80"
-                // gives -128, but "0x080" gives 128.
-                return BigInteger.Parse(hexString, NumberStyles.AllowHexSpecifier);
+                // A leading zero keeps AllowHexSpecifier from reading a digit 8 to F as a sign, so
+                // "0x80" gives 128.
+                return BigInteger.Parse("0" + hexString, NumberStyles.AllowHexSpecifier);
             }
             else
             {
