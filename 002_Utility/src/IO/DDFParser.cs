@@ -440,9 +440,9 @@ namespace Utility.IO
                     MessageBox.Show("Bug GetVersionNode() Can't find any element");
                     return STRUCTUREERROR_RC;
                 }
-                // Versions are compared as integers: pad to 8 characters with leading zeros, then
-                // turn each '.' into '0'. Examples: "1.2" becomes "000001.2", then 00000102, which
-                // is 102. "1.10" becomes "00001010", which is 1010.
+                // Versions are compared part by part (CompareVersion), so "1.10" is above "1.9".
+                // The padded number (each '.' turned into '0') only marks that a match was found.
+                string requestedVersion = reqVersion;
                 while (reqVersion.Length < 8)
                     reqVersion = "0" + reqVersion;
 
@@ -459,7 +459,7 @@ namespace Utility.IO
                     checkVer = checkVer.Replace(".", "0");
                     // Keeps the highest version strictly below the request. Only children newer
                     // than the request give STRUCTUREERROR_RC.
-                    if (Convert.ToInt32(reqVersion) > Convert.ToInt32(checkVer) && Convert.ToInt32(checkVer) > targetVer)
+                    if (CompareVersion(requestedVersion, node.Attribute("FWVer").Value) > 0 && (targetVer == -1 || CompareVersion(node.Attribute("FWVer").Value, xmlDoc.Attribute("FWVer").Value) > 0))
                     {
                         targetVer = Convert.ToInt32(checkVer);
                         xmlDoc = node;
@@ -530,8 +530,8 @@ namespace Utility.IO
         }
 
         /// <summary>
-        /// Returns the highest FWVer among the children of the named section, using the same
-        /// 8-digit normalization as GetVersionNode. version is left untouched if this fails before
+        /// Returns the highest FWVer among the children of the named section, comparing the
+        /// dot-separated parts numerically. version is left untouched if this fails before
         /// any child is read.
         /// </summary>
         private short GetNewestVersion(ulong deviceTypeCode, string section, ref string version)
@@ -565,7 +565,7 @@ namespace Utility.IO
                             checkVer = "0" + checkVer;
 
                         checkVer = checkVer.Replace(".", "0");
-                        if (Convert.ToInt32(checkVer) > Convert.ToInt32(newest_Version))
+                        if (newest_Version == -1 || CompareVersion(node.Value, version) > 0)
                         {
                             newest_Version = Convert.ToInt32(checkVer);
                             version = node.Value;
@@ -585,6 +585,20 @@ namespace Utility.IO
                 MessageBox.Show("Bug Call GetNewestVersion() Error");
                 return ERROR_RC;
             }
+        }
+
+        private static int CompareVersion(string a, string b)
+        {
+            string[] pa = a.Split('.'), pb = b.Split('.');
+            for (int i = 0; i < Math.Max(pa.Length, pb.Length); i++)
+            {
+                int x = 0, y = 0;
+                if (i < pa.Length) int.TryParse(pa[i], out x);
+                if (i < pb.Length) int.TryParse(pb[i], out y);
+                if (x != y)
+                    return x.CompareTo(y);
+            }
+            return 0;
         }
 
         //Get the Device Folder path from registry.
@@ -701,10 +715,8 @@ namespace Utility.IO
                     while (checkVer.Length < 8)
                         checkVer = "0" + checkVer;
 
-                    // Uses the same normalization as GetVersionNode: "2.0" becomes "00000200",
-                    // which is 200.
                     checkVer = checkVer.Replace(".", "0");
-                    if (Convert.ToInt32(checkVer) > Convert.ToInt32(newest_Version))
+                    if (newest_Version == -1 || CompareVersion(ver, version) > 0)
                     {
                         newest_Version = Convert.ToInt32(checkVer);
                         version = ver;
@@ -758,7 +770,7 @@ namespace Utility.IO
                     }
 
                     List<int> versionIndexList = all_Version.Keys.ToList();
-                    versionIndexList.Sort();
+                    versionIndexList.Sort((x, y) => CompareVersion(all_Version[x], all_Version[y]));
                     foreach (var index in versionIndexList)
                     {
                         versionList.Add(all_Version[index]);
