@@ -56,7 +56,7 @@ namespace Utility.IO
         /// <param name="size"></param>
         /// <param name="filePath"></param>
         /// <returns></returns>
-        [DllImport("KERNEL32.DLL", EntryPoint = "GetPrivateProfileStringW", CharSet = CharSet.Ansi, SetLastError = false)]
+        [DllImport("KERNEL32.DLL", EntryPoint = "GetPrivateProfileStringW", CharSet = CharSet.Unicode, SetLastError = false)]
         public static extern uint GetPrivateProfileStringByByteArray(string section,
             string key, string def, byte[] retArray, uint size, string filePath);
         
