@@ -59,6 +59,7 @@ namespace Communication.Protocol
         /// This constructor leaves ExceptionCode at 0 and uses the caller's text as Message.
         /// </summary>
         public ModbusException(String message, bool isAbortRetry)
+            : base(message)
         {
             IsAbortRetry = isAbortRetry;
             this.Message = message;
