@@ -56,8 +56,8 @@ namespace Communication.Protocol
         }
 
         /// <summary>
-        /// Treats everything received so far as one frame and clears the buffer on every call that
-        /// has data, so there is no waiting for further fragments.
+        /// Treats everything received so far as one frame and clears the buffer on every call once
+        /// at least the 6-byte header has arrived, so there is no waiting for further fragments beyond that.
         /// </summary>
         private ResultType Decode2(byte[] rxBuffer,int length, out byte[] resultBuffer,
                                           out int resultLength, out int exceptionCode)
@@ -81,16 +81,16 @@ namespace Communication.Protocol
             startIndex += length;
 
             ResultType result;
-            if (resultLength > 0)
+            if (resultLength >= 6)
             {
                 resultBuffer = new byte[resultLength];
 
                 Array.Copy(decodeBuffer, resultBuffer, resultLength);
 
-                if (resultBuffer[1] >= 0x80)
+                if (resultLength > 8 && resultBuffer[7] >= 0x80)
                 {
                     result = ResultType.ExceptionData;
-                    exceptionCode = resultBuffer[2];
+                    exceptionCode = resultBuffer[8];
                 
                 }
                 else { result = ResultType.CompleteData; }
