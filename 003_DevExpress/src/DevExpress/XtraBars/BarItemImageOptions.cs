@@ -192,7 +192,7 @@ namespace DevExpress.XtraBars {
 			set { SetValue<Image>(ref disabledLargeImageCore, value, "DisabledLargeImage"); }
 		}
 		protected internal virtual bool ShouldSerializeDisabledLargeImage() {
-			return Item.ShouldSerializeLargeGlyph();
+			return DisabledLargeImage != null;
 		}
 		protected internal virtual void ResetDisabledLargeImage() {
 			Item.ResetLargeGlyphDisabled();
