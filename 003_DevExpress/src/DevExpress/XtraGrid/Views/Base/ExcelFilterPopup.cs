@@ -57,11 +57,9 @@ namespace DevExpress.XtraGrid.Views.Base {
         protected override void OnActivator_CloseUp(object sender, CloseUpEventArgs e) {
             // Cached unique values are cleared on every close, so the next opening gathers them
             // again.
-            View.ExcelFilteringProvider.ResetUniqueValues();
-            View.OnFilterPopupCloseUp(Column);
-            View.DestroyFilterPopup();
-            base.OnActivator_CloseUp(sender, e);
             SavePopupFormSize();
+            View.ExcelFilteringProvider.ResetUniqueValues();
+            base.OnActivator_CloseUp(sender, e);
         }
         void SavePopupFormSize() {
             // Records the form's current size on the column so the next ShowPopup can restore it.
