@@ -279,6 +279,7 @@ namespace DevExpress.XtraGrid.Views.Tile.Printing {
             if (itemInfo.BackgroundImage != null) {
                 PrintBackgroundImage(graph, tileBrick, itemInfo);
             }
+            PrintItemElementBackgrounds(graph, itemInfo, tileBrick);
             foreach(TileViewElementInfo elementInfo in itemInfo.Elements) {
                 if(elementInfo.Image == null)
                     continue;
