@@ -166,8 +166,8 @@ namespace DevExpress.XtraGrid.Views.Tile.ViewInfo {
         /// </summary>
         protected internal override int AvailableRowCount { get { return System.Math.Max(Owner.Properties.RowCount, 1); } }
         protected internal override int GetColumnCount() {
-            // Half of ColumnCount, at least 1. Example: 5 gives 2, and 1 gives 1.
-            return System.Math.Max(Owner.Properties.ColumnCount/2, 1);
+            // ColumnCount, at least 1. Example: 5 gives 5, and 0 gives 1.
+            return System.Math.Max(Owner.Properties.ColumnCount, 1);
         }
         protected internal override int GetItemHeight() {
             return CachedItemSize.Height;
