@@ -6,7 +6,7 @@ using DevExpress.XtraLayout;
 using DevExpress.Data;
 
 namespace DevExpress.XtraLayout.Customization.Controls {
-	public class HiddenItemSearchDataAdapter : SearchDataAdapter<BaseLayoutItem> {
+	public partial class HiddenItemSearchDataAdapter : SearchDataAdapter<BaseLayoutItem> {
 		protected override BaseDataControllerHelper CreateHelper() {
 			return new HiddenItemSearchDataAdapterHelper(this);
 		}
