@@ -224,10 +224,13 @@ namespace DevExpress.XtraPrinting.Preview.Native {
 						// The selection is saved across the font rebuild so that a zoom change
 						// keeps what the user selected.
 						int selectionStart = ((TextEdit)editor).SelectionStart, selectionLength = ((TextEdit)editor).SelectionLength;
-						editorFont.Dispose();
-						editorFont = editingField.CreateEditorFont(scrollServ);
-						if(editorFont.Size != editor.Font.Size)
-							editor.Font = editorFont;
+						Font newFont = editingField.CreateEditorFont(scrollServ);
+						if(newFont.Size != editor.Font.Size) {
+							editor.Font = newFont;
+							editorFont.Dispose();
+							editorFont = newFont;
+						} else
+							newFont.Dispose();
 						((TextEdit)editor).SelectionStart = selectionStart;
 						((TextEdit)editor).SelectionLength = selectionLength;
 					}
@@ -267,7 +270,7 @@ namespace DevExpress.XtraPrinting.Preview.Native {
 					TextEdit textEdit = (TextEdit)edit;
 					textEdit.Font = editorFont = editingField.CreateEditorFont(scrollServ);
 					textEdit.Properties.Appearance.TextOptions.HAlignment = GetHorzAlignment(style.TextAlignment);
-					textEdit.Properties.Appearance.TextOptions.WordWrap = style.StringFormat.WordWrap ? DevExpress.Utils.WordWrap.NoWrap : DevExpress.Utils.WordWrap.Wrap;
+					textEdit.Properties.Appearance.TextOptions.WordWrap = style.StringFormat.WordWrap ? DevExpress.Utils.WordWrap.Wrap : DevExpress.Utils.WordWrap.NoWrap;
 					// The printing system's culture fills in only when the repository item set no
 					// mask culture.
 					if(textEdit.Properties.Mask.Culture == null && editingField.Brick.PrintingSystem.Culture != null) 
