@@ -197,7 +197,7 @@ namespace DevExpress.XtraRichEdit.API.Native {
 		}
 
 		bool TryFindElementStartSequentIndex(out int startIndex) {
-			startIndex = iteratorElements.FindIndex(prevElementEndIndex, element => element.IsStartNeeded);
+			startIndex = iteratorElements.FindIndex(prevElementStartIndex, element => element.IsStartNeeded);
 			return startIndex != -1;
 		}
 
@@ -386,11 +386,11 @@ namespace DevExpress.XtraRichEdit.API.Native {
 		/// <summary>
 		/// Built lazily because the base constructor already reads positions through this property.
 		/// That happens before this class's fields could be set in its own constructor. Once built,
-		/// the list is never rebuilt, not even by Reset.
+		/// the list is rebuilt only when the hyperlink count changes.
 		/// </summary>
 		IList<HyperlinkAccessor> Hyperlinks {
 			get {
-				if (hyperlinkAccessors == null)
+				if (hyperlinkAccessors == null || hyperlinkAccessors.Count != PieceTable.HyperlinkInfos.Count)
 					hyperlinkAccessors = CollectHyperlinks();
 				return hyperlinkAccessors;
 			}
