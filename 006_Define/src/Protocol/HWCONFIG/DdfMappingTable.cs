@@ -802,7 +802,7 @@ namespace Define.Protocol.HWCONFIG
             {
                 // Masking with 0xFFFFFFFF leaves the value unchanged. Example: DVP M address 45100
                 // gives 1536 + 2559*44/2559 = 1580.
-                integer = interval.Min.Integer + (interval.Max.Integer - interval.Min.Integer) * ((address & 0xFFFFFFFF) - (interval.Min.Value & 0xFFFFFFFF)) / ((interval.Max.Value & 0xFFFFFFFF) - (interval.Min.Value & 0xFFFFFFFF));
+                integer = (uint)(interval.Min.Integer + (ulong)(interval.Max.Integer - interval.Min.Integer) * ((address & 0xFFFFFFFF) - (interval.Min.Value & 0xFFFFFFFF)) / ((interval.Max.Value & 0xFFFFFFFF) - (interval.Min.Value & 0xFFFFFFFF)));
             }
             return integer;
         }
@@ -853,13 +853,16 @@ namespace Define.Protocol.HWCONFIG
         /// <summary>
         /// Scales the integer offset by the ratio of raw span to integer span, then adds the
         /// decimal part unchanged. Example: DVP ES2 D5000 falls in the second interval, so
-        /// (5000-4096)*7903/7903 + 36864 = 37768. Rounding here is not the same as the fixed
-        /// 16-per-step rule in GetAddressByRegisterType.
+        /// (5000-4096)*7903/7903 + 36864 = 37768. Decimal kinds use the fixed 16-per-step rule,
+        /// as in GetAddressByRegisterType.
         /// </summary>
         private static uint GetAddressByIntegerAndDecimal(uint addressInteger, uint addressDecimalPoint, AddressInterval interval, bool supportDecimal)
         {
             uint address = 0;
-            address = (addressInteger - interval.Min.Integer) * (interval.Max.Value - interval.Min.Value) / (interval.Max.Integer - interval.Min.Integer) + interval.Min.Value;
+            if (supportDecimal)
+                address = (addressInteger - interval.Min.Integer) * 16 + interval.Min.Value;
+            else
+                address = (uint)((ulong)(addressInteger - interval.Min.Integer) * (interval.Max.Value - interval.Min.Value) / (interval.Max.Integer - interval.Min.Integer) + interval.Min.Value);
             if (supportDecimal)
                 address += (addressDecimalPoint);
             return address;
