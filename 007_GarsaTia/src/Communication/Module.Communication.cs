@@ -205,7 +205,7 @@ namespace GarsaTia.Communication {
             BinaryReader br5 = new BinaryReader(new MemoryStream(getData));
             // Eight steps per type; each array indexed here must hold at least 8 entries.
             for (Int32 I = 0; I < 8; I++) {
-                getTUstruct[RackPos].Page3_CH1.TemperatureType0[I] = Convert.ToInt16(F_commgr2.ReverseBytes(br5.ReadUInt16())); //0
+                getTUstruct[RackPos].Page3_CH1.TemperatureType0[I] = (Int16)F_commgr2.ReverseBytes(br5.ReadUInt16()); //0
             }
 
             // Execution words for type 0 follow its eight temperatures, at word 8 of the block.
@@ -214,7 +214,7 @@ namespace GarsaTia.Communication {
             }
 
             for (Int32 I = 0; I < 8; I++) {
-                getTUstruct[RackPos].Page3_CH1.TemperatureType1[I] = Convert.ToInt16(F_commgr2.ReverseBytes(br5.ReadUInt16()));
+                getTUstruct[RackPos].Page3_CH1.TemperatureType1[I] = (Int16)F_commgr2.ReverseBytes(br5.ReadUInt16());
             }
 
             for (Int32 I = 0; I < 8; I++) {
@@ -230,7 +230,7 @@ namespace GarsaTia.Communication {
             }
             BinaryReader br6 = new BinaryReader(new MemoryStream(getData));
             for (Int32 I = 0; I < 8; I++) {
-                getTUstruct[RackPos].Page4_CH1.TemperatureType2[I] = Convert.ToInt16(F_commgr2.ReverseBytes(br6.ReadUInt16())); //0
+                getTUstruct[RackPos].Page4_CH1.TemperatureType2[I] = (Int16)F_commgr2.ReverseBytes(br6.ReadUInt16()); //0
             }
 
             for (Int32 I = 0; I < 8; I++) {
@@ -238,7 +238,7 @@ namespace GarsaTia.Communication {
             }
 
             for (Int32 I = 0; I < 8; I++) {
-                getTUstruct[RackPos].Page4_CH1.TemperatureType3[I] = Convert.ToInt16(F_commgr2.ReverseBytes(br6.ReadUInt16()));
+                getTUstruct[RackPos].Page4_CH1.TemperatureType3[I] = (Int16)F_commgr2.ReverseBytes(br6.ReadUInt16());
             }
 
             for (Int32 I = 0; I < 8; I++) {
@@ -254,7 +254,7 @@ namespace GarsaTia.Communication {
             }
             BinaryReader br8 = new BinaryReader(new MemoryStream(getData));
             for (Int32 I = 0; I < 8; I++) {
-                getTUstruct[RackPos].Page5_CH1.TemperatureType4[I] = Convert.ToInt16(F_commgr2.ReverseBytes(br8.ReadUInt16())); //0
+                getTUstruct[RackPos].Page5_CH1.TemperatureType4[I] = (Int16)F_commgr2.ReverseBytes(br8.ReadUInt16()); //0
             }
 
             for (Int32 I = 0; I < 8; I++) {
@@ -263,7 +263,7 @@ namespace GarsaTia.Communication {
 
 
             for (Int32 I = 0; I < 8; I++) {
-                getTUstruct[RackPos].Page5_CH1.TemperatureType5[I] = Convert.ToInt16(F_commgr2.ReverseBytes(br8.ReadUInt16()));
+                getTUstruct[RackPos].Page5_CH1.TemperatureType5[I] = (Int16)F_commgr2.ReverseBytes(br8.ReadUInt16());
             }
 
             for (Int32 I = 0; I < 8; I++) {
@@ -279,7 +279,7 @@ namespace GarsaTia.Communication {
             }
             BinaryReader br9 = new BinaryReader(new MemoryStream(getData));
             for (Int32 I = 0; I < 8; I++) {
-                getTUstruct[RackPos].Page6_CH1.TemperatureType6[I] = Convert.ToInt16(F_commgr2.ReverseBytes(br9.ReadUInt16())); //0
+                getTUstruct[RackPos].Page6_CH1.TemperatureType6[I] = (Int16)F_commgr2.ReverseBytes(br9.ReadUInt16()); //0
             }
 
             for (Int32 I = 0; I < 8; I++) {
@@ -287,7 +287,7 @@ namespace GarsaTia.Communication {
             }
 
             for (Int32 I = 0; I < 8; I++) {
-                getTUstruct[RackPos].Page6_CH1.TemperatureType7[I] = Convert.ToInt16(F_commgr2.ReverseBytes(br9.ReadUInt16()));
+                getTUstruct[RackPos].Page6_CH1.TemperatureType7[I] = (Int16)F_commgr2.ReverseBytes(br9.ReadUInt16());
             }
 
             for (Int32 I = 0; I < 8; I++) {
@@ -433,7 +433,7 @@ namespace GarsaTia.Communication {
             }
             BinaryReader br13 = new BinaryReader(new MemoryStream(getData));
             for (Int32 I = 0; I < 8; I++) {
-                getTUstruct[RackPos].Page3_CH2.TemperatureType0[I] = Convert.ToInt16(F_commgr2.ReverseBytes(br13.ReadUInt16())); //0
+                getTUstruct[RackPos].Page3_CH2.TemperatureType0[I] = (Int16)F_commgr2.ReverseBytes(br13.ReadUInt16()); //0
             }
 
             for (Int32 I = 0; I < 8; I++) {
@@ -441,7 +441,7 @@ namespace GarsaTia.Communication {
             }
 
             for (Int32 I = 0; I < 8; I++) {
-                getTUstruct[RackPos].Page3_CH2.TemperatureType1[I] = Convert.ToInt16(F_commgr2.ReverseBytes(br13.ReadUInt16()));
+                getTUstruct[RackPos].Page3_CH2.TemperatureType1[I] = (Int16)F_commgr2.ReverseBytes(br13.ReadUInt16());
             }
 
             for (Int32 I = 0; I < 8; I++) {
@@ -457,7 +457,7 @@ namespace GarsaTia.Communication {
             }
             BinaryReader br14 = new BinaryReader(new MemoryStream(getData));
             for (Int32 I = 0; I < 8; I++) {
-                getTUstruct[RackPos].Page4_CH2.TemperatureType2[I] = Convert.ToInt16(F_commgr2.ReverseBytes(br14.ReadUInt16())); //0
+                getTUstruct[RackPos].Page4_CH2.TemperatureType2[I] = (Int16)F_commgr2.ReverseBytes(br14.ReadUInt16()); //0
             }
 
             for (Int32 I = 0; I < 8; I++) {
@@ -465,7 +465,7 @@ namespace GarsaTia.Communication {
             }
 
             for (Int32 I = 0; I < 8; I++) {
-                getTUstruct[RackPos].Page4_CH2.TemperatureType3[I] = Convert.ToInt16(F_commgr2.ReverseBytes(br14.ReadUInt16()));
+                getTUstruct[RackPos].Page4_CH2.TemperatureType3[I] = (Int16)F_commgr2.ReverseBytes(br14.ReadUInt16());
             }
 
             for (Int32 I = 0; I < 8; I++) {
@@ -481,7 +481,7 @@ namespace GarsaTia.Communication {
             }
             BinaryReader br15 = new BinaryReader(new MemoryStream(getData));
             for (Int32 I = 0; I < 8; I++) {
-                getTUstruct[RackPos].Page5_CH2.TemperatureType4[I] = Convert.ToInt16(F_commgr2.ReverseBytes(br15.ReadUInt16())); //0
+                getTUstruct[RackPos].Page5_CH2.TemperatureType4[I] = (Int16)F_commgr2.ReverseBytes(br15.ReadUInt16()); //0
             }
 
             for (Int32 I = 0; I < 8; I++) {
@@ -490,7 +490,7 @@ namespace GarsaTia.Communication {
 
 
             for (Int32 I = 0; I < 8; I++) {
-                getTUstruct[RackPos].Page5_CH2.TemperatureType5[I] = Convert.ToInt16(F_commgr2.ReverseBytes(br15.ReadUInt16()));
+                getTUstruct[RackPos].Page5_CH2.TemperatureType5[I] = (Int16)F_commgr2.ReverseBytes(br15.ReadUInt16());
             }
 
             for (Int32 I = 0; I < 8; I++) {
@@ -506,7 +506,7 @@ namespace GarsaTia.Communication {
             }
             BinaryReader br16 = new BinaryReader(new MemoryStream(getData));
             for (Int32 I = 0; I < 8; I++) {
-                getTUstruct[RackPos].Page6_CH2.TemperatureType6[I] = Convert.ToInt16(F_commgr2.ReverseBytes(br16.ReadUInt16())); //0
+                getTUstruct[RackPos].Page6_CH2.TemperatureType6[I] = (Int16)F_commgr2.ReverseBytes(br16.ReadUInt16()); //0
             }
 
             for (Int32 I = 0; I < 8; I++) {
@@ -514,7 +514,7 @@ namespace GarsaTia.Communication {
             }
 
             for (Int32 I = 0; I < 8; I++) {
-                getTUstruct[RackPos].Page6_CH2.TemperatureType7[I] = Convert.ToInt16(F_commgr2.ReverseBytes(br16.ReadUInt16()));
+                getTUstruct[RackPos].Page6_CH2.TemperatureType7[I] = (Int16)F_commgr2.ReverseBytes(br16.ReadUInt16());
             }
 
             for (Int32 I = 0; I < 8; I++) {

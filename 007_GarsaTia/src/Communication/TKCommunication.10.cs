@@ -492,9 +492,9 @@ namespace GarsaTia.Communication
             //TU1-8 TemperatureType
             for (int i = 0; i < 8; i++)
             {
-                // Convert.ToInt16 throws on a word above 32767, whereas the (short) casts used for
-                // Type5 below wrap it to a negative number.
-                getTUstruct[RackPos].Page5_CH2.TemperatureType4[i] = Convert.ToInt16(CommFun.ReverseBytes(reader.ReadUInt16()));
+                // The (short) cast wraps a word above 32767 to a negative number, as the casts
+                // used for Type5 below do.
+                getTUstruct[RackPos].Page5_CH2.TemperatureType4[i] = (short)CommFun.ReverseBytes(reader.ReadUInt16());
             }
             //TU1-8 TemperatureType ExecuteMode
             for (int i = 0; i < 8; i++)
@@ -538,7 +538,7 @@ namespace GarsaTia.Communication
             //TU1-8 TemperatureType
             for (int i = 0; i < 8; i++)
             {
-                getTUstruct[RackPos].Page4_CH2.TemperatureType2[i] = Convert.ToInt16(CommFun.ReverseBytes(reader.ReadUInt16()));
+                getTUstruct[RackPos].Page4_CH2.TemperatureType2[i] = (short)CommFun.ReverseBytes(reader.ReadUInt16());
             }
             //TU1-8 TemperatureType ExecuteMode
             for (int i = 0; i < 8; i++)
@@ -549,7 +549,7 @@ namespace GarsaTia.Communication
             //Tu1-8 Cool
             for (int i = 0; i < 8; i++)
             {
-                getTUstruct[RackPos].Page4_CH2.TemperatureType3[i] = Convert.ToInt16(CommFun.ReverseBytes(reader.ReadUInt16()));
+                getTUstruct[RackPos].Page4_CH2.TemperatureType3[i] = (short)CommFun.ReverseBytes(reader.ReadUInt16());
             }
             //Tu1-8 Cool ExecuteMode
             for (int i = 0; i < 8; i++)
@@ -582,7 +582,7 @@ namespace GarsaTia.Communication
             //TU1-8 TemperatureType
             for (int i = 0; i < 8; i++)
             {
-                getTUstruct[RackPos].Page3_CH2.TemperatureType0[i] = Convert.ToInt16(CommFun.ReverseBytes(reader.ReadUInt16()));
+                getTUstruct[RackPos].Page3_CH2.TemperatureType0[i] = (short)CommFun.ReverseBytes(reader.ReadUInt16());
             }
             //TU1-8 TemperatureType ExecuteMode
             for (int i = 0; i < 8; i++)
@@ -593,7 +593,7 @@ namespace GarsaTia.Communication
             //Tu1-8 Cool
             for (int i = 0; i < 8; i++)
             {
-                getTUstruct[RackPos].Page3_CH2.TemperatureType1[i] = Convert.ToInt16(CommFun.ReverseBytes(reader.ReadUInt16()));
+                getTUstruct[RackPos].Page3_CH2.TemperatureType1[i] = (short)CommFun.ReverseBytes(reader.ReadUInt16());
             }
             //Tu1-8 Cool ExecuteMode
             for (int i = 0; i < 8; i++)

@@ -566,10 +566,9 @@ namespace GarsaTia.Communication
 
             for (int i = 0; i < 8; i++)
             {
-                // Convert.ToInt16 throws OverflowException for any word above 32767. The type 5
-                // values further down use a (short) cast instead, which wraps such words to
-                // negative numbers, so the two halves of this page handle large words differently.
-                getTUstruct.Page5_CH2.TemperatureType4[i] = Convert.ToInt16(COMMGRLib.ReverseBytes(br.ReadUInt16()));
+                // The (short) cast wraps a word above 32767 to a negative number, as for the
+                // type 5 values further down.
+                getTUstruct.Page5_CH2.TemperatureType4[i] = (short)COMMGRLib.ReverseBytes(br.ReadUInt16());
             }
             for (int i = 0; i < 8; i++)
             {
@@ -628,10 +627,9 @@ namespace GarsaTia.Communication
 
             for (int i = 0; i < 8; i++)
             {
-                // Every value on this page goes through Convert.ToInt16, so a word above 32767
-                // throws OverflowException. In that case the structure is left partly filled and
-                // the reader is not closed.
-                getTUstruct.Page4_CH2.TemperatureType2[i] = Convert.ToInt16(COMMGRLib.ReverseBytes(br.ReadUInt16()));
+                // The temperatures use the (short) cast, so a negative setpoint reads back as a
+                // negative number.
+                getTUstruct.Page4_CH2.TemperatureType2[i] = (short)COMMGRLib.ReverseBytes(br.ReadUInt16());
             }
             for (int i = 0; i < 8; i++)
             {
@@ -640,7 +638,7 @@ namespace GarsaTia.Communication
 
             for (int i = 0; i < 8; i++)
             {
-                getTUstruct.Page4_CH2.TemperatureType3[i] = Convert.ToInt16(COMMGRLib.ReverseBytes(br.ReadUInt16()));
+                getTUstruct.Page4_CH2.TemperatureType3[i] = (short)COMMGRLib.ReverseBytes(br.ReadUInt16());
             }
             for (int i = 0; i < 8; i++)
             {
@@ -690,9 +688,8 @@ namespace GarsaTia.Communication
 
             for (int i = 0; i < 8; i++)
             {
-                // Convert.ToInt16 throws for words above 32767, so one large value stops the page
-                // partway with the earlier arrays already filled.
-                getTUstruct.Page3_CH2.TemperatureType0[i] = Convert.ToInt16(COMMGRLib.ReverseBytes(br.ReadUInt16()));
+                // The (short) cast wraps a word above 32767 to a negative number.
+                getTUstruct.Page3_CH2.TemperatureType0[i] = (short)COMMGRLib.ReverseBytes(br.ReadUInt16());
             }
             for (int i = 0; i < 8; i++)
             {
@@ -701,7 +698,7 @@ namespace GarsaTia.Communication
 
             for (int i = 0; i < 8; i++)
             {
-                getTUstruct.Page3_CH2.TemperatureType1[i] = Convert.ToInt16(COMMGRLib.ReverseBytes(br.ReadUInt16()));
+                getTUstruct.Page3_CH2.TemperatureType1[i] = (short)COMMGRLib.ReverseBytes(br.ReadUInt16());
             }
             for (int i = 0; i < 8; i++)
             {

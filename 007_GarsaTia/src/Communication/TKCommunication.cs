@@ -245,11 +245,11 @@ namespace GarsaTia.Communication
             // Each program-step block is exactly 32 registers: four arrays of 8 words each, 4 × 8
             // = 32. The target arrays need at least 8 elements, or the index throws.
             for (int i = 0; i < 8; i++)
-                getTKstruct.Page3_CH1.TemperatureType0[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
+                getTKstruct.Page3_CH1.TemperatureType0[i] = (short)myclass.ReverseBytes(br.ReadUInt16());
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page3_CH1.ExeTypeType0[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             for (int i = 0; i < 8; i++)
-                getTKstruct.Page3_CH1.TemperatureType1[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
+                getTKstruct.Page3_CH1.TemperatureType1[i] = (short)myclass.ReverseBytes(br.ReadUInt16());
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page3_CH1.ExeTypeType1[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             br.Close();
@@ -264,11 +264,11 @@ namespace GarsaTia.Communication
             //for CH1
             br = new BinaryReader(new MemoryStream(getData));
             for (int i = 0; i < 8; i++)
-                getTKstruct.Page4_CH1.TemperatureType2[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
+                getTKstruct.Page4_CH1.TemperatureType2[i] = (short)myclass.ReverseBytes(br.ReadUInt16());
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page4_CH1.ExeTypeType2[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             for (int i = 0; i < 8; i++)
-                getTKstruct.Page4_CH1.TemperatureType3[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
+                getTKstruct.Page4_CH1.TemperatureType3[i] = (short)myclass.ReverseBytes(br.ReadUInt16());
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page4_CH1.ExeTypeType3[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             br.Close();
@@ -283,11 +283,11 @@ namespace GarsaTia.Communication
             //for CH1
             br = new BinaryReader(new MemoryStream(getData));
             for (int i = 0; i < 8; i++)
-                getTKstruct.Page5_CH1.TemperatureType4[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
+                getTKstruct.Page5_CH1.TemperatureType4[i] = (short)myclass.ReverseBytes(br.ReadUInt16());
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page5_CH1.ExeTypeType4[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             for (int i = 0; i < 8; i++)
-                getTKstruct.Page5_CH1.TemperatureType5[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
+                getTKstruct.Page5_CH1.TemperatureType5[i] = (short)myclass.ReverseBytes(br.ReadUInt16());
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page5_CH1.ExeTypeType5[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             br.Close();
@@ -302,11 +302,11 @@ namespace GarsaTia.Communication
             //for CH1
             br = new BinaryReader(new MemoryStream(getData));
             for (int i = 0; i < 8; i++)
-                getTKstruct.Page6_CH1.TemperatureType6[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
+                getTKstruct.Page6_CH1.TemperatureType6[i] = (short)myclass.ReverseBytes(br.ReadUInt16());
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page6_CH1.ExeTypeType6[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             for (int i = 0; i < 8; i++)
-                getTKstruct.Page6_CH1.TemperatureType7[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
+                getTKstruct.Page6_CH1.TemperatureType7[i] = (short)myclass.ReverseBytes(br.ReadUInt16());
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page6_CH1.ExeTypeType7[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             br.Close();
@@ -464,11 +464,11 @@ namespace GarsaTia.Communication
             //for CH2
             br = new BinaryReader(new MemoryStream(getData));
             for (int i = 0; i < 8; i++)
-                getTKstruct.Page3_CH2.TemperatureType0[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
+                getTKstruct.Page3_CH2.TemperatureType0[i] = (short)myclass.ReverseBytes(br.ReadUInt16());
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page3_CH2.ExeTypeType0[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             for (int i = 0; i < 8; i++)
-                getTKstruct.Page3_CH2.TemperatureType1[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
+                getTKstruct.Page3_CH2.TemperatureType1[i] = (short)myclass.ReverseBytes(br.ReadUInt16());
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page3_CH2.ExeTypeType1[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             br.Close();
@@ -483,11 +483,11 @@ namespace GarsaTia.Communication
             //for CH2
             br = new BinaryReader(new MemoryStream(getData));
             for (int i = 0; i < 8; i++)
-                getTKstruct.Page4_CH2.TemperatureType2[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
+                getTKstruct.Page4_CH2.TemperatureType2[i] = (short)myclass.ReverseBytes(br.ReadUInt16());
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page4_CH2.ExeTypeType2[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             for (int i = 0; i < 8; i++)
-                getTKstruct.Page4_CH2.TemperatureType3[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
+                getTKstruct.Page4_CH2.TemperatureType3[i] = (short)myclass.ReverseBytes(br.ReadUInt16());
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page4_CH2.ExeTypeType3[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             br.Close();
@@ -502,11 +502,11 @@ namespace GarsaTia.Communication
             //for CH2
             br = new BinaryReader(new MemoryStream(getData));
             for (int i = 0; i < 8; i++)
-                getTKstruct.Page5_CH2.TemperatureType4[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
+                getTKstruct.Page5_CH2.TemperatureType4[i] = (short)myclass.ReverseBytes(br.ReadUInt16());
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page5_CH2.ExeTypeType4[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             for (int i = 0; i < 8; i++)
-                getTKstruct.Page5_CH2.TemperatureType5[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
+                getTKstruct.Page5_CH2.TemperatureType5[i] = (short)myclass.ReverseBytes(br.ReadUInt16());
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page5_CH2.ExeTypeType5[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             br.Close();
@@ -521,11 +521,11 @@ namespace GarsaTia.Communication
             //for CH2
             br = new BinaryReader(new MemoryStream(getData));
             for (int i = 0; i < 8; i++)
-                getTKstruct.Page6_CH2.TemperatureType6[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
+                getTKstruct.Page6_CH2.TemperatureType6[i] = (short)myclass.ReverseBytes(br.ReadUInt16());
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page6_CH2.ExeTypeType6[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             for (int i = 0; i < 8; i++)
-                getTKstruct.Page6_CH2.TemperatureType7[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
+                getTKstruct.Page6_CH2.TemperatureType7[i] = (short)myclass.ReverseBytes(br.ReadUInt16());
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page6_CH2.ExeTypeType7[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             br.Close();
