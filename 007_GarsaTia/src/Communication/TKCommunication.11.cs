@@ -145,7 +145,7 @@ namespace GarsaTia.Communication
             for (int i = 0; i < 8; i++)
             {
                 //Program6
-                getTUstruct[RackPos].Page6_CH1.TemperatureType6[i] = Convert.ToInt16(CommGr.ReverseBytes(reader.ReadUInt16()));
+                getTUstruct[RackPos].Page6_CH1.TemperatureType6[i] = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
             }
             for (int i = 0; i < 8; i++)
             {
@@ -155,7 +155,7 @@ namespace GarsaTia.Communication
             for (int i = 0; i < 8; i++)
             {
                 //Program6
-                getTUstruct[RackPos].Page6_CH1.TemperatureType7[i] = Convert.ToInt16(CommGr.ReverseBytes(reader.ReadUInt16()));
+                getTUstruct[RackPos].Page6_CH1.TemperatureType7[i] = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
             }
             for (int i = 0; i < 8; i++)
             {
@@ -207,7 +207,7 @@ namespace GarsaTia.Communication
             for (int i = 0; i < 8; i++)
             {
                 //Program5
-                getTUstruct[RackPos].Page5_CH1.TemperatureType4[i] = Convert.ToInt16(CommGr.ReverseBytes(reader.ReadUInt16()));
+                getTUstruct[RackPos].Page5_CH1.TemperatureType4[i] = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
             }
             for (int i = 0; i < 8; i++)
             {
@@ -217,7 +217,7 @@ namespace GarsaTia.Communication
             for (int i = 0; i < 8; i++)
             {
                 //Program5
-                getTUstruct[RackPos].Page5_CH1.TemperatureType5[i] = Convert.ToInt16(CommGr.ReverseBytes(reader.ReadUInt16()));
+                getTUstruct[RackPos].Page5_CH1.TemperatureType5[i] = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
             }
             // ExeTypeType5 uses the wrapping cast, so here a value above 32767 becomes negative
             // instead of throwing.
@@ -271,7 +271,7 @@ namespace GarsaTia.Communication
             for (int i = 0; i < 8; i++)
             {
                 //Program4
-                getTUstruct[RackPos].Page4_CH1.TemperatureType2[i] = Convert.ToInt16(CommGr.ReverseBytes(reader.ReadUInt16()));
+                getTUstruct[RackPos].Page4_CH1.TemperatureType2[i] = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
             }
             for (int i = 0; i < 8; i++)
             {
@@ -281,7 +281,7 @@ namespace GarsaTia.Communication
             for (int i = 0; i < 8; i++)
             {
                 //Program4
-                getTUstruct[RackPos].Page4_CH1.TemperatureType3[i] = Convert.ToInt16(CommGr.ReverseBytes(reader.ReadUInt16()));
+                getTUstruct[RackPos].Page4_CH1.TemperatureType3[i] = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
             }
             for (int i = 0; i < 8; i++)
             {
@@ -330,8 +330,8 @@ namespace GarsaTia.Communication
             }
             BinaryReader reader = new BinaryReader(new MemoryStream(getData));
             COMMGRLib CommGr = new GarsaTia.TK.COMMGRLib();
-            // TemperatureType0 uses the wrapping cast, so it accepts negative temperatures. The
-            // other three arrays on this page throw above 32767.
+            // TemperatureType0 and TemperatureType1 use the wrapping cast, so they accept negative
+            // temperatures. The two ExeType arrays on this page throw above 32767.
             for (int i = 0; i < 8; i++)
             {
                 //Program3           
@@ -345,7 +345,7 @@ namespace GarsaTia.Communication
             for (int i = 0; i < 8; i++)
             {
                 //Program3
-                getTUstruct[RackPos].Page3_CH1.TemperatureType1[i] = Convert.ToInt16(CommGr.ReverseBytes(reader.ReadUInt16()));
+                getTUstruct[RackPos].Page3_CH1.TemperatureType1[i] = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
             }
             for (int i = 0; i < 8; i++)
             {
