@@ -23,16 +23,21 @@ namespace GarsaTia.Communication
             // Each slot has its own base address, RackPos * 0x1000 (slot 3 reads from 0x3000), and
             // the read is 0xb words. A RackPos outside 1..8 matches no case, so no read happens
             // and whatever getData already holds is parsed.
+            Boolean readOk = true;
             switch (RackPos)
             {
-                case 1: Parse03Header(0x1000, 0xb, ref getData, token); break;
-                case 2: Parse03Header(0x2000, 0xb, ref getData, token); break;
-                case 3: Parse03Header(0x3000, 0xb, ref getData, token); break;
-                case 4: Parse03Header(0x4000, 0xb, ref getData, token); break;
-                case 5: Parse03Header(0x5000, 0xb, ref getData, token); break;
-                case 6: Parse03Header(0x6000, 0xb, ref getData, token); break;
-                case 7: Parse03Header(0x7000, 0xb, ref getData, token); break;
-                case 8: Parse03Header(0x8000, 0xb, ref getData, token); break;
+                case 1: readOk = Parse03Header(0x1000, 0xb, ref getData, token); break;
+                case 2: readOk = Parse03Header(0x2000, 0xb, ref getData, token); break;
+                case 3: readOk = Parse03Header(0x3000, 0xb, ref getData, token); break;
+                case 4: readOk = Parse03Header(0x4000, 0xb, ref getData, token); break;
+                case 5: readOk = Parse03Header(0x5000, 0xb, ref getData, token); break;
+                case 6: readOk = Parse03Header(0x6000, 0xb, ref getData, token); break;
+                case 7: readOk = Parse03Header(0x7000, 0xb, ref getData, token); break;
+                case 8: readOk = Parse03Header(0x8000, 0xb, ref getData, token); break;
+            }
+            if (readOk == false)
+            {
+                return;
             }
 
             // getData arrives by value, so the buffer Parse03Header swaps in stays local to this
