@@ -452,7 +452,7 @@ namespace GarsaTia.Communication
             for (int index = 0; index < 8; index++)
             {
                 // PV int
-                getTUstruct.Page6_CH1.TemperatureType6[index] = Convert.ToInt16(TU.ReverseBytes(ms32.ReadUInt16()));
+                getTUstruct.Page6_CH1.TemperatureType6[index] = (short) TU.ReverseBytes(ms32.ReadUInt16());
             }
 
             // Execution entries for type 6 follow right after its 8 temperatures.
@@ -465,7 +465,7 @@ namespace GarsaTia.Communication
             for (int index = 0; index < 8; index++)
             {
                 // PV int
-                getTUstruct.Page6_CH1.TemperatureType7[index] = Convert.ToInt16(TU.ReverseBytes(ms32.ReadUInt16()));
+                getTUstruct.Page6_CH1.TemperatureType7[index] = (short) TU.ReverseBytes(ms32.ReadUInt16());
             }
 
             // Execution entries for type 7 are the last 8 words of the page.
@@ -550,7 +550,7 @@ namespace GarsaTia.Communication
             for (int index = 0; index < 8; index++)
             {
                 // PV int
-                getTUstruct.Page5_CH1.TemperatureType4[index] = Convert.ToInt16(TU.ReverseBytes(ms32.ReadUInt16()));
+                getTUstruct.Page5_CH1.TemperatureType4[index] = (short) TU.ReverseBytes(ms32.ReadUInt16());
             }
             
             for (int index = 0; index < 8; index++)
@@ -562,7 +562,7 @@ namespace GarsaTia.Communication
             for (int index = 0; index < 8; index++)
             {
                 // PV int
-                getTUstruct.Page5_CH1.TemperatureType5[index] = Convert.ToInt16(TU.ReverseBytes(ms32.ReadUInt16()));
+                getTUstruct.Page5_CH1.TemperatureType5[index] = (short) TU.ReverseBytes(ms32.ReadUInt16());
             }
 
             // This block uses the sign-preserving cast, so a value above 32767 becomes negative
@@ -649,7 +649,7 @@ namespace GarsaTia.Communication
             for (int index = 0; index < 8; index++)
             {
                 // PV int
-                getTUstruct.Page4_CH1.TemperatureType2[index] = Convert.ToInt16(TU.ReverseBytes(ms32.ReadUInt16()));
+                getTUstruct.Page4_CH1.TemperatureType2[index] = (short) TU.ReverseBytes(ms32.ReadUInt16());
             }
 
             for (int index = 0; index < 8; index++)
@@ -661,7 +661,7 @@ namespace GarsaTia.Communication
             for (int index = 0; index < 8; index++)
             {
                 // PV int
-                getTUstruct.Page4_CH1.TemperatureType3[index] = Convert.ToInt16(TU.ReverseBytes(ms32.ReadUInt16()));
+                getTUstruct.Page4_CH1.TemperatureType3[index] = (short) TU.ReverseBytes(ms32.ReadUInt16());
             }
 
             for (int index = 0; index < 8; index++)
@@ -738,7 +738,7 @@ namespace GarsaTia.Communication
             }
 
 
-            // Four blocks of 8 words fill the 32 registers, here for types 0 and 1. Only type 0
+            // Four blocks of 8 words fill the 32 registers, here for types 0 and 1. The
             // temperatures use the sign-preserving cast.
             BinaryReader ms32 = new BinaryReader(new MemoryStream(getData));
             COMMGRLib TU = new COMMGRLib();
@@ -759,7 +759,7 @@ namespace GarsaTia.Communication
             for (int index = 0; index < 8; index++)
             {
                 // PV int
-                getTUstruct.Page3_CH1.TemperatureType1[index] = Convert.ToInt16(TU.ReverseBytes(ms32.ReadUInt16()));
+                getTUstruct.Page3_CH1.TemperatureType1[index] = (short) TU.ReverseBytes(ms32.ReadUInt16());
             }
 
             for (int index = 0; index < 8; index++)
