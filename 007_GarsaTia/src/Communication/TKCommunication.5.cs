@@ -99,7 +99,7 @@ namespace GarsaTia.Communication
                     BinaryReader getReadDataREG1 = new BinaryReader(new MemoryStream(getData));
                     // The word is reversed into host order and then widened to long. This lets it
                     // be masked against plain integers below.
-                    long tempVal1 = (long)Convert.ToInt16(FormatConvert.ReverseBytes(getReadDataREG1.ReadUInt16()));
+                    long tempVal1 = FormatConvert.ReverseBytes(getReadDataREG1.ReadUInt16());
                     getReadDataREG1.Close();
 
                     bool IsCR43 = false;

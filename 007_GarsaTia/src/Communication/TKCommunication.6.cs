@@ -103,10 +103,9 @@ namespace GarsaTia.Communication
                         return false;
                     }
                     BinaryReader r0 = new BinaryReader(new MemoryStream(getData));
-                    // Convert.ToInt16 is range-checked. If the swapped word is above 32767, it
-                    // throws instead of wrapping the way the (Int16) casts further down do, and
-                    // the whole step fails.
-                    Int64 i0 = Convert.ToInt16(COMMGR.ReverseBytes(r0.ReadUInt16()));
+                    // The swapped word is widened unsigned, so every bit of the register is kept,
+                    // including the highest one.
+                    Int64 i0 = COMMGR.ReverseBytes(r0.ReadUInt16());
                     r0.Close();
                     // isChange records only bit 6 of CR 43. Further down, together with the D0
                     // model word, it picks which CR45 controls the form enables for both channels.
