@@ -295,7 +295,7 @@ namespace GarsaTia.Communication
             System.IO.BinaryReader mybReader = new System.IO.BinaryReader(new System.IO.MemoryStream(getData));
 
             //讀取讀取狀態
-            Int64 dataMask = Convert.ToInt16(Common.ReverseBytes(mybReader.ReadUInt16()));
+            Int64 dataMask = Convert.ToInt64(Common.ReverseBytes(mybReader.ReadUInt16()));
 
             mybReader.Close();
 
@@ -401,7 +401,7 @@ namespace GarsaTia.Communication
             System.IO.BinaryReader mybReader = new System.IO.BinaryReader(new System.IO.MemoryStream(getData));
 
             //讀取讀取狀態
-            Int64 dataMask = Convert.ToInt16(Common.ReverseBytes(mybReader.ReadUInt16()));
+            Int64 dataMask = Convert.ToInt64(Common.ReverseBytes(mybReader.ReadUInt16()));
 
             mybReader.Close();
 
@@ -447,7 +447,7 @@ namespace GarsaTia.Communication
             System.IO.BinaryReader mybReader = new System.IO.BinaryReader(new System.IO.MemoryStream(getData));
 
             //讀取讀取狀態
-            Int64 dataMask = Convert.ToInt16(Common.ReverseBytes(mybReader.ReadUInt16()));
+            Int64 dataMask = Convert.ToInt64(Common.ReverseBytes(mybReader.ReadUInt16()));
 
             mybReader.Close();
 
@@ -526,7 +526,7 @@ namespace GarsaTia.Communication
             System.IO.BinaryReader mybReader = new System.IO.BinaryReader(new System.IO.MemoryStream(getData));
 
             //讀取讀取狀態
-            Int64 dataMask = Convert.ToInt16(Common.ReverseBytes(mybReader.ReadUInt16()));
+            Int64 dataMask = Convert.ToInt64(Common.ReverseBytes(mybReader.ReadUInt16()));
 
             mybReader.Close();
 
@@ -664,7 +664,7 @@ namespace GarsaTia.Communication
             System.IO.BinaryReader mybReader = new System.IO.BinaryReader(new System.IO.MemoryStream(getData));
 
             //讀取讀取狀態
-            Int64 dataMask = Convert.ToInt16(Common.ReverseBytes(mybReader.ReadUInt16()));
+            Int64 dataMask = Convert.ToInt64(Common.ReverseBytes(mybReader.ReadUInt16()));
 
             mybReader.Close();
 
@@ -842,7 +842,7 @@ namespace GarsaTia.Communication
             System.IO.BinaryReader mybReader = new System.IO.BinaryReader(new System.IO.MemoryStream(getData));
 
             //讀取讀取狀態
-            Int64 dataMask = Convert.ToInt16(Common.ReverseBytes(mybReader.ReadUInt16()));
+            Int64 dataMask = Convert.ToInt64(Common.ReverseBytes(mybReader.ReadUInt16()));
 
             mybReader.Close();
 
@@ -918,7 +918,7 @@ namespace GarsaTia.Communication
             System.IO.BinaryReader mybReader = new System.IO.BinaryReader(new System.IO.MemoryStream(getData));
 
             //讀取讀取狀態
-            Int64 dataMask = Convert.ToInt16(Common.ReverseBytes(mybReader.ReadUInt16()));
+            Int64 dataMask = Convert.ToInt64(Common.ReverseBytes(mybReader.ReadUInt16()));
 
             mybReader.Close();
 
@@ -961,7 +961,7 @@ namespace GarsaTia.Communication
             System.IO.BinaryReader mybReader = new System.IO.BinaryReader(new System.IO.MemoryStream(getData));
 
             //讀取讀取狀態
-            Int64 dataMask = Convert.ToInt16(Common.ReverseBytes(mybReader.ReadUInt16()));
+            Int64 dataMask = Convert.ToInt64(Common.ReverseBytes(mybReader.ReadUInt16()));
 
             mybReader.Close();
 
@@ -1134,7 +1134,7 @@ namespace GarsaTia.Communication
             System.IO.BinaryReader mybReader = new System.IO.BinaryReader(new System.IO.MemoryStream(getData));
 
             //讀取讀取狀態
-            Int64 dataMask = Convert.ToInt16(Common.ReverseBytes(mybReader.ReadUInt16()));
+            Int64 dataMask = Convert.ToInt64(Common.ReverseBytes(mybReader.ReadUInt16()));
 
             mybReader.Close();
 
@@ -1211,7 +1211,7 @@ namespace GarsaTia.Communication
             System.IO.BinaryReader mybReader = new System.IO.BinaryReader(new System.IO.MemoryStream(getData));
 
             //讀取讀取狀態
-            Int64 dataMask = Convert.ToInt16(Common.ReverseBytes(mybReader.ReadUInt16()));
+            Int64 dataMask = Convert.ToInt64(Common.ReverseBytes(mybReader.ReadUInt16()));
 
             mybReader.Close();
 
@@ -1287,7 +1287,7 @@ namespace GarsaTia.Communication
             System.IO.BinaryReader mybReader = new System.IO.BinaryReader(new System.IO.MemoryStream(getData));
 
             //讀取讀取狀態
-            Int64 dataMask = Convert.ToInt16(Common.ReverseBytes(mybReader.ReadUInt16()));
+            Int64 dataMask = Convert.ToInt64(Common.ReverseBytes(mybReader.ReadUInt16()));
 
             mybReader.Close();
 
@@ -1363,7 +1363,7 @@ namespace GarsaTia.Communication
             System.IO.BinaryReader mybReader = new System.IO.BinaryReader(new System.IO.MemoryStream(getData));
 
             //讀取讀取狀態
-            Int64 dataMask = Convert.ToInt16(Common.ReverseBytes(mybReader.ReadUInt16()));
+            Int64 dataMask = Convert.ToInt64(Common.ReverseBytes(mybReader.ReadUInt16()));
 
             mybReader.Close();
 

@@ -134,10 +134,9 @@ namespace GarsaTia.Communication
                 return false;
             }
             BinaryReader Reader = new BinaryReader(new MemoryStream(getData));
-            // Convert.ToInt16 on the reversed UInt16 throws OverflowException when bit 15 is set
-            // (raw value above 32767). The public wrapper catches it and returns false, so a
-            // register with its top bit set stops calibration before anything is written.
-            Int64 DataValue1 = Convert.ToInt16(mycomm.ReverseBytes(Reader.ReadUInt16()));
+            // The reversed UInt16 is widened unsigned, so a register with bit 15 set keeps all
+            // its bits.
+            Int64 DataValue1 = Convert.ToInt64(mycomm.ReverseBytes(Reader.ReadUInt16()));
             Reader.Close();
 
             // This is a read-modify-write. Only bit 1 is forced on and every other bit read from
@@ -231,7 +230,7 @@ namespace GarsaTia.Communication
                 return false;
             }
             BinaryReader Reader = new BinaryReader(new MemoryStream(getData));
-            Int64 DataValue1 = Convert.ToInt16(mycomm.ReverseBytes(Reader.ReadUInt16()));
+            Int64 DataValue1 = Convert.ToInt64(mycomm.ReverseBytes(Reader.ReadUInt16()));
             Reader.Close();
 
             DataValue1 = DataValue1 | 2;   //輸入電壓校正值 Bit 1,  set 1
@@ -298,7 +297,7 @@ namespace GarsaTia.Communication
                 return false;
             }
             BinaryReader Reader = new BinaryReader(new MemoryStream(getData));
-            Int64 DataValue1 = Convert.ToInt16(mycomm.ReverseBytes(Reader.ReadUInt16()));
+            Int64 DataValue1 = Convert.ToInt64(mycomm.ReverseBytes(Reader.ReadUInt16()));
             Reader.Close();
 
 
@@ -366,7 +365,7 @@ namespace GarsaTia.Communication
                 return false;
             }
             BinaryReader Reader = new BinaryReader(new MemoryStream(getData));
-            Int64 DataValue1 = Convert.ToInt16(mycomm.ReverseBytes(Reader.ReadUInt16()));
+            Int64 DataValue1 = Convert.ToInt64(mycomm.ReverseBytes(Reader.ReadUInt16()));
             Reader.Close();
 
             DataValue1 = DataValue1 | 2;   //輸入電壓校正值 Bit 1,  set 1
