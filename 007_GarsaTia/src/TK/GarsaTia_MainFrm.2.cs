@@ -606,7 +606,7 @@ namespace GarsaTia.TK
             Close();
             if (!System.IO.Directory.Exists(GarsaTia.TK.Utility.ProjectInfo.GarsaTiaProjectPath))
             {
-                System.IO.Directory.CreateDirectory(GarsaTiaIniFilePath);
+                System.IO.Directory.CreateDirectory(GarsaTia.TK.Utility.ProjectInfo.GarsaTiaProjectPath);
             }
             string GarsaTia_IniFilePath = GarsaTia.TK.Utility.ProjectInfo.GarsaTiaProjectPath + @"\TK.ini";
             if (System.IO.File.Exists(GarsaTia_IniFilePath))

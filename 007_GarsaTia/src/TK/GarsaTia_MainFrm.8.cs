@@ -679,7 +679,7 @@ namespace GarsaTia.TK
             //檢查路徑是否存在，不存在則建立為檔案路徑
             if (!Directory.Exists(ProjectInfo.GarsaTiaProjectPath))
             {
-                Directory.CreateDirectory(GarsaTiaIniFilePath);
+                Directory.CreateDirectory(ProjectInfo.GarsaTiaProjectPath);
             }
 
             //檢查檔案是否存在，如果存在則刪除在建立新檔案
