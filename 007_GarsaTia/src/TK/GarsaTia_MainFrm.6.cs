@@ -122,11 +122,11 @@ namespace GarsaTia.TK
             // therefore not interchangeable for fields that may hold negative values.
             cTKstruct.TU_DetailInfo.MachineType = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
             cTKstruct.TU_DetailInfo.FirmwareVer = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-            // This is the one detail field read with a cast rather than Convert.ToInt16, so a
-            // set-point word with the high bit set becomes a negative number rather than an
-            // exception.
+            // These two set-point fields are the detail fields read with a cast rather than
+            // Convert.ToInt16, so a set-point word with the high bit set becomes a negative number
+            // rather than an exception.
             cTKstruct.TU_DetailInfo.CH1_SV = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
-            cTKstruct.TU_DetailInfo.CH2_SV = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+            cTKstruct.TU_DetailInfo.CH2_SV = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
             cTKstruct.TU_DetailInfo.CH1_Status = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
             cTKstruct.TU_DetailInfo.CH2_Status = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
             cTKstruct.TU_DetailInfo.CH1_AutoTune = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
@@ -217,23 +217,23 @@ namespace GarsaTia.TK
             // table holds at least 8 entries.
             for (int i = 0; i < 8; i++)
             {
-                cTKstruct.Page3_CH1.TemperatureType0[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                cTKstruct.Page3_CH1.TemperatureType0[i] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 cTKstruct.Page3_CH1.ExeTypeType0[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                cTKstruct.Page3_CH1.TemperatureType1[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                cTKstruct.Page3_CH1.TemperatureType1[i] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 cTKstruct.Page3_CH1.ExeTypeType1[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
                 // Types 2 and 3 live in Page4, types 4 and 5 in Page5, and types 6 and 7 in Page6,
                 // yet all of them are interleaved within the same step iteration.
-                cTKstruct.Page4_CH1.TemperatureType2[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                cTKstruct.Page4_CH1.TemperatureType2[i] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 cTKstruct.Page4_CH1.ExeTypeType2[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                cTKstruct.Page4_CH1.TemperatureType3[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                cTKstruct.Page4_CH1.TemperatureType3[i] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 cTKstruct.Page4_CH1.ExeTypeType3[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                cTKstruct.Page5_CH1.TemperatureType4[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                cTKstruct.Page5_CH1.TemperatureType4[i] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 cTKstruct.Page5_CH1.ExeTypeType4[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                cTKstruct.Page5_CH1.TemperatureType5[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                cTKstruct.Page5_CH1.TemperatureType5[i] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 cTKstruct.Page5_CH1.ExeTypeType5[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                cTKstruct.Page6_CH1.TemperatureType6[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                cTKstruct.Page6_CH1.TemperatureType6[i] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 cTKstruct.Page6_CH1.ExeTypeType6[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                cTKstruct.Page6_CH1.TemperatureType7[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                cTKstruct.Page6_CH1.TemperatureType7[i] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 cTKstruct.Page6_CH1.ExeTypeType7[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
             }
             // The CH2 block repeats the CH1 layout word for word, starting right after the last
@@ -315,21 +315,21 @@ namespace GarsaTia.TK
             // covering types 0 to 7.
             for (int i = 0; i < 8; i++)
             {
-                cTKstruct.Page3_CH2.TemperatureType0[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                cTKstruct.Page3_CH2.TemperatureType0[i] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 cTKstruct.Page3_CH2.ExeTypeType0[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                cTKstruct.Page3_CH2.TemperatureType1[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                cTKstruct.Page3_CH2.TemperatureType1[i] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 cTKstruct.Page3_CH2.ExeTypeType1[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                cTKstruct.Page4_CH2.TemperatureType2[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                cTKstruct.Page4_CH2.TemperatureType2[i] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 cTKstruct.Page4_CH2.ExeTypeType2[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                cTKstruct.Page4_CH2.TemperatureType3[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                cTKstruct.Page4_CH2.TemperatureType3[i] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 cTKstruct.Page4_CH2.ExeTypeType3[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                cTKstruct.Page5_CH2.TemperatureType4[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                cTKstruct.Page5_CH2.TemperatureType4[i] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 cTKstruct.Page5_CH2.ExeTypeType4[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                cTKstruct.Page5_CH2.TemperatureType5[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                cTKstruct.Page5_CH2.TemperatureType5[i] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 cTKstruct.Page5_CH2.ExeTypeType5[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                cTKstruct.Page6_CH2.TemperatureType6[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                cTKstruct.Page6_CH2.TemperatureType6[i] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 cTKstruct.Page6_CH2.ExeTypeType6[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                cTKstruct.Page6_CH2.TemperatureType7[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                cTKstruct.Page6_CH2.TemperatureType7[i] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 cTKstruct.Page6_CH2.ExeTypeType7[i] = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
             }
         }
