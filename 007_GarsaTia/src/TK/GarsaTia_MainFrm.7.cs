@@ -35,7 +35,7 @@ namespace GarsaTia.TK
                 // OverflowException for any value outside -32768..32767 instead of wrapping, so
                 // the two forms do not behave the same on large words.
                 this.cTUstruct[i].TU_DetailInfo.CH1_SV = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
-                this.cTUstruct[i].TU_DetailInfo.CH2_SV = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                this.cTUstruct[i].TU_DetailInfo.CH2_SV = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 this.cTUstruct[i].TU_DetailInfo.CH1_Status = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
                 this.cTUstruct[i].TU_DetailInfo.CH2_Status = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
                 this.cTUstruct[i].TU_DetailInfo.CH1_AutoTune = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
@@ -132,21 +132,21 @@ namespace GarsaTia.TK
                 // step and 128 words in total. Reading them type by type would scramble the steps.
                 for (int j = 0; j < 8; j++)
                 {
-                    this.cTUstruct[i].Page3_CH1.TemperatureType0[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                    this.cTUstruct[i].Page3_CH1.TemperatureType0[j] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                     this.cTUstruct[i].Page3_CH1.ExeTypeType0[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                    this.cTUstruct[i].Page3_CH1.TemperatureType1[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                    this.cTUstruct[i].Page3_CH1.TemperatureType1[j] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                     this.cTUstruct[i].Page3_CH1.ExeTypeType1[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                    this.cTUstruct[i].Page4_CH1.TemperatureType2[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                    this.cTUstruct[i].Page4_CH1.TemperatureType2[j] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                     this.cTUstruct[i].Page4_CH1.ExeTypeType2[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                    this.cTUstruct[i].Page4_CH1.TemperatureType3[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                    this.cTUstruct[i].Page4_CH1.TemperatureType3[j] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                     this.cTUstruct[i].Page4_CH1.ExeTypeType3[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                    this.cTUstruct[i].Page5_CH1.TemperatureType4[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                    this.cTUstruct[i].Page5_CH1.TemperatureType4[j] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                     this.cTUstruct[i].Page5_CH1.ExeTypeType4[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                    this.cTUstruct[i].Page5_CH1.TemperatureType5[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                    this.cTUstruct[i].Page5_CH1.TemperatureType5[j] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                     this.cTUstruct[i].Page5_CH1.ExeTypeType5[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                    this.cTUstruct[i].Page6_CH1.TemperatureType6[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                    this.cTUstruct[i].Page6_CH1.TemperatureType6[j] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                     this.cTUstruct[i].Page6_CH1.ExeTypeType6[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                    this.cTUstruct[i].Page6_CH1.TemperatureType7[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                    this.cTUstruct[i].Page6_CH1.TemperatureType7[j] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                     this.cTUstruct[i].Page6_CH1.ExeTypeType7[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
                 }
 
@@ -232,21 +232,21 @@ namespace GarsaTia.TK
                 // Same interleaved 8 x 16 layout as the CH1 steps.
                 for (int j = 0; j < 8; j++)
                 {
-                    this.cTUstruct[i].Page3_CH2.TemperatureType0[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                    this.cTUstruct[i].Page3_CH2.TemperatureType0[j] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                     this.cTUstruct[i].Page3_CH2.ExeTypeType0[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                    this.cTUstruct[i].Page3_CH2.TemperatureType1[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                    this.cTUstruct[i].Page3_CH2.TemperatureType1[j] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                     this.cTUstruct[i].Page3_CH2.ExeTypeType1[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                    this.cTUstruct[i].Page4_CH2.TemperatureType2[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                    this.cTUstruct[i].Page4_CH2.TemperatureType2[j] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                     this.cTUstruct[i].Page4_CH2.ExeTypeType2[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                    this.cTUstruct[i].Page4_CH2.TemperatureType3[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                    this.cTUstruct[i].Page4_CH2.TemperatureType3[j] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                     this.cTUstruct[i].Page4_CH2.ExeTypeType3[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                    this.cTUstruct[i].Page5_CH2.TemperatureType4[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                    this.cTUstruct[i].Page5_CH2.TemperatureType4[j] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                     this.cTUstruct[i].Page5_CH2.ExeTypeType4[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                    this.cTUstruct[i].Page5_CH2.TemperatureType5[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                    this.cTUstruct[i].Page5_CH2.TemperatureType5[j] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                     this.cTUstruct[i].Page5_CH2.ExeTypeType5[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                    this.cTUstruct[i].Page6_CH2.TemperatureType6[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                    this.cTUstruct[i].Page6_CH2.TemperatureType6[j] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                     this.cTUstruct[i].Page6_CH2.ExeTypeType6[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                    this.cTUstruct[i].Page6_CH2.TemperatureType7[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                    this.cTUstruct[i].Page6_CH2.TemperatureType7[j] = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                     this.cTUstruct[i].Page6_CH2.ExeTypeType7[j] = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
                 }
 
@@ -298,7 +298,7 @@ namespace GarsaTia.TK
                     this.cTUstruct[i].Page1_CH1.MVMax = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
                     this.cTUstruct[i].Page1_CH1.MVMin = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
                     this.cTUstruct[i].Page1_CH2.MVMax = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                    this.cTUstruct[i].Page1_CH2.MVMin = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                    this.cTUstruct[i].Page1_CH2.MVMin = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
                 }
                 this.cTKstruct.Page1_CH1.MVMax = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
                 this.cTKstruct.Page1_CH1.MVMin = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
