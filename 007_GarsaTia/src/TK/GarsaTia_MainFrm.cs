@@ -526,6 +526,7 @@ namespace GarsaTia.TK
                 else if (cb_TypeChoice.SelectedIndex == 1)
                 {
                     this.Text = MsgList[163];//"Supervisor"
+                    ChoiceType_Next.Enabled = true;
                 }
             }
             else
