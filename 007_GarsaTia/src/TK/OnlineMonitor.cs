@@ -309,11 +309,10 @@ namespace GarsaTia.TK
                     //----------------------
                     Task.Factory.StartNew(() =>
                     {
-                        // This assignment happens when the UI thread runs the write, which can be
-                        // after the check below in the same pass, so a success may be seen only on
-                        // a later pass.
+                        // This assignment happens when the UI thread runs the write. The loop waits
+                        // for it, so the check below sees the result of this pass.
                         IsWriteDone = Online_Write_action(wcts.Token, garsaTia_MainFrm);
-                    }, CancellationToken.None, TaskCreationOptions.None, wscheduler);
+                    }, CancellationToken.None, TaskCreationOptions.None, wscheduler).Wait();
                     //----------------------
                     if (IsWriteDone)
                     {
