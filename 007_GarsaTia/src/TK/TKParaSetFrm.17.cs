@@ -437,6 +437,7 @@ namespace GarsaTia.TK
                     // Message 138 is shown when the value is outside its range, and 205 when the
                     // text is not a whole number.
                     XtraMessageBox.Show(TK.GarsaTia_MainFrm.MsgList[138], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    _checkSuccess = false;
                 }
                 else
                 {
@@ -455,6 +456,12 @@ namespace GarsaTia.TK
                     }
 
                     XtraMessageBox.Show(TK.GarsaTia_MainFrm.MsgList[138], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    _checkSuccess = false;
+                }
+                else
+                {
+                    XtraMessageBox.Show(TK.GarsaTia_MainFrm.MsgList[208], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    _checkSuccess = false;
                 }
             }
             else
@@ -606,6 +613,12 @@ namespace GarsaTia.TK
                 }
 
                 XtraMessageBox.Show(TK.GarsaTia_MainFrm.MsgList[138], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                _checkSuccess = false;
+            }
+            else
+            {
+                XtraMessageBox.Show(TK.GarsaTia_MainFrm.MsgList[208], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                _checkSuccess = false;
             }
 
             pcxTextEdit.Focus();
@@ -617,6 +630,7 @@ namespace GarsaTia.TK
         /// </summary>
         public void CheckIntTKValueRange(TextBox pcxTextEdit)
         {
+            _checkSuccess = true;
             int i = 0;
             if (int.TryParse(pcxTextEdit.Text, out i))
             {
@@ -626,10 +640,12 @@ namespace GarsaTia.TK
                 }
 
                 XtraMessageBox.Show(TK.GarsaTia_MainFrm.MsgList[138], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                _checkSuccess = false;
             }
             else
             {
                 XtraMessageBox.Show(TK.GarsaTia_MainFrm.MsgList[205], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                _checkSuccess = false;
             }
 
             pcxTextEdit.Focus();
