@@ -317,13 +317,14 @@ namespace GarsaTia.TK
 
                   // The OutCtrl pair is only ever disabled in this block, never enabled. Those
                   // controls therefore keep whatever enabled state they had before this call
-                  // unless attribute 21 is off or the channel's control index is 1 or 3. Channel 2
-                  // is only disabled through the index checks, not when attribute 21 itself is
-                  // off.
+                  // unless attribute 21 is off or the channel's control index is 1 or 3. Both
+                  // channels are disabled when attribute 21 itself is off.
                   if (!(ReadRangeIni.getEnableAttribute(1, 21, FileName)))
                   {
                       cxLabel_TKCH1_OutCtrl.Enabled = false;
                       cxComboBox_TKCH1_OutCtrl.Enabled = false;
+                      cxLabel_TKCH2_OutCtrl.Enabled = false;
+                      cxComboBox_TKCH2_OutCtrl.Enabled = false;
                   }
                   // Control index 3 or 1 turns off output-control selection for that channel.
                   // Index 3 is also the only index that enables the dead band, heat adjust and
