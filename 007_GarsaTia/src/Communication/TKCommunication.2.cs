@@ -136,11 +136,11 @@ namespace GarsaTia.Communication
                 return false;
             }
             // Bit 0x80 of the function-code byte set marks an exception reply; bytes 2 and 3 are
-            // then shown as a four-digit hex error code.
+            // then shown as a four-digit hex error code, a missing byte 3 as 00.
             if ((ComLib.Data[1] & 0x80) == 0x80)
             {
 
-                string error = ComLib.Data[2].ToString("X2") + ComLib.Data[3].ToString("X2");
+                string error = ComLib.Data[2].ToString("X2") + (ComLib.Data.Length > 3 ? ComLib.Data[3] : 0).ToString("X2");
 
                 XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[184] + ": " + error, "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;

@@ -1,3 +1,4 @@
+using System;
 using System.Net.Sockets;
 
 namespace GarsaTia.TK {
@@ -27,12 +28,13 @@ namespace GarsaTia.TK {
         
 
         /// <summary>
-        /// Returns the whole 1500-byte buffer; the count actually read is dropped, so unread tail
-        /// bytes stay zero and a short reply looks the same as a full one.
+        /// Returns only the bytes actually read, at most 1500; an empty array means the peer
+        /// closed the connection.
         /// </summary>
         public byte[] Recv() {
             byte[] recvBuf = new byte[1500];
-            stream.Read(recvBuf, 0, recvBuf.Length);
+            int readLen = stream.Read(recvBuf, 0, recvBuf.Length);
+            Array.Resize(ref recvBuf, readLen);
 
             return recvBuf;
         }
