@@ -496,9 +496,17 @@ namespace GarsaTia.TK
                 return false;
             }
             PrograssBarVal = 0;
-            if (!TKComm.Download_SelectModProject(cTKstruct, ref PrograssBarVal, token, TKTUSetText, cultrue, TU_ModuleImgChkList))
+            try
             {
-                XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[188], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                if (!TKComm.Download_SelectModProject(cTKstruct, ref PrograssBarVal, token, TKTUSetText, cultrue, TU_ModuleImgChkList))
+                {
+                    XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[188], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("通訊格式錯誤 :" + ex.Message, "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             PrograssBarVal = 100;
@@ -556,9 +564,17 @@ namespace GarsaTia.TK
             }
             PrograssBarVal = 0;
 
-            if (!TKComm.DownloadRS485COMSet(getcurTKstruct, ref PrograssBarVal, token, SetText_COM))
+            try
             {
-                XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[198], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                if (!TKComm.DownloadRS485COMSet(getcurTKstruct, ref PrograssBarVal, token, SetText_COM))
+                {
+                    XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[198], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("通訊格式錯誤 :" + ex.Message, "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             PrograssBarVal = 100;
@@ -617,9 +633,17 @@ namespace GarsaTia.TK
             PrograssBarVal = 0;
             // A fixed id of 1 is passed on to DownloadProject.
             int id = 1;
-            if (!TKComm.DownloadProject(cTKstruct, ref PrograssBarVal, token, SetText,id))
+            try
             {
-                XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[188], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                if (!TKComm.DownloadProject(cTKstruct, ref PrograssBarVal, token, SetText,id))
+                {
+                    XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[188], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("通訊格式錯誤 :" + ex.Message, "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             PrograssBarVal = 100;
