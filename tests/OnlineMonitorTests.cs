@@ -127,7 +127,7 @@ namespace GarsaTia.Tests
             using (RelayTests.Relay relay = new RelayTests.Relay("--tu 1:591"))
                 OnForm(async form =>
                 {
-                    relay.Device("set " + (Slot1 + 587) + " 64"); // outputs by hand
+                    relay.Device("set " + (Slot1 + 587) + " 32832"); // outputs by hand, and bit 15
                     GoOnline(form);
                     await Until(() => Find(form, "cxButton_TKCH1_SETOUT1").Enabled);
                     ((Button)Find(form, "cxButton_TKCH1_SETOUT1")).PerformClick();

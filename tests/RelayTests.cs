@@ -116,6 +116,9 @@ namespace GarsaTia.Tests
                 TUstruct written = Distinct(0);
                 written.TU_DetailInfo.MachineType = 591;
                 written.TU_DetailInfo.FirmwareVer = 0x0416;
+                foreach (object page in Pages(written))  // a step temperature below zero
+                    foreach (FieldInfo field in page.GetType().GetFields().Where(field => Regex.IsMatch(field.Name, "^TemperatureType[0-7]$")))
+                        ((short[])field.GetValue(page))[0] = -200;
                 TUstruct[] modules = Enumerable.Range(0, 8).Select(i => i == 1 ? written : new TUstruct()).ToArray();
 
                 Assert.Equal("", relay.Run("DownloadTU_Project", new object[] { modules, 0, CancellationToken.None, NoText, 1, 1 }, out bool downloaded));
