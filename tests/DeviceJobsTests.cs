@@ -76,17 +76,17 @@ namespace GarsaTia.Tests
                 modules[1].TU_DetailInfo.FirmwareVer = 0x0416;
                 List<CheckBox> ticks = Enumerable.Range(0, 8).Select(i => new CheckBox { Checked = i == 1 }).ToList();
                 object[] upload = { new TUstruct(), null, 0, CancellationToken.None, NoText, 0 };
-                relay.Run("Uplaod_TU_Project", upload, out bool _);
+                relay.Run("Upload_TU_Project", upload, out bool _);
                 string[] before = Written((TUstruct)upload[0]);
 
                 Assert.Equal("", relay.Run("Download_SelectModProject", new object[] { new TUstruct(), 0, CancellationToken.None, NoText, modules, ticks }, out bool written));
                 Assert.True(written);
                 upload[0] = new TUstruct();
-                relay.Run("Uplaod_TU_Project", upload, out bool _);
+                relay.Run("Upload_TU_Project", upload, out bool _);
                 Assert.Equal(before, Written((TUstruct)upload[0]));
                 upload[0] = new TUstruct();
                 upload[5] = 1;
-                relay.Run("Uplaod_TU_Project", upload, out bool _);
+                relay.Run("Upload_TU_Project", upload, out bool _);
                 Assert.Equal(Written(modules[1]), Written((TUstruct)upload[0]));
             }
         }

@@ -124,7 +124,7 @@ namespace GarsaTia.Tests
                 Assert.Equal("", relay.Run("DownloadTU_Project", new object[] { modules, 0, CancellationToken.None, NoText, 1, 1 }, out bool downloaded));
                 Assert.True(downloaded);
                 object[] upload = { new TUstruct(), null, 0, CancellationToken.None, NoText, 1 };
-                Assert.Equal("", relay.Run("Uplaod_TU_Project", upload, out bool uploaded));
+                Assert.Equal("", relay.Run("Upload_TU_Project", upload, out bool uploaded));
                 Assert.True(uploaded);
                 Assert.Equal(Written(written), Written((TUstruct)upload[0]));
             }

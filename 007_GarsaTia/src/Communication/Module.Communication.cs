@@ -16,7 +16,7 @@ namespace GarsaTia.Communication {
         /// entry. The cancellation token is passed to every block read. On a failed read it returns
         /// false with LastErrorMsg set; range or conversion failures throw instead.
         /// </summary>
-        public Boolean ReadTK_ToStructure(TUstruct[] getTUstruct, Byte[] getData, Int32 PrograssBarVal, CancellationToken token, Action<string> SetText, Int32 RackPos, Int32 TUCount) {
+        public Boolean ReadTK_ToStructure(TUstruct[] getTUstruct, Byte[] getData, Int32 ProgressBarVal, CancellationToken token, Action<string> SetText, Int32 RackPos, Int32 TUCount) {
             // Each Parse03Header call fills getData with the block that starts at the first
             // argument and spans the number of words in the second. A new BinaryReader is opened
             // after every call, so each block is parsed from offset 0 of the buffer that call
@@ -49,7 +49,7 @@ namespace GarsaTia.Communication {
             getTUstruct[RackPos].TU_DetailInfo.CH1_AutoTune = Convert.ToInt16(F_commgr2.ReverseBytes(br.ReadUInt16()));//8
             getTUstruct[RackPos].TU_DetailInfo.CH2_AutoTune = Convert.ToInt16(F_commgr2.ReverseBytes(br.ReadUInt16()));
             br.Close();
-            PrograssBarVal = PrograssBarVal + 5;
+            ProgressBarVal = ProgressBarVal + 5;
 
             // Channel 1 setup block starts at word 11, right after the 11-word status block (0 to
             // 10). Its first 31 words are stored and word 31 is not read.
@@ -95,7 +95,7 @@ namespace GarsaTia.Communication {
             getTUstruct[RackPos].Page0_CH1.ShowPV = Convert.ToInt16(F_commgr2.ReverseBytes(br2.ReadUInt16()));
 
             br2.Close();
-            PrograssBarVal = PrograssBarVal + 10;
+            ProgressBarVal = ProgressBarVal + 10;
 
             // Channel 1 PID block covers words 43 to 74. It holds 27 stored words; the rest of the
             // 32 are not read.
@@ -136,7 +136,7 @@ namespace GarsaTia.Communication {
             getTUstruct[RackPos].Page1_CH1.MVMax = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br3.ReadUInt16()));
             getTUstruct[RackPos].Page1_CH1.MVMin = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br3.ReadUInt16()));
             br3.Close();
-            PrograssBarVal = PrograssBarVal + 16;
+            ProgressBarVal = ProgressBarVal + 16;
 
             // Channel 1 program control block covers words 75 to 106.
             if (!Parse03Header(75, 32, ref getData, token)) {
@@ -192,7 +192,7 @@ namespace GarsaTia.Communication {
                 getTUstruct[RackPos].Page2_CH1.ReturnStepNum = 0;
             }
             br4.Close();
-            PrograssBarVal = PrograssBarVal + 21;
+            ProgressBarVal = ProgressBarVal + 21;
 
             // Program step tables for channel 1 take four 32-word blocks from 107 to 234. Each
             // block holds two program types: 8 temperature words, then 8 execution words for the
@@ -221,7 +221,7 @@ namespace GarsaTia.Communication {
                 getTUstruct[RackPos].Page3_CH1.ExeTypeType1[I] = Convert.ToInt16(F_commgr2.ReverseBytes(br5.ReadUInt16()));
             }
             br5.Close();
-            PrograssBarVal = PrograssBarVal + 26;
+            ProgressBarVal = ProgressBarVal + 26;
 
             // Types 2 and 3 for channel 1, words 139 to 170.
             if (!Parse03Header(139, 32, ref getData, token)) {
@@ -245,7 +245,7 @@ namespace GarsaTia.Communication {
                 getTUstruct[RackPos].Page4_CH1.ExeTypeType3[I] = Convert.ToInt16(F_commgr2.ReverseBytes(br6.ReadUInt16()));
             }
             br6.Close();
-            PrograssBarVal = PrograssBarVal + 32;
+            ProgressBarVal = ProgressBarVal + 32;
 
             // Types 4 and 5 for channel 1, words 171 to 202.
             if (!Parse03Header(171, 32, ref getData, token)) {
@@ -270,7 +270,7 @@ namespace GarsaTia.Communication {
                 getTUstruct[RackPos].Page5_CH1.ExeTypeType5[I] = Convert.ToInt16(F_commgr2.ReverseBytes(br8.ReadUInt16()));
             }
             br8.Close();
-            PrograssBarVal = PrograssBarVal + 37;
+            ProgressBarVal = ProgressBarVal + 37;
 
             // Types 6 and 7 for channel 1, words 203 to 234. This is the last channel 1 block.
             if (!Parse03Header(203, 32, ref getData, token)) {
@@ -294,7 +294,7 @@ namespace GarsaTia.Communication {
                 getTUstruct[RackPos].Page6_CH1.ExeTypeType7[I] = Convert.ToInt16(F_commgr2.ReverseBytes(br9.ReadUInt16()));
             }
             br9.Close();
-            PrograssBarVal = PrograssBarVal + 42;
+            ProgressBarVal = ProgressBarVal + 42;
 
             // Channel 2 repeats the channel 1 layout 224 words later: 11 + 224 = 235. Its setup
             // block spans words 235 to 266.
@@ -336,7 +336,7 @@ namespace GarsaTia.Communication {
             getTUstruct[RackPos].Page0_CH2.Reserved_CR40 = Convert.ToInt16(F_commgr2.ReverseBytes(br10.ReadUInt16()));
             getTUstruct[RackPos].Page0_CH2.ShowPV = Convert.ToInt16(F_commgr2.ReverseBytes(br10.ReadUInt16()));
             br10.Close();
-            PrograssBarVal = PrograssBarVal + 48;
+            ProgressBarVal = ProgressBarVal + 48;
 
             // Channel 2 PID block is at 43 + 224 = 267.
             if (!Parse03Header(267, 32, ref getData, token)) {
@@ -372,7 +372,7 @@ namespace GarsaTia.Communication {
             getTUstruct[RackPos].Page1_CH2.MVMax = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br11.ReadUInt16()));
             getTUstruct[RackPos].Page1_CH2.MVMin = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br11.ReadUInt16()));
             br11.Close();
-            PrograssBarVal = PrograssBarVal + 53;
+            ProgressBarVal = ProgressBarVal + 53;
 
             // Channel 2 program control block is at 75 + 224 = 299.
             if (!Parse03Header(299, 32, ref getData, token)) {
@@ -423,7 +423,7 @@ namespace GarsaTia.Communication {
                 getTUstruct[RackPos].Page2_CH2.ReturnStepNum = 0;
             }
             br12.Close();
-            PrograssBarVal = PrograssBarVal + 58;
+            ProgressBarVal = ProgressBarVal + 58;
 
             // Channel 2 step tables run from 331 to 458, four blocks of two types each, laid out
             // as in channel 1.
@@ -448,7 +448,7 @@ namespace GarsaTia.Communication {
                 getTUstruct[RackPos].Page3_CH2.ExeTypeType1[I] = Convert.ToInt16(F_commgr2.ReverseBytes(br13.ReadUInt16()));
             }
             br13.Close();
-            PrograssBarVal = PrograssBarVal + 64;
+            ProgressBarVal = ProgressBarVal + 64;
 
             // Types 2 and 3 for channel 2, words 363 to 394.
             if (!Parse03Header(363, 32, ref getData, token)) {
@@ -472,7 +472,7 @@ namespace GarsaTia.Communication {
                 getTUstruct[RackPos].Page4_CH2.ExeTypeType3[I] = Convert.ToInt16(F_commgr2.ReverseBytes(br14.ReadUInt16()));
             }
             br14.Close();
-            PrograssBarVal = PrograssBarVal + 69;
+            ProgressBarVal = ProgressBarVal + 69;
 
             // Types 4 and 5 for channel 2, words 395 to 426.
             if (!Parse03Header(395, 32, ref getData, token)) {
@@ -497,7 +497,7 @@ namespace GarsaTia.Communication {
                 getTUstruct[RackPos].Page5_CH2.ExeTypeType5[I] = Convert.ToInt16(F_commgr2.ReverseBytes(br15.ReadUInt16()));
             }
             br15.Close();
-            PrograssBarVal = PrograssBarVal + 74;
+            ProgressBarVal = ProgressBarVal + 74;
 
             // Types 6 and 7 for channel 2, words 427 to 458.
             if (!Parse03Header(427, 32, ref getData, token)) {
@@ -536,7 +536,7 @@ namespace GarsaTia.Communication {
             getTUstruct[RackPos].TU_RS485Info.TransMode = Convert.ToInt16(F_commgr2.ReverseBytes(br17.ReadUInt16()));
             getTUstruct[RackPos].TU_RS485Info.Station = Convert.ToInt16(F_commgr2.ReverseBytes(br17.ReadUInt16()));
             br17.Close();
-            PrograssBarVal = PrograssBarVal + 80;
+            ProgressBarVal = ProgressBarVal + 80;
 
             // True only when every block was read and parsed. Every field of getTUstruct[RackPos]
             // is then refreshed from this read.

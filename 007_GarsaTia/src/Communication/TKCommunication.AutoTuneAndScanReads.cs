@@ -381,7 +381,7 @@ namespace GarsaTia.Communication
         /// <summary>
         /// 讀取PID 參數設定
         /// </summary>
-        public bool UplaodTUModule(ref TUstruct[] getTUstruct, out Byte[] getData, ref int PrograssBarVal, CancellationToken token, Action<string> SetText = null)
+        public bool UploadTUModule(ref TUstruct[] getTUstruct, out Byte[] getData, ref int ProgressBarVal, CancellationToken token, Action<string> SetText = null)
         {
             this.LastErrorMsg = "";
             getData = null;
@@ -418,7 +418,7 @@ namespace GarsaTia.Communication
             if (Connect_CR != 0)
             {
                 // Exceptions from this read are not caught here and propagate to the caller.
-                this.ReadTU_BasicInfo_ToStructure(getTUstruct, getData, PrograssBarVal, token,
+                this.ReadTU_BasicInfo_ToStructure(getTUstruct, getData, ProgressBarVal, token,
                                  SetText, Connect_CR, 0);
             }
 
@@ -427,7 +427,7 @@ namespace GarsaTia.Communication
         /// <summary>
         /// 讀取溫度調節器目前狀態
         /// </summary>
-        public void ReadTU_Page16_ToStructure(TUstruct[] getTUstruct, Byte[] getData, int PrograssBarVal, CancellationToken token,
+        public void ReadTU_Page16_ToStructure(TUstruct[] getTUstruct, Byte[] getData, int ProgressBarVal, CancellationToken token,
                                  Action<string> SetText, Int16 Connect_CR, int RackPos)
         {
             ///依以下順序讀取 輸入heat cool目前狀態
@@ -472,7 +472,7 @@ namespace GarsaTia.Communication
         /// <summary>
         /// 讀取溫度調節器目前狀態
         /// </summary>
-        public void ReadTU_Page15_ToStructure(TUstruct[] getTUstruct, Byte[] getData, int PrograssBarVal, CancellationToken token,
+        public void ReadTU_Page15_ToStructure(TUstruct[] getTUstruct, Byte[] getData, int ProgressBarVal, CancellationToken token,
                                  Action<string> SetText, Int16 Connect_CR, int RackPos)
         {
             ///依以下順序讀取 CH3、4目前狀態
@@ -518,7 +518,7 @@ namespace GarsaTia.Communication
         /// <summary>
         /// 讀取溫度調節器目前狀態
         /// </summary>
-        public void ReadTU_Page14_ToStructure(TUstruct[] getTUstruct, Byte[] getData, int PrograssBarVal, CancellationToken token,
+        public void ReadTU_Page14_ToStructure(TUstruct[] getTUstruct, Byte[] getData, int ProgressBarVal, CancellationToken token,
                                                        Action<string> SetText, Int16 Connect_CR, int RackPos)
         {
             ///依以下順序讀取 CH3、4目前狀態
@@ -562,7 +562,7 @@ namespace GarsaTia.Communication
         /// <summary>
         /// 讀取溫度調節器目前狀態
         /// </summary>
-        public void ReadTU_Page13_ToStructure(TUstruct[] getTUstruct, Byte[] getData, int PrograssBarVal, CancellationToken token,
+        public void ReadTU_Page13_ToStructure(TUstruct[] getTUstruct, Byte[] getData, int ProgressBarVal, CancellationToken token,
                                                       Action<string> SetText, Int16 Connect_CR, int RackPos)
         {
             ///依以下順序讀取 CH1、2目前狀態
@@ -606,7 +606,7 @@ namespace GarsaTia.Communication
         /// <summary>
         /// 讀取模組PID基本資料
         /// </summary>
-        public void ReadTU_Page12_ToStructure(TUstruct[] getTUstruct, Byte[] getData, int PrograssBarVal, CancellationToken token,
+        public void ReadTU_Page12_ToStructure(TUstruct[] getTUstruct, Byte[] getData, int ProgressBarVal, CancellationToken token,
                                               Action<string> SetText, Int16 Connect_CR, int RackPos)
         {
             ///讀取TU整組資料
@@ -680,7 +680,7 @@ namespace GarsaTia.Communication
         /// This reads the PID block at offset 267, 27 of the 32 requested words. The first word is
         /// the same register that Write_TUMoutAutoE_CommandPackage writes for page 11.
         /// </summary>
-        public void ReadTU_Page11_ToStructure(TUstruct[] getTUstruct, Byte[] getData, int PrograssBarVal, CancellationToken token,
+        public void ReadTU_Page11_ToStructure(TUstruct[] getTUstruct, Byte[] getData, int ProgressBarVal, CancellationToken token,
                                               Action<string> SetText, Int16 Connect_CR, int RackPos)
         {
             ///讀取TU整組資料

@@ -17,7 +17,7 @@ namespace GarsaTia.Communication
         /// slot number (1..8) and the array index, so getTUstruct needs at least nine entries.
         /// Index 0 is filled by the controller read in Scan_TKTUModule.
         /// </summary>
-        public void ReadTU_BasicInfo_ToStructure(TUstruct[] getTUstruct, Byte[] getData, int PrograssBarVal, System.Threading.CancellationToken token, System.Action<string> SetText
+        public void ReadTU_BasicInfo_ToStructure(TUstruct[] getTUstruct, Byte[] getData, int ProgressBarVal, System.Threading.CancellationToken token, System.Action<string> SetText
                                                 , Int16 Connect_CR, Int32 RackPos)
         {
             // Each slot has its own base address, RackPos * 0x1000 (slot 3 reads from 0x3000), and
@@ -72,9 +72,9 @@ namespace GarsaTia.Communication
         /// Scans the whole unit in three steps: the controller count at 0x0F00, the controller data
         /// into slot 0, then the eight-slot table at 0x0F01 and every occupied slot. It returns
         /// false with LastErrorMsg set on a failed read or a cancel. getData ends up holding the
-        /// slot table, and PrograssBarVal is handed back to the caller through ref.
+        /// slot table, and ProgressBarVal is handed back to the caller through ref.
         /// </summary>
-        public Boolean Scan_TKTUModule(ref TUstruct[] getTUstruct, out Byte[] getData, ref int PrograssBarVal, System.Threading.CancellationToken token, System.Action<string> SetText)
+        public Boolean Scan_TKTUModule(ref TUstruct[] getTUstruct, out Byte[] getData, ref int ProgressBarVal, System.Threading.CancellationToken token, System.Action<string> SetText)
         {
             // The message is cleared first so a successful scan never reports text left over from
             // an earlier failure.
@@ -111,7 +111,7 @@ namespace GarsaTia.Communication
 
             // The buffer still holds the 0x0F00 reply here and is passed on with rack position 0
             // and the controller count.
-            if (ReadTK_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 0, CR_Qty) == false)
+            if (ReadTK_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 0, CR_Qty) == false)
             {
                 this.LastErrorMsg = GarsaTia_MainFrm.MsgList[149];
                 return false;
@@ -120,7 +120,7 @@ namespace GarsaTia.Communication
             // The first progress value is 90 / (CR_Qty + 1) in integer arithmetic. With CR_Qty = 2
             // it is 30, and with CR_Qty = 0 it is 90. The + 1 keeps the divisor from being zero
             // when no controller is reported.
-            PrograssBarVal = 90 / (CR_Qty + 1);
+            ProgressBarVal = 90 / (CR_Qty + 1);
             if (token.IsCancellationRequested)
             {
                 this.LastErrorMsg = GarsaTia_MainFrm.MsgList[180] + ".UserStop";
@@ -153,33 +153,33 @@ namespace GarsaTia.Communication
             if (TK_CR1 != 0)
             {
                 // The basic data block is read before the parameter pages. Each call receives
-                // PrograssBarVal by value, so only the additions made in this method change the
+                // ProgressBarVal by value, so only the additions made in this method change the
                 // value returned to the caller.
-                ReadTU_BasicInfo_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR1, 1);
-                ReadTU_Page0_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR1, 1);
-                ReadTU_Page1_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR1, 1);
-                ReadTU_Page2_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR1, 1);
-                ReadTU_Page3_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR1, 1);
+                ReadTU_BasicInfo_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR1, 1);
+                ReadTU_Page0_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR1, 1);
+                ReadTU_Page1_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR1, 1);
+                ReadTU_Page2_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR1, 1);
+                ReadTU_Page3_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR1, 1);
 
                 // Each occupied slot adds three steps of 32 / (CR_Qty + 1) with integer division.
                 // With CR_Qty = 2 each step is 10 (32 / 3), so one slot adds 30 and the bar goes
                 // 30, 40, 50, 60.
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
-                ReadTU_Page4_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR1, 1);
-                ReadTU_Page5_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR1, 1);
-                ReadTU_Page6_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR1, 1);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
+                ReadTU_Page4_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR1, 1);
+                ReadTU_Page5_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR1, 1);
+                ReadTU_Page6_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR1, 1);
                 // Pages 7 to 9 are not in this sequence; page 6 is followed by page 10.
-                ReadTU_Page10_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR1, 1);
-                ReadTU_Page11_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR1, 1);
+                ReadTU_Page10_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR1, 1);
+                ReadTU_Page11_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR1, 1);
 
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
-                ReadTU_Page12_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR1, 1);
-                ReadTU_Page13_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR1, 1);
-                ReadTU_Page14_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR1, 1);
-                ReadTU_Page15_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR1, 1);
-                ReadTU_Page16_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR1, 1);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
+                ReadTU_Page12_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR1, 1);
+                ReadTU_Page13_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR1, 1);
+                ReadTU_Page14_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR1, 1);
+                ReadTU_Page15_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR1, 1);
+                ReadTU_Page16_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR1, 1);
 
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
             }
             // Cancel is checked only between slots. A cancel raised while a slot is being read
             // takes effect after that slot's sixteen reads, unless the page readers check the
@@ -193,25 +193,25 @@ namespace GarsaTia.Communication
             // the pattern with their own slot number as the rack position.
             if (TK_CR2 != 0)
             {
-                ReadTU_BasicInfo_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR2, 2);
-                ReadTU_Page0_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR2, 2);
-                ReadTU_Page1_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR2, 2);
-                ReadTU_Page2_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR2, 2);
-                ReadTU_Page3_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR2, 2);
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
-                ReadTU_Page4_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR2, 2);
-                ReadTU_Page5_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR2, 2);
-                ReadTU_Page6_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR2, 2);
-                ReadTU_Page10_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR2, 2);
-                ReadTU_Page11_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR2, 2);
+                ReadTU_BasicInfo_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR2, 2);
+                ReadTU_Page0_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR2, 2);
+                ReadTU_Page1_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR2, 2);
+                ReadTU_Page2_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR2, 2);
+                ReadTU_Page3_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR2, 2);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
+                ReadTU_Page4_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR2, 2);
+                ReadTU_Page5_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR2, 2);
+                ReadTU_Page6_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR2, 2);
+                ReadTU_Page10_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR2, 2);
+                ReadTU_Page11_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR2, 2);
 
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
-                ReadTU_Page12_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR2, 2);
-                ReadTU_Page13_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR2, 2);
-                ReadTU_Page14_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR2, 2);
-                ReadTU_Page15_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR2, 2);
-                ReadTU_Page16_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR2, 2);
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
+                ReadTU_Page12_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR2, 2);
+                ReadTU_Page13_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR2, 2);
+                ReadTU_Page14_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR2, 2);
+                ReadTU_Page15_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR2, 2);
+                ReadTU_Page16_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR2, 2);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
             }
             if (token.IsCancellationRequested)
             {
@@ -222,25 +222,25 @@ namespace GarsaTia.Communication
             // lower slots filled and the higher ones untouched in getTUstruct.
             if (TK_CR3 != 0)
             {
-                ReadTU_BasicInfo_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR3, 3);
-                ReadTU_Page0_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR3, 3);
-                ReadTU_Page1_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR3, 3);
-                ReadTU_Page2_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR3, 3);
-                ReadTU_Page3_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR3, 3);
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
-                ReadTU_Page4_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR3, 3);
-                ReadTU_Page5_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR3, 3);
-                ReadTU_Page6_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR3, 3);
-                ReadTU_Page10_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR3, 3);
-                ReadTU_Page11_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR3, 3);
+                ReadTU_BasicInfo_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR3, 3);
+                ReadTU_Page0_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR3, 3);
+                ReadTU_Page1_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR3, 3);
+                ReadTU_Page2_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR3, 3);
+                ReadTU_Page3_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR3, 3);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
+                ReadTU_Page4_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR3, 3);
+                ReadTU_Page5_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR3, 3);
+                ReadTU_Page6_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR3, 3);
+                ReadTU_Page10_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR3, 3);
+                ReadTU_Page11_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR3, 3);
 
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
-                ReadTU_Page12_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR3, 3);
-                ReadTU_Page13_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR3, 3);
-                ReadTU_Page14_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR3, 3);
-                ReadTU_Page15_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR3, 3);
-                ReadTU_Page16_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR3, 3);
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
+                ReadTU_Page12_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR3, 3);
+                ReadTU_Page13_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR3, 3);
+                ReadTU_Page14_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR3, 3);
+                ReadTU_Page15_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR3, 3);
+                ReadTU_Page16_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR3, 3);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
             }
             if (token.IsCancellationRequested)
             {
@@ -249,25 +249,25 @@ namespace GarsaTia.Communication
             }
             if (TK_CR4 != 0)
             {
-                ReadTU_BasicInfo_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR4, 4);
-                ReadTU_Page0_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR4, 4);
-                ReadTU_Page1_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR4, 4);
-                ReadTU_Page2_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR4, 4);
-                ReadTU_Page3_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR4, 4);
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
-                ReadTU_Page4_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR4, 4);
-                ReadTU_Page5_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR4, 4);
-                ReadTU_Page6_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR4, 4);
-                ReadTU_Page10_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR4, 4);
-                ReadTU_Page11_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR4, 4);
+                ReadTU_BasicInfo_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR4, 4);
+                ReadTU_Page0_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR4, 4);
+                ReadTU_Page1_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR4, 4);
+                ReadTU_Page2_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR4, 4);
+                ReadTU_Page3_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR4, 4);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
+                ReadTU_Page4_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR4, 4);
+                ReadTU_Page5_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR4, 4);
+                ReadTU_Page6_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR4, 4);
+                ReadTU_Page10_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR4, 4);
+                ReadTU_Page11_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR4, 4);
 
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
-                ReadTU_Page12_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR4, 4);
-                ReadTU_Page13_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR4, 4);
-                ReadTU_Page14_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR4, 4);
-                ReadTU_Page15_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR4, 4);
-                ReadTU_Page16_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR4, 4);
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
+                ReadTU_Page12_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR4, 4);
+                ReadTU_Page13_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR4, 4);
+                ReadTU_Page14_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR4, 4);
+                ReadTU_Page15_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR4, 4);
+                ReadTU_Page16_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR4, 4);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
             }
             if (token.IsCancellationRequested)
             {
@@ -276,25 +276,25 @@ namespace GarsaTia.Communication
             }
             if (TK_CR5 != 0)
             {
-                ReadTU_BasicInfo_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR5, 5);
-                ReadTU_Page0_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR5, 5);
-                ReadTU_Page1_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR5, 5);
-                ReadTU_Page2_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR5, 5);
-                ReadTU_Page3_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR5, 5);
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
-                ReadTU_Page4_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR5, 5);
-                ReadTU_Page5_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR5, 5);
-                ReadTU_Page6_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR5, 5);
-                ReadTU_Page10_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR5, 5);
-                ReadTU_Page11_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR5, 5);
+                ReadTU_BasicInfo_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR5, 5);
+                ReadTU_Page0_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR5, 5);
+                ReadTU_Page1_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR5, 5);
+                ReadTU_Page2_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR5, 5);
+                ReadTU_Page3_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR5, 5);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
+                ReadTU_Page4_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR5, 5);
+                ReadTU_Page5_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR5, 5);
+                ReadTU_Page6_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR5, 5);
+                ReadTU_Page10_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR5, 5);
+                ReadTU_Page11_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR5, 5);
 
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
-                ReadTU_Page12_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR5, 5);
-                ReadTU_Page13_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR5, 5);
-                ReadTU_Page14_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR5, 5);
-                ReadTU_Page15_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR5, 5);
-                ReadTU_Page16_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR5, 5);
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
+                ReadTU_Page12_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR5, 5);
+                ReadTU_Page13_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR5, 5);
+                ReadTU_Page14_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR5, 5);
+                ReadTU_Page15_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR5, 5);
+                ReadTU_Page16_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR5, 5);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
             }
             if (token.IsCancellationRequested)
             {
@@ -303,25 +303,25 @@ namespace GarsaTia.Communication
             }
             if (TK_CR6 != 0)
             {
-                ReadTU_BasicInfo_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR6, 6);
-                ReadTU_Page0_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR6, 6);
-                ReadTU_Page1_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR6, 6);
-                ReadTU_Page2_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR6, 6);
-                ReadTU_Page3_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR6, 6);
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
-                ReadTU_Page4_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR6, 6);
-                ReadTU_Page5_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR6, 6);
-                ReadTU_Page6_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR6, 6);
-                ReadTU_Page10_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR6, 6);
-                ReadTU_Page11_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR6, 6);
+                ReadTU_BasicInfo_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR6, 6);
+                ReadTU_Page0_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR6, 6);
+                ReadTU_Page1_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR6, 6);
+                ReadTU_Page2_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR6, 6);
+                ReadTU_Page3_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR6, 6);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
+                ReadTU_Page4_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR6, 6);
+                ReadTU_Page5_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR6, 6);
+                ReadTU_Page6_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR6, 6);
+                ReadTU_Page10_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR6, 6);
+                ReadTU_Page11_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR6, 6);
 
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
-                ReadTU_Page12_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR6, 6);
-                ReadTU_Page13_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR6, 6);
-                ReadTU_Page14_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR6, 6);
-                ReadTU_Page15_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR6, 6);
-                ReadTU_Page16_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR6, 6);
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
+                ReadTU_Page12_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR6, 6);
+                ReadTU_Page13_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR6, 6);
+                ReadTU_Page14_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR6, 6);
+                ReadTU_Page15_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR6, 6);
+                ReadTU_Page16_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR6, 6);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
             }
             if (token.IsCancellationRequested)
             {
@@ -330,25 +330,25 @@ namespace GarsaTia.Communication
             }
             if (TK_CR7 != 0)
             {
-                ReadTU_BasicInfo_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR7, 7);
-                ReadTU_Page0_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR7, 7);
-                ReadTU_Page1_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR7, 7);
-                ReadTU_Page2_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR7, 7);
-                ReadTU_Page3_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR7, 7);
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
-                ReadTU_Page4_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR7, 7);
-                ReadTU_Page5_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR7, 7);
-                ReadTU_Page6_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR7, 7);
-                ReadTU_Page10_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR7, 7);
-                ReadTU_Page11_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR7, 7);
+                ReadTU_BasicInfo_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR7, 7);
+                ReadTU_Page0_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR7, 7);
+                ReadTU_Page1_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR7, 7);
+                ReadTU_Page2_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR7, 7);
+                ReadTU_Page3_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR7, 7);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
+                ReadTU_Page4_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR7, 7);
+                ReadTU_Page5_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR7, 7);
+                ReadTU_Page6_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR7, 7);
+                ReadTU_Page10_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR7, 7);
+                ReadTU_Page11_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR7, 7);
 
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
-                ReadTU_Page12_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR7, 7);
-                ReadTU_Page13_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR7, 7);
-                ReadTU_Page14_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR7, 7);
-                ReadTU_Page15_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR7, 7);
-                ReadTU_Page16_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR7, 7);
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
+                ReadTU_Page12_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR7, 7);
+                ReadTU_Page13_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR7, 7);
+                ReadTU_Page14_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR7, 7);
+                ReadTU_Page15_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR7, 7);
+                ReadTU_Page16_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR7, 7);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
             }
             if (token.IsCancellationRequested)
             {
@@ -357,25 +357,25 @@ namespace GarsaTia.Communication
             }
             if (TK_CR8 != 0)
             {
-                ReadTU_BasicInfo_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR8, 8);
-                ReadTU_Page0_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR8, 8);
-                ReadTU_Page1_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR8, 8);
-                ReadTU_Page2_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR8, 8);
-                ReadTU_Page3_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR8, 8);
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
-                ReadTU_Page4_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR8, 8);
-                ReadTU_Page5_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR8, 8);
-                ReadTU_Page6_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR8, 8);
-                ReadTU_Page10_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR8, 8);
-                ReadTU_Page11_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR8, 8);
+                ReadTU_BasicInfo_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR8, 8);
+                ReadTU_Page0_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR8, 8);
+                ReadTU_Page1_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR8, 8);
+                ReadTU_Page2_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR8, 8);
+                ReadTU_Page3_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR8, 8);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
+                ReadTU_Page4_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR8, 8);
+                ReadTU_Page5_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR8, 8);
+                ReadTU_Page6_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR8, 8);
+                ReadTU_Page10_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR8, 8);
+                ReadTU_Page11_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR8, 8);
 
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
-                ReadTU_Page12_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR8, 8);
-                ReadTU_Page13_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR8, 8);
-                ReadTU_Page14_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR8, 8);
-                ReadTU_Page15_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR8, 8);
-                ReadTU_Page16_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, TK_CR8, 8);
-                PrograssBarVal = PrograssBarVal + 32 / (CR_Qty + 1);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
+                ReadTU_Page12_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR8, 8);
+                ReadTU_Page13_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR8, 8);
+                ReadTU_Page14_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR8, 8);
+                ReadTU_Page15_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR8, 8);
+                ReadTU_Page16_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, TK_CR8, 8);
+                ProgressBarVal = ProgressBarVal + 32 / (CR_Qty + 1);
             }
             // This last check means a cancel raised while slot 8 is being read still returns
             // false, even though all reads have finished.

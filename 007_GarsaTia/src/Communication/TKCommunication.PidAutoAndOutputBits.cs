@@ -228,7 +228,7 @@ namespace GarsaTia.Communication
             TKMain_Form = garsaTia_MainFrm;
             try
             {
-                return Write_TUCH2etOut1_CommandPackage(out getData, token, CurTUModuleID);
+                return Write_TUCH2SetOut1_CommandPackage(out getData, token, CurTUModuleID);
             }
             catch (Exception ex)
             {
@@ -242,7 +242,7 @@ namespace GarsaTia.Communication
         /// CurTUModuleID + 1. It reads one word, sets bit 0, and writes the word back, so the other
         /// control bits keep the values the device reported.
         /// </summary>
-        private bool Write_TUCH2etOut1_CommandPackage(out byte[] getData, CancellationToken token, int CurTUModuleID)
+        private bool Write_TUCH2SetOut1_CommandPackage(out byte[] getData, CancellationToken token, int CurTUModuleID)
         {
             COMMGRLib Common = new COMMGRLib();
             getData = null;
@@ -372,7 +372,7 @@ namespace GarsaTia.Communication
             TKMain_Form = garsaTia_MainFrm;
             try
             {
-                return Write_CH2etOut1_CommandPackage(out getData, token);
+                return Write_CH2SetOut1_CommandPackage(out getData, token);
             }
             catch (Exception ex)
             {
@@ -384,7 +384,7 @@ namespace GarsaTia.Communication
         /// This is the main controller's channel 2 start. It reads register 0x0005, sets bit 0, and
         /// writes the word back.
         /// </summary>
-        private bool Write_CH2etOut1_CommandPackage(out byte[] getData, CancellationToken token)
+        private bool Write_CH2SetOut1_CommandPackage(out byte[] getData, CancellationToken token)
         {
             COMMGRLib Common = new COMMGRLib();
             getData = null;

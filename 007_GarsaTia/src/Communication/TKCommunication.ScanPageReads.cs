@@ -17,7 +17,7 @@ namespace GarsaTia.Communication
         /// words (7 × 32) above Page0's, so for rack 1 it is 4107 + 224 = 4331. The field order
         /// repeats Page0_CH1 exactly, so any change to one reader must be made in both.
         /// </summary>
-        public void ReadTU_Page10_ToStructure(TUstruct[] getTUstruct, byte[] getData, int PrograssBarVal, System.Threading.CancellationToken token, Action<string> SetText, Int16 Connect_CR, int RackPos)
+        public void ReadTU_Page10_ToStructure(TUstruct[] getTUstruct, byte[] getData, int ProgressBarVal, System.Threading.CancellationToken token, Action<string> SetText, Int16 Connect_CR, int RackPos)
         {
             // Every page reader asks Parse03Header for 32 words. Block bases step by 32 between
             // pages and by 4096 between rack slots. For example, Page0 starts at 4107 for slot 1,
@@ -103,7 +103,7 @@ namespace GarsaTia.Communication
         /// Holds eight entries each for the temperatures and execution types of programs 6 and 7.
         /// That makes 4 × 8 = 32 words, which is the whole block.
         /// </summary>
-        public void ReadTU_Page6_ToStructure(TUstruct[] getTUstruct, byte[] getData, int PrograssBarVal, CancellationToken token, Action<string> SetText, Int16 Connect_CR, int RackPos)
+        public void ReadTU_Page6_ToStructure(TUstruct[] getTUstruct, byte[] getData, int ProgressBarVal, CancellationToken token, Action<string> SetText, Int16 Connect_CR, int RackPos)
         {
             ulong Area = 32;
             if (RackPos == 1)
@@ -167,7 +167,7 @@ namespace GarsaTia.Communication
         /// <summary>
         /// Same layout as Page6, but for programs 4 and 5, at base 4267 for slot 1.
         /// </summary>
-        public void ReadTU_Page5_ToStructure(TUstruct[] getTUstruct, byte[] getData, int PrograssBarVal, CancellationToken token, Action<string> SetText, Int16 Connect_CR, int RackPos)
+        public void ReadTU_Page5_ToStructure(TUstruct[] getTUstruct, byte[] getData, int ProgressBarVal, CancellationToken token, Action<string> SetText, Int16 Connect_CR, int RackPos)
         {
             ulong Area = 32;
             if (RackPos == 1)
@@ -231,7 +231,7 @@ namespace GarsaTia.Communication
         /// <summary>
         /// Same layout as Page6, but for programs 2 and 3, at base 4235 for slot 1.
         /// </summary>
-        public void ReadTU_Page4_ToStructure(TUstruct[] getTUstruct, byte[] getData, int PrograssBarVal, CancellationToken token, Action<string> SetText, Int16 Connect_CR, int RackPos)
+        public void ReadTU_Page4_ToStructure(TUstruct[] getTUstruct, byte[] getData, int ProgressBarVal, CancellationToken token, Action<string> SetText, Int16 Connect_CR, int RackPos)
         {
             ulong Area = 32;
             if (RackPos == 1)
@@ -293,7 +293,7 @@ namespace GarsaTia.Communication
         /// <summary>
         /// Same layout as Page6, but for programs 0 and 1, at base 4203 for slot 1.
         /// </summary>
-        public void ReadTU_Page3_ToStructure(TUstruct[] getTUstruct, byte[] getData, int PrograssBarVal, CancellationToken token, Action<string> SetText, Int16 Connect_CR, int RackPos)
+        public void ReadTU_Page3_ToStructure(TUstruct[] getTUstruct, byte[] getData, int ProgressBarVal, CancellationToken token, Action<string> SetText, Int16 Connect_CR, int RackPos)
         {
             ulong Area = 32;
             if (RackPos == 1)
@@ -359,7 +359,7 @@ namespace GarsaTia.Communication
         /// of the eight programs, the loop count and the wait function. Newer firmware adds the
         /// return point.
         /// </summary>
-        public void ReadTU_Page2_ToStructure(TUstruct[] getTUstruct, byte[] getData, int PrograssBarVal, CancellationToken token, Action<string> SetText, Int16 Connect_CR, int RackPos)
+        public void ReadTU_Page2_ToStructure(TUstruct[] getTUstruct, byte[] getData, int ProgressBarVal, CancellationToken token, Action<string> SetText, Int16 Connect_CR, int RackPos)
         {
             ulong Area = 32;
             if (RackPos == 1)
@@ -455,7 +455,7 @@ namespace GarsaTia.Communication
         /// <summary>
         /// Reads the PID and manual-output values, 27 of the 32 requested words.
         /// </summary>
-        public void ReadTU_Page1_ToStructure(TUstruct[] getTUstruct, byte[] getData, int PrograssBarVal, CancellationToken token, Action<string> SetText, Int16 Connect_CR, int RackPos)
+        public void ReadTU_Page1_ToStructure(TUstruct[] getTUstruct, byte[] getData, int ProgressBarVal, CancellationToken token, Action<string> SetText, Int16 Connect_CR, int RackPos)
         {
             ulong Area = 32;
             if (RackPos == 1)
@@ -532,7 +532,7 @@ namespace GarsaTia.Communication
         /// words. The reserved registers are still stored, which keeps every later field on its own
         /// register.
         /// </summary>
-        public void ReadTU_Page0_ToStructure(TUstruct[] getTUstruct, byte[] getData, int PrograssBarVal, CancellationToken token, Action<string> SetText, Int16 Connect_CR, int RackPos)
+        public void ReadTU_Page0_ToStructure(TUstruct[] getTUstruct, byte[] getData, int ProgressBarVal, CancellationToken token, Action<string> SetText, Int16 Connect_CR, int RackPos)
         {
             ulong Area = 32;
             if (RackPos == 1)

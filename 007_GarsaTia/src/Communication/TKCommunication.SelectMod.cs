@@ -13,7 +13,7 @@ namespace GarsaTia.Communication
         /// order. The first failure stops the rest with LastErrorMsg set; modules already written
         /// stay written. The progress share of each is split over the modules written.
         /// </summary>
-        internal bool Download_SelectModProject(TUstruct cTKstruct, ref int PrograssBarVal, CancellationToken token, Action<string> SetText, TUstruct[] cTUstruct, List<CheckBox> TU_ModuleImgChkList)
+        internal bool Download_SelectModProject(TUstruct cTKstruct, ref int ProgressBarVal, CancellationToken token, Action<string> SetText, TUstruct[] cTUstruct, List<CheckBox> TU_ModuleImgChkList)
         {
             int TotalModule = 1;
             foreach (CheckBox checkBox in TU_ModuleImgChkList)
@@ -22,12 +22,12 @@ namespace GarsaTia.Communication
                     TotalModule++;
             }
 
-            if (!DownloadProject(cTKstruct, ref PrograssBarVal, token, SetText, TotalModule))
+            if (!DownloadProject(cTKstruct, ref ProgressBarVal, token, SetText, TotalModule))
                 return false;
 
             for (int i = 0; i < TU_ModuleImgChkList.Count; i++)
             {
-                if (TU_ModuleImgChkList[i].Checked && !DownloadTU_Project(cTUstruct, ref PrograssBarVal, token, SetText, i, TotalModule))
+                if (TU_ModuleImgChkList[i].Checked && !DownloadTU_Project(cTUstruct, ref ProgressBarVal, token, SetText, i, TotalModule))
                     return false;
             }
             return true;

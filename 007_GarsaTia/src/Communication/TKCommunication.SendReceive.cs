@@ -178,7 +178,7 @@ namespace GarsaTia.Communication
         }
         #endregion 傳送/接收 Modbus  封包
         #region 找站號時下載RS485通訊設定
-        internal bool DownloadRS485COMSet(TUstruct getcurTKstruct, ref int PrograssBarVal, CancellationToken token, Action<string> SetText_COM)
+        internal bool DownloadRS485COMSet(TUstruct getcurTKstruct, ref int ProgressBarVal, CancellationToken token, Action<string> SetText_COM)
         {
             if (token.IsCancellationRequested)
             {

@@ -204,7 +204,7 @@ namespace GarsaTia.Communication
         /// 以內部整理出的TU型態結構匯出程式上傳........
         /// </summary>
         /// <returns></returns>
-        public bool Uplaod_TU_Project(ref TUstruct getTUstruct, out byte[] getData, ref int PrograssBarVal,CancellationToken token,Action<string> SetText,int TUModuleID)
+        public bool Upload_TU_Project(ref TUstruct getTUstruct, out byte[] getData, ref int ProgressBarVal,CancellationToken token,Action<string> SetText,int TUModuleID)
         {
             // LastErrorMsg is cleared first so that a message left from an earlier call is not
             // reported for this one.
@@ -234,222 +234,222 @@ namespace GarsaTia.Communication
                 // getData is passed by value, so each reader replaces only its own copy. After
                 // this method returns, the out getData still holds the header reply and not any
                 // page data.
-                Read_OnlyTU_BasicInfo_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText,0);
-                Read_OnlyTU_Page0_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 0);
-                Read_OnlyTU_Page1_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 0);
-                Read_OnlyTU_Page2_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 0);
-                Read_OnlyTU_Page3_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 0);
+                Read_OnlyTU_BasicInfo_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText,0);
+                Read_OnlyTU_Page0_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 0);
+                Read_OnlyTU_Page1_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 0);
+                Read_OnlyTU_Page2_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 0);
+                Read_OnlyTU_Page3_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 0);
                 // 100 / 3 is 33.33, and the cast to int gives 33. The three steps add 99 in total,
                 // so a bar that starts at 0 ends at 99 rather than 100.
                 double a = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)a;
+                ProgressBarVal = ProgressBarVal + (int)a;
 
 
                 // The second group reads pages 4, 5, 6, 10 and 11. No pages 7 to 9 are requested.
-                Read_OnlyTU_Page4_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 0);
-                Read_OnlyTU_Page5_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 0);
-                Read_OnlyTU_Page6_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 0);
-                Read_OnlyTU_Page10_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 0);
-                Read_OnlyTU_Page11_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 0);
+                Read_OnlyTU_Page4_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 0);
+                Read_OnlyTU_Page5_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 0);
+                Read_OnlyTU_Page6_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 0);
+                Read_OnlyTU_Page10_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 0);
+                Read_OnlyTU_Page11_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 0);
                 double b = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)b;
+                ProgressBarVal = ProgressBarVal + (int)b;
 
-                Read_OnlyTU_Page12_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 0);
-                Read_OnlyTU_Page13_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 0);
-                Read_OnlyTU_Page14_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 0);
-                Read_OnlyTU_Page15_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 0);
-                Read_OnlyTU_Page16_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 0);
+                Read_OnlyTU_Page12_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 0);
+                Read_OnlyTU_Page13_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 0);
+                Read_OnlyTU_Page14_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 0);
+                Read_OnlyTU_Page15_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 0);
+                Read_OnlyTU_Page16_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 0);
                 double e = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)e;
+                ProgressBarVal = ProgressBarVal + (int)e;
             }
             else if (TUModuleID == 1)
             {
-                Read_OnlyTU_BasicInfo_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 1);
-                Read_OnlyTU_Page0_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 1);
-                Read_OnlyTU_Page1_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 1);
-                Read_OnlyTU_Page2_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 1);
-                Read_OnlyTU_Page3_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 1);
+                Read_OnlyTU_BasicInfo_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 1);
+                Read_OnlyTU_Page0_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 1);
+                Read_OnlyTU_Page1_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 1);
+                Read_OnlyTU_Page2_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 1);
+                Read_OnlyTU_Page3_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 1);
                 double a = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)a;
+                ProgressBarVal = ProgressBarVal + (int)a;
 
 
-                Read_OnlyTU_Page4_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 1);
-                Read_OnlyTU_Page5_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 1);
-                Read_OnlyTU_Page6_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 1);
-                Read_OnlyTU_Page10_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 1);
-                Read_OnlyTU_Page11_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 1);
+                Read_OnlyTU_Page4_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 1);
+                Read_OnlyTU_Page5_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 1);
+                Read_OnlyTU_Page6_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 1);
+                Read_OnlyTU_Page10_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 1);
+                Read_OnlyTU_Page11_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 1);
                 double b = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)b;
+                ProgressBarVal = ProgressBarVal + (int)b;
 
-                Read_OnlyTU_Page12_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 1);
-                Read_OnlyTU_Page13_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 1);
-                Read_OnlyTU_Page14_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 1);
-                Read_OnlyTU_Page15_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 1);
-                Read_OnlyTU_Page16_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 1);
+                Read_OnlyTU_Page12_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 1);
+                Read_OnlyTU_Page13_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 1);
+                Read_OnlyTU_Page14_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 1);
+                Read_OnlyTU_Page15_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 1);
+                Read_OnlyTU_Page16_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 1);
                 double e = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)e;
+                ProgressBarVal = ProgressBarVal + (int)e;
             }
             else if (TUModuleID == 2)
             {
-                Read_OnlyTU_BasicInfo_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 2);
-                Read_OnlyTU_Page0_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 2);
-                Read_OnlyTU_Page1_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 2);
-                Read_OnlyTU_Page2_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 2);
-                Read_OnlyTU_Page3_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 2);
+                Read_OnlyTU_BasicInfo_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 2);
+                Read_OnlyTU_Page0_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 2);
+                Read_OnlyTU_Page1_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 2);
+                Read_OnlyTU_Page2_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 2);
+                Read_OnlyTU_Page3_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 2);
                 double a = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)a;
+                ProgressBarVal = ProgressBarVal + (int)a;
 
 
-                Read_OnlyTU_Page4_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 2);
-                Read_OnlyTU_Page5_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 2);
-                Read_OnlyTU_Page6_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 2);
-                Read_OnlyTU_Page10_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 2);
-                Read_OnlyTU_Page11_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 2);
+                Read_OnlyTU_Page4_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 2);
+                Read_OnlyTU_Page5_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 2);
+                Read_OnlyTU_Page6_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 2);
+                Read_OnlyTU_Page10_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 2);
+                Read_OnlyTU_Page11_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 2);
                 double b = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)b;
+                ProgressBarVal = ProgressBarVal + (int)b;
 
-                Read_OnlyTU_Page12_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 2);
-                Read_OnlyTU_Page13_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 2);
-                Read_OnlyTU_Page14_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 2);
-                Read_OnlyTU_Page15_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 2);
-                Read_OnlyTU_Page16_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 2);
+                Read_OnlyTU_Page12_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 2);
+                Read_OnlyTU_Page13_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 2);
+                Read_OnlyTU_Page14_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 2);
+                Read_OnlyTU_Page15_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 2);
+                Read_OnlyTU_Page16_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 2);
                 double e = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)e;
+                ProgressBarVal = ProgressBarVal + (int)e;
             }
             else if (TUModuleID == 3)
             {
-                Read_OnlyTU_BasicInfo_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 3);
-                Read_OnlyTU_Page0_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 3);
-                Read_OnlyTU_Page1_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 3);
-                Read_OnlyTU_Page2_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 3);
-                Read_OnlyTU_Page3_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 3);
+                Read_OnlyTU_BasicInfo_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 3);
+                Read_OnlyTU_Page0_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 3);
+                Read_OnlyTU_Page1_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 3);
+                Read_OnlyTU_Page2_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 3);
+                Read_OnlyTU_Page3_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 3);
                 double a = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)a;
+                ProgressBarVal = ProgressBarVal + (int)a;
 
 
-                Read_OnlyTU_Page4_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 3);
-                Read_OnlyTU_Page5_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 3);
-                Read_OnlyTU_Page6_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 3);
-                Read_OnlyTU_Page10_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 3);
-                Read_OnlyTU_Page11_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 3);
+                Read_OnlyTU_Page4_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 3);
+                Read_OnlyTU_Page5_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 3);
+                Read_OnlyTU_Page6_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 3);
+                Read_OnlyTU_Page10_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 3);
+                Read_OnlyTU_Page11_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 3);
                 double b = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)b;
+                ProgressBarVal = ProgressBarVal + (int)b;
 
-                Read_OnlyTU_Page12_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 3);
-                Read_OnlyTU_Page13_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 3);
-                Read_OnlyTU_Page14_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 3);
-                Read_OnlyTU_Page15_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 3);
-                Read_OnlyTU_Page16_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 3);
+                Read_OnlyTU_Page12_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 3);
+                Read_OnlyTU_Page13_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 3);
+                Read_OnlyTU_Page14_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 3);
+                Read_OnlyTU_Page15_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 3);
+                Read_OnlyTU_Page16_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 3);
                 double e = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)e;
+                ProgressBarVal = ProgressBarVal + (int)e;
             }
             else if (TUModuleID == 4)
             {
-                Read_OnlyTU_BasicInfo_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 4);
-                Read_OnlyTU_Page0_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 4);
-                Read_OnlyTU_Page1_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 4);
-                Read_OnlyTU_Page2_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 4);
-                Read_OnlyTU_Page3_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 4);
+                Read_OnlyTU_BasicInfo_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 4);
+                Read_OnlyTU_Page0_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 4);
+                Read_OnlyTU_Page1_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 4);
+                Read_OnlyTU_Page2_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 4);
+                Read_OnlyTU_Page3_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 4);
                 double a = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)a;
+                ProgressBarVal = ProgressBarVal + (int)a;
 
 
-                Read_OnlyTU_Page4_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 4);
-                Read_OnlyTU_Page5_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 4);
-                Read_OnlyTU_Page6_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 4);
-                Read_OnlyTU_Page10_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 4);
-                Read_OnlyTU_Page11_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 4);
+                Read_OnlyTU_Page4_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 4);
+                Read_OnlyTU_Page5_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 4);
+                Read_OnlyTU_Page6_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 4);
+                Read_OnlyTU_Page10_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 4);
+                Read_OnlyTU_Page11_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 4);
                 double b = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)b;
+                ProgressBarVal = ProgressBarVal + (int)b;
 
-                Read_OnlyTU_Page12_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 4);
-                Read_OnlyTU_Page13_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 4);
-                Read_OnlyTU_Page14_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 4);
-                Read_OnlyTU_Page15_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 4);
-                Read_OnlyTU_Page16_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 4);
+                Read_OnlyTU_Page12_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 4);
+                Read_OnlyTU_Page13_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 4);
+                Read_OnlyTU_Page14_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 4);
+                Read_OnlyTU_Page15_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 4);
+                Read_OnlyTU_Page16_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 4);
                 double e = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)e;
+                ProgressBarVal = ProgressBarVal + (int)e;
             }
             else if (TUModuleID == 5)
             {
-                Read_OnlyTU_BasicInfo_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 5);
-                Read_OnlyTU_Page0_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 5);
-                Read_OnlyTU_Page1_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 5);
-                Read_OnlyTU_Page2_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 5);
-                Read_OnlyTU_Page3_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 5);
+                Read_OnlyTU_BasicInfo_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 5);
+                Read_OnlyTU_Page0_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 5);
+                Read_OnlyTU_Page1_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 5);
+                Read_OnlyTU_Page2_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 5);
+                Read_OnlyTU_Page3_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 5);
                 double a = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)a;
+                ProgressBarVal = ProgressBarVal + (int)a;
 
 
-                Read_OnlyTU_Page4_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 5);
-                Read_OnlyTU_Page5_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 5);
-                Read_OnlyTU_Page6_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 5);
-                Read_OnlyTU_Page10_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 5);
-                Read_OnlyTU_Page11_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 5);
+                Read_OnlyTU_Page4_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 5);
+                Read_OnlyTU_Page5_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 5);
+                Read_OnlyTU_Page6_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 5);
+                Read_OnlyTU_Page10_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 5);
+                Read_OnlyTU_Page11_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 5);
                 double b = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)b;
+                ProgressBarVal = ProgressBarVal + (int)b;
 
-                Read_OnlyTU_Page12_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 5);
-                Read_OnlyTU_Page13_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 5);
-                Read_OnlyTU_Page14_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 5);
-                Read_OnlyTU_Page15_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 5);
-                Read_OnlyTU_Page16_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 5);
+                Read_OnlyTU_Page12_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 5);
+                Read_OnlyTU_Page13_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 5);
+                Read_OnlyTU_Page14_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 5);
+                Read_OnlyTU_Page15_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 5);
+                Read_OnlyTU_Page16_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 5);
                 double e = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)e;
+                ProgressBarVal = ProgressBarVal + (int)e;
             }
             else if (TUModuleID == 6)
             {
-                Read_OnlyTU_BasicInfo_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 6);
-                Read_OnlyTU_Page0_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 6);
-                Read_OnlyTU_Page1_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 6);
-                Read_OnlyTU_Page2_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 6);
-                Read_OnlyTU_Page3_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 6);
+                Read_OnlyTU_BasicInfo_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 6);
+                Read_OnlyTU_Page0_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 6);
+                Read_OnlyTU_Page1_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 6);
+                Read_OnlyTU_Page2_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 6);
+                Read_OnlyTU_Page3_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 6);
                 double a = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)a;
+                ProgressBarVal = ProgressBarVal + (int)a;
 
 
-                Read_OnlyTU_Page4_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 6);
-                Read_OnlyTU_Page5_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 6);
-                Read_OnlyTU_Page6_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 6);
-                Read_OnlyTU_Page10_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 6);
-                Read_OnlyTU_Page11_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 6);
+                Read_OnlyTU_Page4_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 6);
+                Read_OnlyTU_Page5_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 6);
+                Read_OnlyTU_Page6_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 6);
+                Read_OnlyTU_Page10_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 6);
+                Read_OnlyTU_Page11_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 6);
                 double b = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)b;
+                ProgressBarVal = ProgressBarVal + (int)b;
 
-                Read_OnlyTU_Page12_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 6);
-                Read_OnlyTU_Page13_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 6);
-                Read_OnlyTU_Page14_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 6);
-                Read_OnlyTU_Page15_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 6);
-                Read_OnlyTU_Page16_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 6);
+                Read_OnlyTU_Page12_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 6);
+                Read_OnlyTU_Page13_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 6);
+                Read_OnlyTU_Page14_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 6);
+                Read_OnlyTU_Page15_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 6);
+                Read_OnlyTU_Page16_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 6);
                 double e = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)e;
+                ProgressBarVal = ProgressBarVal + (int)e;
             }
             else if (TUModuleID == 7)
             {
-                Read_OnlyTU_BasicInfo_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 7);
-                Read_OnlyTU_Page0_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 7);
-                Read_OnlyTU_Page1_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 7);
-                Read_OnlyTU_Page2_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 7);
-                Read_OnlyTU_Page3_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 7);
+                Read_OnlyTU_BasicInfo_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 7);
+                Read_OnlyTU_Page0_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 7);
+                Read_OnlyTU_Page1_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 7);
+                Read_OnlyTU_Page2_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 7);
+                Read_OnlyTU_Page3_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 7);
                 double a = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)a;
+                ProgressBarVal = ProgressBarVal + (int)a;
 
 
-                Read_OnlyTU_Page4_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 7);
-                Read_OnlyTU_Page5_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 7);
-                Read_OnlyTU_Page6_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 7);
-                Read_OnlyTU_Page10_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 7);
-                Read_OnlyTU_Page11_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 7);
+                Read_OnlyTU_Page4_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 7);
+                Read_OnlyTU_Page5_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 7);
+                Read_OnlyTU_Page6_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 7);
+                Read_OnlyTU_Page10_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 7);
+                Read_OnlyTU_Page11_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 7);
                 double b = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)b;
+                ProgressBarVal = ProgressBarVal + (int)b;
 
-                Read_OnlyTU_Page12_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 7);
-                Read_OnlyTU_Page13_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 7);
-                Read_OnlyTU_Page14_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 7);
-                Read_OnlyTU_Page15_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 7);
-                Read_OnlyTU_Page16_ToStructure(getTUstruct, getData, PrograssBarVal, token, SetText, 7);
+                Read_OnlyTU_Page12_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 7);
+                Read_OnlyTU_Page13_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 7);
+                Read_OnlyTU_Page14_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 7);
+                Read_OnlyTU_Page15_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 7);
+                Read_OnlyTU_Page16_ToStructure(getTUstruct, getData, ProgressBarVal, token, SetText, 7);
                 double e = ((double)100 / 3);
-                PrograssBarVal = PrograssBarVal + (int)e;
+                ProgressBarVal = ProgressBarVal + (int)e;
             }
             
             return true;
@@ -459,7 +459,7 @@ namespace GarsaTia.Communication
         /// Reads 0x20 (32) words from the module's block at offset 0x1AB: eight temperature values
         /// and eight execution-type values for type 6, then the same for type 7, into Page6_CH2.
         /// </summary>
-        public bool Read_OnlyTU_Page16_ToStructure(TUstruct getTUstruct, byte[] getData, int PrograssBarVal,CancellationToken token,Action<string> SetText,int TUPos)
+        public bool Read_OnlyTU_Page16_ToStructure(TUstruct getTUstruct, byte[] getData, int ProgressBarVal,CancellationToken token,Action<string> SetText,int TUPos)
         {
             bool SyncStatus = true;
             // The incoming getData is discarded, and the page read fills a fresh buffer for this
@@ -531,7 +531,7 @@ namespace GarsaTia.Communication
         /// temperatures then eight execution types, into Page5_CH2. This block ends just below the
         /// 0x1AB block read for page 16.
         /// </summary>
-        public bool Read_OnlyTU_Page15_ToStructure(TUstruct getTUstruct, byte[] getData, int PrograssBarVal,CancellationToken token,Action<string> SetText,int TUPos)
+        public bool Read_OnlyTU_Page15_ToStructure(TUstruct getTUstruct, byte[] getData, int ProgressBarVal,CancellationToken token,Action<string> SetText,int TUPos)
         {
             bool SyncStatus = true;
             getData = null;
@@ -593,7 +593,7 @@ namespace GarsaTia.Communication
         /// Reads 0x20 words at offset 0x16B: types 2 and 3, each as eight temperatures then eight
         /// execution types, into Page4_CH2.
         /// </summary>
-        public bool Read_OnlyTU_Page14_ToStructure(TUstruct getTUstruct, byte[] getData, int PrograssBarVal,CancellationToken token,Action<string> SetText,int TUPos)
+        public bool Read_OnlyTU_Page14_ToStructure(TUstruct getTUstruct, byte[] getData, int ProgressBarVal,CancellationToken token,Action<string> SetText,int TUPos)
         {
             bool SyncStatus = true;
             getData = null;
@@ -653,7 +653,7 @@ namespace GarsaTia.Communication
         /// Reads 0x20 words at offset 0x14B: types 0 and 1, each as eight temperatures then eight
         /// execution types, into Page3_CH2.
         /// </summary>
-        public bool Read_OnlyTU_Page13_ToStructure(TUstruct getTUstruct, byte[] getData, int PrograssBarVal, CancellationToken token,Action<string> SetText,int TUPos)
+        public bool Read_OnlyTU_Page13_ToStructure(TUstruct getTUstruct, byte[] getData, int ProgressBarVal, CancellationToken token,Action<string> SetText,int TUPos)
         {
             bool SyncStatus = true;
             getData = null;

@@ -21,10 +21,10 @@ namespace GarsaTia.Communication
         /// Writes the controller's settings to the device as a fixed sequence of register blocks: a
         /// shared block, then the CH1 pages, then the CH2 pages, then one final register. The first
         /// failed send or cancellation returns false with LastErrorMsg set, and the device keeps
-        /// whatever blocks were already written. PrograssBarVal is advanced in place, and the TCP
+        /// whatever blocks were already written. ProgressBarVal is advanced in place, and the TCP
         /// connection is closed only after full success.
         /// </summary>
-        internal bool DownloadProject(TUstruct cTKstruct, ref int PrograssBarVal, CancellationToken token, Action<string> SetText, int TotalModule)
+        internal bool DownloadProject(TUstruct cTKstruct, ref int ProgressBarVal, CancellationToken token, Action<string> SetText, int TotalModule)
         {
            
                 if (token.IsCancellationRequested)
@@ -49,7 +49,7 @@ namespace GarsaTia.Communication
 
             byte[] buf0x004 = ms0x004.ToArray();
 
-            int savePrograssBarVal = PrograssBarVal;
+            int saveProgressBarVal = ProgressBarVal;
 
                 if (token.IsCancellationRequested)
                 {
@@ -71,7 +71,7 @@ namespace GarsaTia.Communication
                 // 3 each step adds 2, and with TotalModule above 7 each step adds 0. A TotalModule
                 // of 0 throws DivideByZeroException here, after the first block has already been
                 // sent.
-                PrograssBarVal = savePrograssBarVal + (1 * 7 / TotalModule);
+                ProgressBarVal = saveProgressBarVal + (1 * 7 / TotalModule);
 
             bw0x004.Close();
 
@@ -127,7 +127,7 @@ namespace GarsaTia.Communication
                     return false;
                 }
 
-                PrograssBarVal = PrograssBarVal + (1 * 7 / TotalModule);
+                ProgressBarVal = ProgressBarVal + (1 * 7 / TotalModule);
 
             bwRmComPage.Close();
 
@@ -180,7 +180,7 @@ namespace GarsaTia.Communication
                     return false;
                 }
 
-                PrograssBarVal = PrograssBarVal + (1 * 7 / TotalModule);
+                ProgressBarVal = ProgressBarVal + (1 * 7 / TotalModule);
 
             bwPIDPage.Close();
 
@@ -237,7 +237,7 @@ namespace GarsaTia.Communication
                         return false;
                     }
 
-                    PrograssBarVal = PrograssBarVal + 1 * 7 / TotalModule;
+                    ProgressBarVal = ProgressBarVal + 1 * 7 / TotalModule;
 
                 bwTuningPageT0T1.Close();
 
@@ -272,7 +272,7 @@ namespace GarsaTia.Communication
                         return false;
                     }
 
-                    PrograssBarVal = PrograssBarVal + 1 * 7 / TotalModule;
+                    ProgressBarVal = ProgressBarVal + 1 * 7 / TotalModule;
                 bw0x6B.Close();
 
 
@@ -304,7 +304,7 @@ namespace GarsaTia.Communication
                         return false;
                     }
 
-                    PrograssBarVal = PrograssBarVal + 1 * 7 / TotalModule;
+                    ProgressBarVal = ProgressBarVal + 1 * 7 / TotalModule;
                 bw0x8B.Close();
 
                 //==============
@@ -335,7 +335,7 @@ namespace GarsaTia.Communication
                         return false;
                     }
 
-                    PrograssBarVal = PrograssBarVal + 1 * 7 / TotalModule;
+                    ProgressBarVal = ProgressBarVal + 1 * 7 / TotalModule;
                 bw0xAB.Close();
 
                 //==============
@@ -373,7 +373,7 @@ namespace GarsaTia.Communication
             }
 
                 // page0 - Remote Comm. Page
-                PrograssBarVal = PrograssBarVal + 1 * 7 / TotalModule;
+                ProgressBarVal = ProgressBarVal + 1 * 7 / TotalModule;
                 MemoryStream msRmComPage_CH2 = new MemoryStream();
                 BinaryWriter bwRmComPage_CH2 = new BinaryWriter(msRmComPage_CH2);
 
@@ -425,7 +425,7 @@ namespace GarsaTia.Communication
                     return false;
                 }
 
-                PrograssBarVal = PrograssBarVal + 1 * 7 / TotalModule;
+                ProgressBarVal = ProgressBarVal + 1 * 7 / TotalModule;
             bwRmComPage_CH2.Close();
 
             // page1 - PID Calibration
@@ -475,7 +475,7 @@ namespace GarsaTia.Communication
                     return false;
                 }
 
-                PrograssBarVal = PrograssBarVal + 1 * 7 / TotalModule;
+                ProgressBarVal = ProgressBarVal + 1 * 7 / TotalModule;
             bwPIDPage_CH2.Close();
 
                 //page6 -Temp set page Type0-7
@@ -529,7 +529,7 @@ namespace GarsaTia.Communication
                         return false;
                     }
 
-                    PrograssBarVal = PrograssBarVal + 1 * 7 / TotalModule;
+                    ProgressBarVal = ProgressBarVal + 1 * 7 / TotalModule;
                 bwTuningPageT0T1_CH2.Close();
 
                 //==============
@@ -560,7 +560,7 @@ namespace GarsaTia.Communication
                         return false;
                     }
 
-                    PrograssBarVal = PrograssBarVal + 1 * 7 / TotalModule;
+                    ProgressBarVal = ProgressBarVal + 1 * 7 / TotalModule;
                 bw0x14B.Close();
 
 
@@ -592,7 +592,7 @@ namespace GarsaTia.Communication
                         return false;
                     }
 
-                    PrograssBarVal = PrograssBarVal + 1 * 7 / TotalModule;
+                    ProgressBarVal = ProgressBarVal + 1 * 7 / TotalModule;
                 bw0x16B.Close();
 
                 //==============
@@ -622,7 +622,7 @@ namespace GarsaTia.Communication
                         LastErrorMsg = GarsaTia_MainFrm.MsgList[149];
                         return false;
                     }
-                    PrograssBarVal = PrograssBarVal + 1 * 7 / TotalModule;
+                    ProgressBarVal = ProgressBarVal + 1 * 7 / TotalModule;
                     bw0x18B.Close();
 
                 //==============
@@ -652,7 +652,7 @@ namespace GarsaTia.Communication
                         LastErrorMsg = GarsaTia_MainFrm.MsgList[149];
                         return false;
                     }
-                    PrograssBarVal = PrograssBarVal + 1 * 7 / TotalModule;
+                    ProgressBarVal = ProgressBarVal + 1 * 7 / TotalModule;
                 bw0x1AB.Close();
             }
 

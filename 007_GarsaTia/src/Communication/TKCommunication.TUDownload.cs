@@ -19,7 +19,7 @@ namespace GarsaTia.Communication {
         /// offset; for module 2, the CH1 page 0 block goes to 12288 + 11 = 12299. A CurTUModuleID
         /// outside 0 to 7 matches no send branch, so no block is written for it.
         /// </summary>
-        internal bool DownloadTU_Project(TUstruct[] cTUstruct, ref int PrograssBarVal,CancellationToken token,Action<string> SetText, int CurTUModuleID, int TotalModule)
+        internal bool DownloadTU_Project(TUstruct[] cTUstruct, ref int ProgressBarVal,CancellationToken token,Action<string> SetText, int CurTUModuleID, int TotalModule)
         {
             // Checked before anything is built, so a stop requested between modules sends nothing
             // for this one.
@@ -51,7 +51,7 @@ namespace GarsaTia.Communication {
             byte[] Sendbuf = WMS1.ToArray();
             // Stores the incoming progress value so the first increment builds on the caller's
             // figure.
-            int TempPrograssBarVal = PrograssBarVal;
+            int TempProgressBarVal = ProgressBarVal;
             bool Ret = true;
 
             // Offset 4 from the module base. For example, module 0 writes to 4096 + 4 = 4100 and
@@ -83,7 +83,7 @@ namespace GarsaTia.Communication {
 
             // This is integer division, so each step adds 7 for one module, 3 for two modules, 1
             // for four modules, and 0 for eight. A TotalModule of 0 throws DivideByZeroException.
-            PrograssBarVal = TempPrograssBarVal + 7 / TotalModule;
+            ProgressBarVal = TempProgressBarVal + 7 / TotalModule;
 
             BW1.Close();
 
@@ -158,7 +158,7 @@ namespace GarsaTia.Communication {
                 return false;
             }
 
-            PrograssBarVal = PrograssBarVal + 7 / TotalModule;
+            ProgressBarVal = ProgressBarVal + 7 / TotalModule;
 
             BW2.Close();
 
@@ -227,7 +227,7 @@ namespace GarsaTia.Communication {
                 return false;
             }
 
-            PrograssBarVal = PrograssBarVal + 7 / TotalModule;
+            ProgressBarVal = ProgressBarVal + 7 / TotalModule;
             BW3.Close();
 
             //TU_Program Page 2, RAM用
@@ -302,7 +302,7 @@ namespace GarsaTia.Communication {
                     return false;
                 }
 
-                PrograssBarVal = PrograssBarVal + 7 / TotalModule;
+                ProgressBarVal = ProgressBarVal + 7 / TotalModule;
                 BW4.Close();
 
                 MemoryStream WMS5 = new MemoryStream();
@@ -360,7 +360,7 @@ namespace GarsaTia.Communication {
                     return false;
                 }
 
-                PrograssBarVal = PrograssBarVal + 7 / TotalModule;
+                ProgressBarVal = ProgressBarVal + 7 / TotalModule;
                 BW5.Close();
 
                 MemoryStream WMS6 = new MemoryStream();
@@ -414,7 +414,7 @@ namespace GarsaTia.Communication {
                     return false;
                 }
 
-                PrograssBarVal = PrograssBarVal + 7 / TotalModule;
+                ProgressBarVal = ProgressBarVal + 7 / TotalModule;
                 BW6.Close();
 
                 MemoryStream WMS7 = new MemoryStream();
@@ -468,7 +468,7 @@ namespace GarsaTia.Communication {
                     return false;
                 }
 
-                PrograssBarVal = PrograssBarVal + 7 / TotalModule;
+                ProgressBarVal = ProgressBarVal + 7 / TotalModule;
                 BW7.Close();
 
                 MemoryStream WMS8 = new MemoryStream();
@@ -529,7 +529,7 @@ namespace GarsaTia.Communication {
 
             // Runs on both the full and the parameters-only path, so progress always advances at
             // least once between the CH1 and CH2 blocks.
-            PrograssBarVal = PrograssBarVal + 7 / TotalModule;
+            ProgressBarVal = ProgressBarVal + 7 / TotalModule;
 
             //TU_Program Page 0, CH2
             MemoryStream WMS9 = new MemoryStream();
@@ -600,7 +600,7 @@ namespace GarsaTia.Communication {
                 return false;
             }
 
-            PrograssBarVal = PrograssBarVal + 7 / TotalModule;
+            ProgressBarVal = ProgressBarVal + 7 / TotalModule;
 
             BW9.Close();
 
@@ -667,7 +667,7 @@ namespace GarsaTia.Communication {
                 return false;
             }
             
-            PrograssBarVal = PrograssBarVal + 7 / TotalModule;
+            ProgressBarVal = ProgressBarVal + 7 / TotalModule;
             BW10.Close();
 
 
@@ -740,7 +740,7 @@ namespace GarsaTia.Communication {
                     return false;
                 }
 
-                PrograssBarVal = PrograssBarVal + 7 / TotalModule;
+                ProgressBarVal = ProgressBarVal + 7 / TotalModule;
                 BW11.Close();
 
                 MemoryStream WMS12 = new MemoryStream();
@@ -795,7 +795,7 @@ namespace GarsaTia.Communication {
                     return false;
                 }
 
-                PrograssBarVal = PrograssBarVal + 7 / TotalModule;
+                ProgressBarVal = ProgressBarVal + 7 / TotalModule;
                 BW12.Close();
 
                 MemoryStream WMS13 = new MemoryStream();
@@ -848,7 +848,7 @@ namespace GarsaTia.Communication {
                     return false;
                 }
 
-                PrograssBarVal = PrograssBarVal + 7 / TotalModule;
+                ProgressBarVal = ProgressBarVal + 7 / TotalModule;
                 BW13.Close();
 
                 MemoryStream WMS14 = new MemoryStream();
@@ -901,7 +901,7 @@ namespace GarsaTia.Communication {
                     return false;
                 }
 
-                PrograssBarVal = PrograssBarVal + 7 / TotalModule;
+                ProgressBarVal = ProgressBarVal + 7 / TotalModule;
                 BW14.Close();
 
                 MemoryStream WMS15 = new MemoryStream();
@@ -954,7 +954,7 @@ namespace GarsaTia.Communication {
                     return false;
                 }
 
-                PrograssBarVal = PrograssBarVal + 7 / TotalModule;
+                ProgressBarVal = ProgressBarVal + 7 / TotalModule;
                 BW15.Close();
                 
             }

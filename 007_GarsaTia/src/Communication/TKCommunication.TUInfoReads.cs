@@ -19,7 +19,7 @@ namespace GarsaTia.Communication
         /// value skips every read and leaves getData null, and the MemoryStream constructor then
         /// throws ArgumentNullException.
         /// </summary>
-        public bool Read_OnlyTU_Page1_ToStructure(TUstruct getTUstruct, byte[] getData, int PrograssBarVal, CancellationToken token, Action<string> SetText, int TUPos)
+        public bool Read_OnlyTU_Page1_ToStructure(TUstruct getTUstruct, byte[] getData, int ProgressBarVal, CancellationToken token, Action<string> SetText, int TUPos)
         {
             bool RtnVal = true;
 
@@ -124,7 +124,7 @@ namespace GarsaTia.Communication
         /// Other values skip the read, leave getData null and make the MemoryStream constructor
         /// throw.
         /// </summary>
-        public bool Read_OnlyTU_Page0_ToStructure(TUstruct getTUstruct, byte[] getData, int PrograssBarVal, CancellationToken token, Action<string> SetText, int TUPos)
+        public bool Read_OnlyTU_Page0_ToStructure(TUstruct getTUstruct, byte[] getData, int ProgressBarVal, CancellationToken token, Action<string> SetText, int TUPos)
         {
             bool RtnVal = true;
             // Only the local copy is cleared. The caller's array never receives the data.
@@ -263,7 +263,7 @@ namespace GarsaTia.Communication
         /// the same blocks the page reads offset into. Other TUPos values leave getData null and
         /// the MemoryStream constructor throws.
         /// </summary>
-        public bool Read_OnlyTU_BasicInfo_ToStructure(TUstruct getTUstruct, byte[] getData, int PrograssBarVal, CancellationToken token, Action<string> SetText, int TUPos)
+        public bool Read_OnlyTU_BasicInfo_ToStructure(TUstruct getTUstruct, byte[] getData, int ProgressBarVal, CancellationToken token, Action<string> SetText, int TUPos)
         {
             //先讀取 ReadData
             if (TUPos == 0)

@@ -12,7 +12,7 @@ namespace GarsaTia.Communication
     {
         /*20211109 create for firmware V01.00.23 Load Page 12 ~ 5 form TU.*/
         /*20211108 create for firmware V01.00.23 Load Page 12 form TU.*/
-        public bool Read_OnlyTU_Page12_ToStructure(TUstruct getTUstruct, byte[] getData, int PrograssBarVal, CancellationToken token, Action<string> SetText, int TUPos)
+        public bool Read_OnlyTU_Page12_ToStructure(TUstruct getTUstruct, byte[] getData, int ProgressBarVal, CancellationToken token, Action<string> SetText, int TUPos)
         {
             // The page is read into this local; an array passed in by the caller is not filled or
             // used.
@@ -136,7 +136,7 @@ namespace GarsaTia.Communication
         }
 
         /*20211109 modify for firmware V01.00.23 Load Page 11 form TU.*/
-        public bool Read_OnlyTU_Page11_ToStructure(TUstruct getTUstruct, byte[] getData, int PrograssBarVal, CancellationToken token, Action<string> SetText, int TUPos)
+        public bool Read_OnlyTU_Page11_ToStructure(TUstruct getTUstruct, byte[] getData, int ProgressBarVal, CancellationToken token, Action<string> SetText, int TUPos)
         {
             // The page is read into this local; an array passed in by the caller is not filled or
             // used.
@@ -258,7 +258,7 @@ namespace GarsaTia.Communication
 
         /*20211109 modify for firmware V01.00.23 Load Page 10 form TU.*/
         /*20211108 modify for firmware V01.00.23 Load Page 10 form TU.*/
-        public bool Read_OnlyTU_Page10_ToStructure(TUstruct getTUstruct, byte[] getData, int PrograssBarVal, CancellationToken token, Action<string> SetText, int TUPos)
+        public bool Read_OnlyTU_Page10_ToStructure(TUstruct getTUstruct, byte[] getData, int ProgressBarVal, CancellationToken token, Action<string> SetText, int TUPos)
         {
             // The page is read into this local; an array passed in by the caller is not filled or
             // used.
@@ -384,7 +384,7 @@ namespace GarsaTia.Communication
 
         /*20211109 modify for Load Page 6 CH1 / CH2 data form TU.*/
         /*20211106 create for Load Page 6 CH1 / CH2 data form TU.*/
-        public bool Read_OnlyTU_Page6_ToStructure(TUstruct getTUstruct, byte[] getData, int PrograssBarVal, CancellationToken token, Action<string> SetText, int TUPos)
+        public bool Read_OnlyTU_Page6_ToStructure(TUstruct getTUstruct, byte[] getData, int ProgressBarVal, CancellationToken token, Action<string> SetText, int TUPos)
         {
             // The page is read into this local; an array passed in by the caller is not filled or
             // used.
@@ -484,7 +484,7 @@ namespace GarsaTia.Communication
         /*20210817 restore for 'Page5_CH1'*/
         /*20211109 modify for Load Page 5 CH1 / CH2 data form TU.*/
         /*20211105 create for Load Page 5 CH1 / CH2 data form TU.*/
-        public bool Read_OnlyTU_Page5_ToStructure(TUstruct getTUstruct, byte[] getData, int PrograssBarVal, CancellationToken token, Action<string> SetText, int TUPos)
+        public bool Read_OnlyTU_Page5_ToStructure(TUstruct getTUstruct, byte[] getData, int ProgressBarVal, CancellationToken token, Action<string> SetText, int TUPos)
         {
             // The page is read into this local; an array passed in by the caller is not filled or
             // used.
@@ -582,7 +582,7 @@ namespace GarsaTia.Communication
         /*20210817 restore for 'Page4_CH1'*/
         /*20211109 modify for Load Page 4 CH1 / CH2 data form TU.*/
         /*20211105 create for Load Page 4 CH1 / CH2 data form TU.*/
-        public bool Read_OnlyTU_Page4_ToStructure(TUstruct getTUstruct, byte[] getData, int PrograssBarVal, CancellationToken token, Action<string> SetText, int TUPos)
+        public bool Read_OnlyTU_Page4_ToStructure(TUstruct getTUstruct, byte[] getData, int ProgressBarVal, CancellationToken token, Action<string> SetText, int TUPos)
         {
             // The page is read into this local; an array passed in by the caller is not filled or
             // used.
@@ -680,7 +680,7 @@ namespace GarsaTia.Communication
         /*20210817 restore for 'Page3_CH2'*/
         /*20211109 modify for Load Page 3 CH1 / CH2 data form TU.*/
         /*20211102 create for Load Page 3 CH1 / CH2 data form TU.*/
-        public bool Read_OnlyTU_Page3_ToStructure(TUstruct getTUstruct, byte[] getData, int PrograssBarVal, CancellationToken token, Action<string> SetText, int TUPos)
+        public bool Read_OnlyTU_Page3_ToStructure(TUstruct getTUstruct, byte[] getData, int ProgressBarVal, CancellationToken token, Action<string> SetText, int TUPos)
         {
             // The page is read into this local; an array passed in by the caller is not filled or
             // used.
@@ -775,7 +775,7 @@ namespace GarsaTia.Communication
         /*20200117 Mark for Refine a Down-Loading Flow.*/
         /*20210817 restore for 'Page2_CH1'*/
         /*20211109 modify for Load Page 2 CH1 / CH2 data form TU.*/
-        public bool Read_OnlyTU_Page2_ToStructure(TUstruct getTUstruct, byte[] getData, int PrograssBarVal, CancellationToken token, Action<string> SetText, int TUPos)
+        public bool Read_OnlyTU_Page2_ToStructure(TUstruct getTUstruct, byte[] getData, int ProgressBarVal, CancellationToken token, Action<string> SetText, int TUPos)
         {
             // The page is read into this local; an array passed in by the caller is not filled or
             // used.

@@ -14,7 +14,7 @@ namespace GarsaTia.Communication
         /// <summary>
         /// 上載專案
         /// </summary>
-        public bool UplaodProject(ref TUstruct getTKstruct, out byte[] getData, ref int PrograssBarVal, CancellationToken token, Action<string> SetText = null)
+        public bool UploadProject(ref TUstruct getTKstruct, out byte[] getData, ref int ProgressBarVal, CancellationToken token, Action<string> SetText = null)
         {
             LastErrorMsg = string.Empty;
             // getData is cleared first so a failure on the first read never hands back an earlier
@@ -70,7 +70,7 @@ namespace GarsaTia.Communication
             // Each of the 15 register blocks adds 5 to the caller's counter, so 15 × 5 = 75 is
             // reached after the last channel block. The final step then sets the counter straight
             // to 100. Because the counter is passed by ref and added to, it should start at 0.
-            PrograssBarVal += 5;
+            ProgressBarVal += 5;
 
             // Blocks follow one another with no gap: 11 + 32 = 43, 43 + 32 = 75, and so on up to
             // 427 + 32 = 459. Changing one length means moving every later start address.
@@ -118,7 +118,7 @@ namespace GarsaTia.Communication
             getTKstruct.Page0_CH1.Reserved_CR40 = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             getTKstruct.Page0_CH1.ShowPV = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             br.Close();
-            PrograssBarVal += 5;
+            ProgressBarVal += 5;
 
             if (!Parse03Header(43, 32, ref getData, token))
             {
@@ -164,7 +164,7 @@ namespace GarsaTia.Communication
             getTKstruct.Page1_CH1.MVMax = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
             getTKstruct.Page1_CH1.MVMin = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
             br.Close();
-            PrograssBarVal += 5;
+            ProgressBarVal += 5;
 
             if (!Parse03Header(75, 32, ref getData, token))
             {
@@ -232,7 +232,7 @@ namespace GarsaTia.Communication
                 getTKstruct.Page2_CH1.ReturnStepNum = 0;
             }// ReturnType不支援在舊版本韌體上運作
             br.Close();
-            PrograssBarVal += 5;
+            ProgressBarVal += 5;
 
             if (!Parse03Header(107, 32, ref getData, token))
             {
@@ -253,7 +253,7 @@ namespace GarsaTia.Communication
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page3_CH1.ExeTypeType1[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             br.Close();
-            PrograssBarVal += 5;
+            ProgressBarVal += 5;
 
             if (!Parse03Header(139, 32, ref getData, token))
             {
@@ -272,7 +272,7 @@ namespace GarsaTia.Communication
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page4_CH1.ExeTypeType3[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             br.Close();
-            PrograssBarVal += 5;
+            ProgressBarVal += 5;
 
             if (!Parse03Header(171, 32, ref getData, token))
             {
@@ -291,7 +291,7 @@ namespace GarsaTia.Communication
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page5_CH1.ExeTypeType5[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             br.Close();
-            PrograssBarVal += 5;
+            ProgressBarVal += 5;
 
             if (!Parse03Header(203, 32, ref getData, token))
             {
@@ -310,7 +310,7 @@ namespace GarsaTia.Communication
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page6_CH1.ExeTypeType7[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             br.Close();
-            PrograssBarVal += 5;
+            ProgressBarVal += 5;
 
             //For CH2 ========================================================================
             if (!Parse03Header(235, 32, ref getData, token))
@@ -353,7 +353,7 @@ namespace GarsaTia.Communication
             getTKstruct.Page0_CH2.Reserved_CR40 = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             getTKstruct.Page0_CH2.ShowPV = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             br.Close();
-            PrograssBarVal += 5;
+            ProgressBarVal += 5;
 
             if (!Parse03Header(267, 32, ref getData, token))
             {
@@ -392,7 +392,7 @@ namespace GarsaTia.Communication
             getTKstruct.Page1_CH2.MVMax = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
             getTKstruct.Page1_CH2.MVMin = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
             br.Close();
-            PrograssBarVal += 5;
+            ProgressBarVal += 5;
 
             if (!Parse03Header(299, 32, ref getData, token))
             {
@@ -453,7 +453,7 @@ namespace GarsaTia.Communication
                 getTKstruct.Page2_CH2.ReturnStepNum = 0;
             }// ReturnType不支援在舊版本韌體上運作
             br.Close();
-            PrograssBarVal += 5;
+            ProgressBarVal += 5;
 
             if (!Parse03Header(331, 32, ref getData, token))
             {
@@ -472,7 +472,7 @@ namespace GarsaTia.Communication
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page3_CH2.ExeTypeType1[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             br.Close();
-            PrograssBarVal += 5;
+            ProgressBarVal += 5;
 
             if (!Parse03Header(363, 32, ref getData, token))
             {
@@ -491,7 +491,7 @@ namespace GarsaTia.Communication
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page4_CH2.ExeTypeType3[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             br.Close();
-            PrograssBarVal += 5;
+            ProgressBarVal += 5;
 
             if (!Parse03Header(395, 32, ref getData, token))
             {
@@ -510,7 +510,7 @@ namespace GarsaTia.Communication
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page5_CH2.ExeTypeType5[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             br.Close();
-            PrograssBarVal += 5;
+            ProgressBarVal += 5;
 
             if (!Parse03Header(427, 32, ref getData, token))
             {
@@ -529,7 +529,7 @@ namespace GarsaTia.Communication
             for (int i = 0; i < 8; i++)
                 getTKstruct.Page6_CH2.ExeTypeType7[i] = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             br.Close();
-            PrograssBarVal += 5;
+            ProgressBarVal += 5;
 
             //For 485 Com
             if (!Parse03Header(3849, 4, ref getData, token))
@@ -551,7 +551,7 @@ namespace GarsaTia.Communication
             br.Close();
             // The counter is set to 100 instead of incremented, so the bar always ends full on
             // success, whatever value it started from.
-            PrograssBarVal = 100;
+            ProgressBarVal = 100;
             return true;
         }
         #endregion

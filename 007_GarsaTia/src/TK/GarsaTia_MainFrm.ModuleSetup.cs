@@ -581,7 +581,7 @@ namespace GarsaTia.TK
         public void TUEditValueRangeAsHint(TextBox pcxTextEdit, int iPageNo, int iCRNo, string FileName)
         {
             ReadRangeIni.Ranger Rage = new ReadRangeIni.Ranger();
-            if (ReadRangeIni.getRagnge(iPageNo, iCRNo, ref Rage, FileName))
+            if (ReadRangeIni.getRange(iPageNo, iCRNo, ref Rage, FileName))
             {
                 string strRange = Convert.ToString((int)Rage.v_Min) + "~" + Convert.ToString((int)Rage.v_Max);
                 ToolTip MyToolTip = new ToolTip();

@@ -46,7 +46,7 @@ namespace GarsaTia.TK
             };
         }
 
-        public void SetTxet(string text)
+        public void SetText(string text)
         {
             this.text = text;
         }

@@ -246,13 +246,13 @@ namespace GarsaTia.TK
         /// <summary>
         /// Returns an empty string when the page or key has no entry. If the entry has no "(...)"
         /// part, the default stays at 0 from the new Ranger. The number is formatted with the
-        /// current culture, unlike the en-US parsing in getRagnge.
+        /// current culture, unlike the en-US parsing in getRange.
         /// </summary>
         internal static String TUEditDefaultValue(Int32 iPageNo, Int32 iCRNo, string FileName)
         {
             String strD = "";
             Ranger sRange = new Ranger();
-            bool result = getRagnge(iPageNo, iCRNo, ref sRange, FileName);
+            bool result = getRange(iPageNo, iCRNo, ref sRange, FileName);
             if (result)
             {
                 strD = Convert.ToString(sRange.v_Default);
@@ -270,7 +270,7 @@ namespace GarsaTia.TK
         /// decimal. For example, a value of "[0:100](D=25)" gives a minimum of 0, a maximum of 100
         /// and a default of 25.
         /// </summary>
-        public static bool getRagnge(int iPageNo, int iCRNo, ref Ranger sRange, string FileName)
+        public static bool getRange(int iPageNo, int iCRNo, ref Ranger sRange, string FileName)
         {
             List<String> listFindText = new List<string>();
             listFindText.Clear();
@@ -410,7 +410,7 @@ namespace GarsaTia.TK
         internal static bool getEnableAttribute(int iPageNo, int iCRNo, string FileName)
         {
             Ranger sRange = new Ranger();
-            bool result = getRagnge(iPageNo, iCRNo, ref sRange, FileName);
+            bool result = getRange(iPageNo, iCRNo, ref sRange, FileName);
             if (result)
             {
                 return sRange.v_Enabled;
@@ -427,10 +427,10 @@ namespace GarsaTia.TK
         /// no "[...]". Bounds are inclusive, so with "[0:100]" both 0 and 100 pass. A missing entry
         /// fails the check.
         /// </summary>
-        internal static bool CheckRagnge(int iPageNo, int iCRNo, double iSourceValue, string FileName)
+        internal static bool CheckRange(int iPageNo, int iCRNo, double iSourceValue, string FileName)
         {
             Ranger sRange = new Ranger();
-            bool result = getRagnge(iPageNo, iCRNo, ref sRange, FileName);
+            bool result = getRange(iPageNo, iCRNo, ref sRange, FileName);
             if (result)
             {
                 if (sRange.v_Min == 0 && sRange.v_Max == 0)

@@ -592,7 +592,7 @@ namespace GarsaTia.TK
             ToolTip toolTip1 = new ToolTip();
 
             //讀取判斷條件檔
-            if (ReadRangeIni.getRagnge(iPageNo, iCRNo, ref _range, FileName))
+            if (ReadRangeIni.getRange(iPageNo, iCRNo, ref _range, FileName))
             {
                 // The range file stores limits in tenths: each bound is truncated to an int and
                 // scaled by 0.1, so a v_Min of 250 and a v_Max of 1200 show as "25~120".

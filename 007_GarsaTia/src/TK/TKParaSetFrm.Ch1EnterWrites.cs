@@ -30,7 +30,7 @@ namespace GarsaTia.TK
             double dCheckValueInt;     
 
             // Each text box is matched by its Name, or by its Tag for the wait-offset and
-            // auto-tuning boxes, to a fixed (section, key) pair passed to ReadRangeIni.CheckRagnge
+            // auto-tuning boxes, to a fixed (section, key) pair passed to ReadRangeIni.CheckRange
             // together with the file name, so renaming a control in the designer silently changes
             // which range it is checked against.
             if (pcxTextEdit.Name == "cxTextEdit_TKCH2_KcKpE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_TiKiE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_TdKdE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_TfE"
@@ -63,59 +63,59 @@ namespace GarsaTia.TK
                         // and accept decimals.
                         if (pcxTextEdit.Name == "cxTextEdit_TKCH2_SetSVE")
                         {
-                            return ReadRangeIni.CheckRagnge(0, 4, dCheckValueInt, FileName);
+                            return ReadRangeIni.CheckRange(0, 4, dCheckValueInt, FileName);
                         }
                         else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_TempDifE")
                         {
-                            return ReadRangeIni.CheckRagnge(1, 13, dCheckValueInt, FileName);
+                            return ReadRangeIni.CheckRange(1, 13, dCheckValueInt, FileName);
                         }
                         else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_TempScopeE")
                         {
-                            return ReadRangeIni.CheckRagnge(1, 14, dCheckValueInt, FileName);
+                            return ReadRangeIni.CheckRange(1, 14, dCheckValueInt, FileName);
                         }
                         else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_ShowPV")
                         {
-                            return ReadRangeIni.CheckRagnge(1, 41, dCheckValueInt, FileName);
+                            return ReadRangeIni.CheckRange(1, 41, dCheckValueInt, FileName);
                         }
                         else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_ERRDBWE")
                         {
-                            return ReadRangeIni.CheckRagnge(2, 20, dCheckValueInt, FileName);
+                            return ReadRangeIni.CheckRange(2, 20, dCheckValueInt, FileName);
                         }
                         else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_DeadBand")
                         {
-                            return ReadRangeIni.CheckRagnge(1, 39, dCheckValueInt, FileName);
+                            return ReadRangeIni.CheckRange(1, 39, dCheckValueInt, FileName);
                         }
                         else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_HeatAdjust")
                         {
-                            return ReadRangeIni.CheckRagnge(1, 35, dCheckValueInt, FileName);
+                            return ReadRangeIni.CheckRange(1, 35, dCheckValueInt, FileName);
                         }
                         else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_CoolAdjust")
                         {
-                            return ReadRangeIni.CheckRagnge(1, 36, dCheckValueInt, FileName);
+                            return ReadRangeIni.CheckRange(1, 36, dCheckValueInt, FileName);
                         }
                         else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_Hystersis")
                         {
-                            return ReadRangeIni.CheckRagnge(2, 25, dCheckValueInt, FileName);
+                            return ReadRangeIni.CheckRange(2, 25, dCheckValueInt, FileName);
                         }
                         else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_Output1AlarmE")
                         {
-                            return ReadRangeIni.CheckRagnge(1, 27, dCheckValueInt, FileName);
+                            return ReadRangeIni.CheckRange(1, 27, dCheckValueInt, FileName);
                         }
                         else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_Output1Alarm2E")
                         {
-                            return ReadRangeIni.CheckRagnge(1, 28, dCheckValueInt, FileName);
+                            return ReadRangeIni.CheckRange(1, 28, dCheckValueInt, FileName);
                         }
                         else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_Output2AlarmE")
                         {
-                            return ReadRangeIni.CheckRagnge(1, 29, dCheckValueInt, FileName);
+                            return ReadRangeIni.CheckRange(1, 29, dCheckValueInt, FileName);
                         }
                         else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_Output2Alarm2E")
                         {
-                            return ReadRangeIni.CheckRagnge(1, 30, dCheckValueInt, FileName);
+                            return ReadRangeIni.CheckRange(1, 30, dCheckValueInt, FileName);
                         }
                         else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_WaitFunction")
                         {
-                            return ReadRangeIni.CheckRagnge(3, 26, dCheckValueInt, FileName);
+                            return ReadRangeIni.CheckRange(3, 26, dCheckValueInt, FileName);
                         }
                         else if (Convert.ToInt16(pcxTextEdit.Tag) == 88)//TK1(C100) or TK2(D100)  Wait_Offset_value
                         {
@@ -123,7 +123,7 @@ namespace GarsaTia.TK
                             // Tag 99 can only be reached here when the Tag is 99 but the Name is
                             // not one listed in the outer condition. The outer condition tests Tag
                             // 88 only.
-                            return ReadRangeIni.CheckRagnge(4, 11, dCheckValueInt, FileName);
+                            return ReadRangeIni.CheckRange(4, 11, dCheckValueInt, FileName);
                         }
                         else if (Convert.ToInt16(pcxTextEdit.Tag) == 99)//TK1(C100) or TK2(D100) AT_value
                         {
@@ -131,7 +131,7 @@ namespace GarsaTia.TK
                             // If none of the names or tags match in this integer branch, control
                             // leaves the inner block and falls to the shared name table below,
                             // which normally ends in false for CH2 names.
-                            return ReadRangeIni.CheckRagnge(4, 21, dCheckValueInt, FileName);
+                            return ReadRangeIni.CheckRange(4, 21, dCheckValueInt, FileName);
                         }
                     }
                     else
@@ -150,82 +150,82 @@ namespace GarsaTia.TK
                     if (pcxTextEdit.Name == "cxTextEdit_TKCH2_SetSVE")
                     {
                         //Double
-                        return ReadRangeIni.CheckRagnge(0, 10, dCheckValueInt, FileName);
+                        return ReadRangeIni.CheckRange(0, 10, dCheckValueInt, FileName);
                     }
                     else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_TempDifE")
                     {
                         //Double
-                        return ReadRangeIni.CheckRagnge(0, 11, dCheckValueInt, FileName);
+                        return ReadRangeIni.CheckRange(0, 11, dCheckValueInt, FileName);
                     }
                     else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_TempScopeE")
                     {
                         //Double
-                        return ReadRangeIni.CheckRagnge(0, 12, dCheckValueInt, FileName);
+                        return ReadRangeIni.CheckRange(0, 12, dCheckValueInt, FileName);
                     }
                     else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_ShowPV")
                     {
                         //Double
-                        return ReadRangeIni.CheckRagnge(0, 13, dCheckValueInt, FileName);
+                        return ReadRangeIni.CheckRange(0, 13, dCheckValueInt, FileName);
                     }
                     else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_ERRDBWE")
                     {
                         //Double
-                        return ReadRangeIni.CheckRagnge(0, 14, dCheckValueInt, FileName);
+                        return ReadRangeIni.CheckRange(0, 14, dCheckValueInt, FileName);
                     }
                     else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_DeadBand")
                     {
                         //Double
-                        return ReadRangeIni.CheckRagnge(0, 15, dCheckValueInt, FileName);
+                        return ReadRangeIni.CheckRange(0, 15, dCheckValueInt, FileName);
                     }
                     else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_HeatAdjust")
                     {
                         //Double
-                        return ReadRangeIni.CheckRagnge(0, 16, dCheckValueInt, FileName);
+                        return ReadRangeIni.CheckRange(0, 16, dCheckValueInt, FileName);
                     }
                     else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_CoolAdjust")
                     {
                         //Double
-                        return ReadRangeIni.CheckRagnge(0, 17, dCheckValueInt, FileName);
+                        return ReadRangeIni.CheckRange(0, 17, dCheckValueInt, FileName);
                     }
                     else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_Hystersis")
                     {
                         //Double
-                        return ReadRangeIni.CheckRagnge(0, 18, dCheckValueInt, FileName);
+                        return ReadRangeIni.CheckRange(0, 18, dCheckValueInt, FileName);
                     }
                     else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_Output1AlarmE")
                     {
                         //Double
-                        return ReadRangeIni.CheckRagnge(0, 19, dCheckValueInt, FileName);
+                        return ReadRangeIni.CheckRange(0, 19, dCheckValueInt, FileName);
                     }
                     else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_Output1Alarm2E")
                     {
                         //Double
-                        return ReadRangeIni.CheckRagnge(0, 20, dCheckValueInt, FileName);
+                        return ReadRangeIni.CheckRange(0, 20, dCheckValueInt, FileName);
                     }
                     else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_Output2AlarmE")
                     {
                         //Double
-                        return ReadRangeIni.CheckRagnge(0, 21, dCheckValueInt, FileName);
+                        return ReadRangeIni.CheckRange(0, 21, dCheckValueInt, FileName);
                     }
                     else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_Output2Alarm2E")
                     {
                         //Double
-                        return ReadRangeIni.CheckRagnge(0, 22, dCheckValueInt, FileName);
+                        return ReadRangeIni.CheckRange(0, 22, dCheckValueInt, FileName);
                     }
                     else if (pcxTextEdit.Name == "cxTextEdit_TKCH2_WaitFunction") //WaitFunction
                     {
                         //Double
-                        return ReadRangeIni.CheckRagnge(0, 23, dCheckValueInt, FileName);
+                        return ReadRangeIni.CheckRange(0, 23, dCheckValueInt, FileName);
                     }
                     else if (Convert.ToInt16(pcxTextEdit.Tag) == 99) //AT_value
                     {
                         // In the decimal branch, auto-tuning shares its range entry (4, 21) with
                         // the integer branch, while the wait offset moves from (4, 11) to (0, 24).
-                        return ReadRangeIni.CheckRagnge(4, 21, dCheckValueInt, FileName);
+                        return ReadRangeIni.CheckRange(4, 21, dCheckValueInt, FileName);
                     }
                     else if (Convert.ToInt16(pcxTextEdit.Tag) == 88)//TK1(C100) or TK2(D100)  Wait_Offset_value
                     {
-                        return ReadRangeIni.CheckRagnge(0, 24, dCheckValueInt, FileName);
+                        return ReadRangeIni.CheckRange(0, 24, dCheckValueInt, FileName);
                     }
 
                 }
@@ -243,91 +243,91 @@ namespace GarsaTia.TK
             // entry in the file affects both channels.
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_FactorE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_FactorE")
             {
-                return ReadRangeIni.CheckRagnge(1, 15, dCheckValueInt, FileName);
+                return ReadRangeIni.CheckRange(1, 15, dCheckValueInt, FileName);
             }
             else if (pcxTextEdit.Name == "cxTextEdit_TKCH1_COFEE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_COFEE")
             {
-                return ReadRangeIni.CheckRagnge(1, 31, dCheckValueInt, FileName);
+                return ReadRangeIni.CheckRange(1, 31, dCheckValueInt, FileName);
             }
             else if (pcxTextEdit.Name == "cxTextEdit_TKCH1_MissMaxE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_MissMaxE")
             {
-                return ReadRangeIni.CheckRagnge(1, 32, dCheckValueInt, FileName);
+                return ReadRangeIni.CheckRange(1, 32, dCheckValueInt, FileName);
             }
             else if (pcxTextEdit.Name == "cxTextEdit_TKCH1_MissMinE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_MissMinE")
             {
-                return ReadRangeIni.CheckRagnge(1, 33, dCheckValueInt, FileName);
+                return ReadRangeIni.CheckRange(1, 33, dCheckValueInt, FileName);
             }
             else if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output1UpperE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_Output1UpperE")
             {
-                return ReadRangeIni.CheckRagnge(1, 19, dCheckValueInt, FileName);
+                return ReadRangeIni.CheckRange(1, 19, dCheckValueInt, FileName);
             }
             else if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output1LowerE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_Output1LowerE")
             {
-                return ReadRangeIni.CheckRagnge(1, 20, dCheckValueInt, FileName);
+                return ReadRangeIni.CheckRange(1, 20, dCheckValueInt, FileName);
             }
             else if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output1CycE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_Output1CycE")
             {
-                return ReadRangeIni.CheckRagnge(1, 23, dCheckValueInt, FileName);
+                return ReadRangeIni.CheckRange(1, 23, dCheckValueInt, FileName);
             }
             else if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output2CycE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_Output2CycE")
             {
-                return ReadRangeIni.CheckRagnge(1, 24, dCheckValueInt, FileName);
+                return ReadRangeIni.CheckRange(1, 24, dCheckValueInt, FileName);
             }
             else if (pcxTextEdit.Name == "cxTextEdit_TKCH1_MoutE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_MoutE")
             {
-                return ReadRangeIni.CheckRagnge(2, 12, dCheckValueInt, FileName);
+                return ReadRangeIni.CheckRange(2, 12, dCheckValueInt, FileName);
             }
             else if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Alpha" || pcxTextEdit.Name == "cxTextEdit_TKCH2_Alpha")
             {
-                return ReadRangeIni.CheckRagnge(2, 13, dCheckValueInt, FileName);
+                return ReadRangeIni.CheckRange(2, 13, dCheckValueInt, FileName);
             }
             else if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Beta" || pcxTextEdit.Name == "cxTextEdit_TKCH2_Beta")
             {
-                return ReadRangeIni.CheckRagnge(2, 26, dCheckValueInt, FileName);
+                return ReadRangeIni.CheckRange(2, 26, dCheckValueInt, FileName);
             }
             else if (pcxTextEdit.Name == "cxTextEdit_TKCH1_DefaultIntegerValue" || pcxTextEdit.Name == "cxTextEdit_TKCH2_DefaultIntegerValue")
             {
-                return ReadRangeIni.CheckRagnge(2, 35, dCheckValueInt, FileName);
+                return ReadRangeIni.CheckRange(2, 35, dCheckValueInt, FileName);
             }
             else if (pcxTextEdit.Name == "cxTextEdit_TKCH1_MVMax" || pcxTextEdit.Name == "cxTextEdit_TKCH2_MVMax")
             {
-                return ReadRangeIni.CheckRagnge(2, 36, dCheckValueInt, FileName);
+                return ReadRangeIni.CheckRange(2, 36, dCheckValueInt, FileName);
             }
             else if (pcxTextEdit.Name == "cxTextEdit_TKCH1_MVMin" || pcxTextEdit.Name == "cxTextEdit_TKCH2_MVMin")
             {
-                return ReadRangeIni.CheckRagnge(2, 37, dCheckValueInt, FileName);
+                return ReadRangeIni.CheckRange(2, 37, dCheckValueInt, FileName);
             }
             else if (pcxTextEdit.Name == "cxTextEdit_TKCH1_KcKpE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_KcKpE")
             {
-                return ReadRangeIni.CheckRagnge(2, 14, dCheckValueInt, FileName);
+                return ReadRangeIni.CheckRange(2, 14, dCheckValueInt, FileName);
             }
             else if (pcxTextEdit.Name == "cxTextEdit_TKCH1_TiKiE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_TiKiE")
             {
-                return ReadRangeIni.CheckRagnge(2, 15, dCheckValueInt, FileName);
+                return ReadRangeIni.CheckRange(2, 15, dCheckValueInt, FileName);
             }
             else if (pcxTextEdit.Name == "cxTextEdit_TKCH1_TdKdE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_TdKdE")
             {
-                return ReadRangeIni.CheckRagnge(2, 16, dCheckValueInt, FileName);
+                return ReadRangeIni.CheckRange(2, 16, dCheckValueInt, FileName);
             }
             else if (pcxTextEdit.Name == "cxTextEdit_TKCH1_TfE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_TfE")
             {
-                return ReadRangeIni.CheckRagnge(2, 17, dCheckValueInt, FileName);
+                return ReadRangeIni.CheckRange(2, 17, dCheckValueInt, FileName);
             }
             else if (pcxTextEdit.Name == "cxTextEdit_TKCH1_BiasE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_BiasE")
             {
-                return ReadRangeIni.CheckRagnge(2, 21, dCheckValueInt, FileName);
+                return ReadRangeIni.CheckRange(2, 21, dCheckValueInt, FileName);
             }
             else if (pcxTextEdit.Name == "cxTextEdit_TKCH1_RepeatNumE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_RepeatNumE")
             {
-                return ReadRangeIni.CheckRagnge(3, 13, dCheckValueInt, FileName);
+                return ReadRangeIni.CheckRange(3, 13, dCheckValueInt, FileName);
             }
             else if (Convert.ToInt16(pcxTextEdit.Tag) == 99) //AT_value
             {
-                return ReadRangeIni.CheckRagnge(4, 21, dCheckValueInt, FileName);
+                return ReadRangeIni.CheckRange(4, 21, dCheckValueInt, FileName);
             }
             else if (Convert.ToInt16(pcxTextEdit.Tag) == 88) //TK1(C100) or TK2(D100)  Wait_Offset_value
             {
-                return ReadRangeIni.CheckRagnge(0, 24, dCheckValueInt, FileName);
+                return ReadRangeIni.CheckRange(0, 24, dCheckValueInt, FileName);
             }
 
 

@@ -32,7 +32,7 @@ namespace GarsaTia.TK
         /// Public static and mutable, so one value is shared by every window instance; it starts
         /// true until other code sets it.
         /// </summary>
-        public static bool IsNew_SupportFloatFrimware = true;
+        public static bool IsNew_SupportFloatFirmware = true;
         #region Enum
         public enum Channel
         {

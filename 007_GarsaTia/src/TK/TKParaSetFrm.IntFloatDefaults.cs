@@ -417,141 +417,141 @@ namespace GarsaTia.TK
             // and falls through to the final true, so it goes unchecked.
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_SetSVE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_SetSVE")
             {
-                return ReadRangeIni.CheckRagnge(0, 10, db, FileName);
+                return ReadRangeIni.CheckRange(0, 10, db, FileName);
             }
 
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_TempDifE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_TempDifE")
             {
-                return ReadRangeIni.CheckRagnge(0, 11, db, FileName);
+                return ReadRangeIni.CheckRange(0, 11, db, FileName);
             }
 
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_TempScopeE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_TempScopeE")
             {
-                return ReadRangeIni.CheckRagnge(0, 12, db, FileName);
+                return ReadRangeIni.CheckRange(0, 12, db, FileName);
             }
 
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_ShowPV" || pcxTextEdit.Name == "cxTextEdit_TKCH2_ShowPV")
             {
-                return ReadRangeIni.CheckRagnge(0, 13, db, FileName);
+                return ReadRangeIni.CheckRange(0, 13, db, FileName);
             }
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_ERRDBWE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_ERRDBWE")
             {
-                return ReadRangeIni.CheckRagnge(0, 14, db, FileName);
+                return ReadRangeIni.CheckRange(0, 14, db, FileName);
             }
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_DeadBand" || pcxTextEdit.Name == "cxTextEdit_TKCH2_DeadBand")
             {
-                return ReadRangeIni.CheckRagnge(0, 15, db, FileName);
+                return ReadRangeIni.CheckRange(0, 15, db, FileName);
             }
 
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_HeatAdjust" || pcxTextEdit.Name == "cxTextEdit_TKCH2_HeatAdjust")
             {
-                return ReadRangeIni.CheckRagnge(0, 16, db, FileName);
+                return ReadRangeIni.CheckRange(0, 16, db, FileName);
             }
 
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_CoolAdjust" || pcxTextEdit.Name == "cxTextEdit_TKCH2_CoolAdjust")
             {
-                return ReadRangeIni.CheckRagnge(0, 17, db, FileName);
+                return ReadRangeIni.CheckRange(0, 17, db, FileName);
             }
 
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Hystersis" || pcxTextEdit.Name == "cxTextEdit_TKCH2_Hystersis")
             {
-                return ReadRangeIni.CheckRagnge(0, 18, db, FileName);
+                return ReadRangeIni.CheckRange(0, 18, db, FileName);
             }
 
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_MissMaxE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_MissMaxE")
             {
-                return ReadRangeIni.CheckRagnge(0, 19, db, FileName);
+                return ReadRangeIni.CheckRange(0, 19, db, FileName);
             }
 
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_MissMinE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_MissMinE")
             {
-                return ReadRangeIni.CheckRagnge(0, 20, db, FileName);
+                return ReadRangeIni.CheckRange(0, 20, db, FileName);
             }
 
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output1AlarmE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_Output1AlarmE")
             {
-                return ReadRangeIni.CheckRagnge(0, 21, db, FileName);
+                return ReadRangeIni.CheckRange(0, 21, db, FileName);
             }
 
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output1Alarm2E" || pcxTextEdit.Name == "cxTextEdit_TKCH2_Output1Alarm2E")
             {
-                return ReadRangeIni.CheckRagnge(0, 22, db, FileName);
+                return ReadRangeIni.CheckRange(0, 22, db, FileName);
             }
 
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output2AlarmE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_Output2AlarmE")
             {
-                return ReadRangeIni.CheckRagnge(0, 23, db, FileName);
+                return ReadRangeIni.CheckRange(0, 23, db, FileName);
             }
 
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output2Alarm2E" || pcxTextEdit.Name == "cxTextEdit_TKCH2_Output2Alarm2E")
             {
-                return ReadRangeIni.CheckRagnge(0, 24, db, FileName);
+                return ReadRangeIni.CheckRange(0, 24, db, FileName);
             }
 
             // The repeat count is checked against section 3 instead of section 0.
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_RepeatNumE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_RepeatNumE")
             {
-                return ReadRangeIni.CheckRagnge(3, 13, db, FileName);
+                return ReadRangeIni.CheckRange(3, 13, db, FileName);
             }
 
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_WaitFunction" || pcxTextEdit.Name == "cxTextEdit_TKCH2_WaitFunction")
             {
-                return ReadRangeIni.CheckRagnge(0, 25, db, FileName);
+                return ReadRangeIni.CheckRange(0, 25, db, FileName);
             }
 
             // The Tag test runs after all the name tests, so a named field whose Tag is 88 still
             // uses its own key. A null Tag converts to 0, but a non-numeric Tag throws.
             if (Convert.ToInt16(pcxTextEdit.Tag) == 88)
             {
-                return ReadRangeIni.CheckRagnge(0, 26, db, FileName);
+                return ReadRangeIni.CheckRange(0, 26, db, FileName);
             }
 
             // The MV limits, bias, Mout and default integer value continue section 0 at keys 27 to
             // 31.
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_MVMax" || pcxTextEdit.Name == "cxTextEdit_TKCH2_MVMax")
             {
-                return ReadRangeIni.CheckRagnge(0, 27, db, FileName);
+                return ReadRangeIni.CheckRange(0, 27, db, FileName);
             }
 
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_MVMin" || pcxTextEdit.Name == "cxTextEdit_TKCH2_MVMin")
             {
-                return ReadRangeIni.CheckRagnge(0, 28, db, FileName);
+                return ReadRangeIni.CheckRange(0, 28, db, FileName);
             }
 
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_BiasE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_BiasE")
             {
-                return ReadRangeIni.CheckRagnge(0, 29, db, FileName);
+                return ReadRangeIni.CheckRange(0, 29, db, FileName);
             }
 
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_MoutE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_MoutE")
             {
-                return ReadRangeIni.CheckRagnge(0, 30, db, FileName);
+                return ReadRangeIni.CheckRange(0, 30, db, FileName);
             }
 
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_DefaultIntegerValue" || pcxTextEdit.Name == "cxTextEdit_TKCH2_DefaultIntegerValue")
             {
-                return ReadRangeIni.CheckRagnge(0, 31, db, FileName);
+                return ReadRangeIni.CheckRange(0, 31, db, FileName);
             }
 
             // The four fields KcKp, TiKi, TdKd and Tf use section 2, keys 14 to 17.
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_KcKpE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_KcKpE")
             {
-                return ReadRangeIni.CheckRagnge(2, 14, db, FileName);
+                return ReadRangeIni.CheckRange(2, 14, db, FileName);
             }
 
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_TiKiE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_TiKiE")
             {
-                return ReadRangeIni.CheckRagnge(2, 15, db, FileName);
+                return ReadRangeIni.CheckRange(2, 15, db, FileName);
             }
 
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_TdKdE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_TdKdE")
             {
-                return ReadRangeIni.CheckRagnge(2, 16, db, FileName);
+                return ReadRangeIni.CheckRange(2, 16, db, FileName);
             }
 
             if (pcxTextEdit.Name == "cxTextEdit_TKCH1_TfE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_TfE")
             {
-                return ReadRangeIni.CheckRagnge(2, 17, db, FileName);
+                return ReadRangeIni.CheckRange(2, 17, db, FileName);
             }
 
             // Any field not matched above is accepted without a range check.

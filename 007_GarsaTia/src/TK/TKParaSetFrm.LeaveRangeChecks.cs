@@ -489,99 +489,99 @@ namespace GarsaTia.TK
             // show a different range from the one enforced here.
             if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_SetSVE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_SetSVE"))
             {
-                return ReadRangeIni.CheckRagnge(0, 4, i, FileName);
+                return ReadRangeIni.CheckRange(0, 4, i, FileName);
             }
             else if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_TempDifE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_TempDifE"))
             {
-                return ReadRangeIni.CheckRagnge(1, 13, i, FileName);
+                return ReadRangeIni.CheckRange(1, 13, i, FileName);
             }
             else if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_TempScopeE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_TempScopeE"))
             {
-                return ReadRangeIni.CheckRagnge(1, 14, i, FileName);
+                return ReadRangeIni.CheckRange(1, 14, i, FileName);
             }
             else if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_ShowPV" || pcxTextEdit.Name == "cxTextEdit_TKCH2_ShowPV"))
             {
-                return ReadRangeIni.CheckRagnge(1, 41, i, FileName);
+                return ReadRangeIni.CheckRange(1, 41, i, FileName);
             }
             else if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_ERRDBWE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_ERRDBWE"))
             {
-                return ReadRangeIni.CheckRagnge(2, 20, i, FileName);
+                return ReadRangeIni.CheckRange(2, 20, i, FileName);
             }
             else if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_DeadBand" || pcxTextEdit.Name == "cxTextEdit_TKCH2_DeadBand"))
             {
-                return ReadRangeIni.CheckRagnge(1, 39, i, FileName);
+                return ReadRangeIni.CheckRange(1, 39, i, FileName);
             }
             else if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_HeatAdjust" || pcxTextEdit.Name == "cxTextEdit_TKCH2_HeatAdjust"))
             {
-                return ReadRangeIni.CheckRagnge(1, 35, i, FileName);
+                return ReadRangeIni.CheckRange(1, 35, i, FileName);
             }
             else if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_CoolAdjust" || pcxTextEdit.Name == "cxTextEdit_TKCH2_CoolAdjust"))
             {
-                return ReadRangeIni.CheckRagnge(1, 36, i, FileName);
+                return ReadRangeIni.CheckRange(1, 36, i, FileName);
             }
             else if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_Hystersis" || pcxTextEdit.Name == "cxTextEdit_TKCH2_Hystersis"))
             {
-                return ReadRangeIni.CheckRagnge(2, 25, i, FileName);
+                return ReadRangeIni.CheckRange(2, 25, i, FileName);
             }
             else if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_MissMaxE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_MissMaxE"))
             {
-                return ReadRangeIni.CheckRagnge(1, 32, i, FileName);
+                return ReadRangeIni.CheckRange(1, 32, i, FileName);
             }
             else if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_MissMinE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_MissMinE"))
             {
-                return ReadRangeIni.CheckRagnge(1, 33, i, FileName);
+                return ReadRangeIni.CheckRange(1, 33, i, FileName);
             }
             else if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_Output1AlarmE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_Output1AlarmE"))
             {
-                return ReadRangeIni.CheckRagnge(1, 27, i, FileName);
+                return ReadRangeIni.CheckRange(1, 27, i, FileName);
             }
             else if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_Output1Alarm2E" || pcxTextEdit.Name == "cxTextEdit_TKCH2_Output1Alarm2E"))
             {
-                return ReadRangeIni.CheckRagnge(1, 28, i, FileName);
+                return ReadRangeIni.CheckRange(1, 28, i, FileName);
             }
             else if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_Output2AlarmE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_Output2AlarmE"))
             {
-                return ReadRangeIni.CheckRagnge(1, 29, i, FileName);
+                return ReadRangeIni.CheckRange(1, 29, i, FileName);
             }
             else if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_Output2Alarm2E" || pcxTextEdit.Name == "cxTextEdit_TKCH2_Output2Alarm2E"))
             {
-                return ReadRangeIni.CheckRagnge(1, 30, i, FileName);
+                return ReadRangeIni.CheckRange(1, 30, i, FileName);
             }
             else if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_RepeatNumE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_RepeatNumE"))
             {
-                return ReadRangeIni.CheckRagnge(3, 13, i, FileName);
+                return ReadRangeIni.CheckRange(3, 13, i, FileName);
             }
             else if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_WaitFunction" || pcxTextEdit.Name == "cxTextEdit_TKCH2_WaitFunction"))
             {
-                return ReadRangeIni.CheckRagnge(3, 26, i, FileName);
+                return ReadRangeIni.CheckRange(3, 26, i, FileName);
             }
             else if ((Convert.ToInt16(pcxTextEdit.Tag) == 88))
             {
-                return ReadRangeIni.CheckRagnge(4, 11, i, FileName);
+                return ReadRangeIni.CheckRange(4, 11, i, FileName);
             }
             else if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_FactorE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_FactorE"))
             {
-                return ReadRangeIni.CheckRagnge(1, 15, i, FileName);
+                return ReadRangeIni.CheckRange(1, 15, i, FileName);
             }
             else if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_Output1CycE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_Output1CycE"))
             {
-                return ReadRangeIni.CheckRagnge(1, 23, i, FileName);
+                return ReadRangeIni.CheckRange(1, 23, i, FileName);
             }
             else if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_Output2CycE" || pcxTextEdit.Name == "cxTextEdit_TKCH2_Output2CycE"))
             {
-                return ReadRangeIni.CheckRagnge(1, 24, i, FileName);
+                return ReadRangeIni.CheckRange(1, 24, i, FileName);
             }
             else if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_Alpha" || pcxTextEdit.Name == "cxTextEdit_TKCH2_Alpha"))
             {
-                return ReadRangeIni.CheckRagnge(2, 13, i, FileName);
+                return ReadRangeIni.CheckRange(2, 13, i, FileName);
             }
             else if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_Beta" || pcxTextEdit.Name == "cxTextEdit_TKCH2_Beta"))
             {
-                return ReadRangeIni.CheckRagnge(2, 26, i, FileName);
+                return ReadRangeIni.CheckRange(2, 26, i, FileName);
             }
             else if ((Convert.ToInt16(pcxTextEdit.Tag) == 99))
             {
-                return ReadRangeIni.CheckRagnge(4, 21, i, FileName);
+                return ReadRangeIni.CheckRange(4, 21, i, FileName);
             }
             else
                 return true;
@@ -662,9 +662,9 @@ namespace GarsaTia.TK
             ReadRangeIni.Ranger pToRangerValue = new ReadRangeIni.Ranger();
             string strHint;
 
-            // getRagnge fills pToRangerValue through ref. Its fields are only read when it returns
+            // getRange fills pToRangerValue through ref. Its fields are only read when it returns
             // true.
-            if (ReadRangeIni.getRagnge(iPageNo, iCRNo, ref pToRangerValue, FileName))
+            if (ReadRangeIni.getRange(iPageNo, iCRNo, ref pToRangerValue, FileName))
             {
                 // Convert.ToString formats with the current culture, so a decimal limit shows the
                 // local separator, for example "0,5~99,9".

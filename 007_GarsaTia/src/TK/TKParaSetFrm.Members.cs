@@ -447,7 +447,7 @@ namespace GarsaTia.TK
             if (InvokeRequired) return (bool)Invoke(new Func<bool>(TKCH1_SupportFloatPID));
             bool isTUModule = cxLabel_TKModuleType_E.Text == "DVP02TUL-S" || cxLabel_TKModuleType_E.Text == "DVP02TUN-S"
                 || cxLabel_TKModuleType_E.Text == "DVP02TUR-S" || cxLabel_TKModuleType_E.Text == "DVP02UHL-S";
-            return !isTUModule || IsNew_SupportFloatFrimware;
+            return !isTUModule || IsNew_SupportFloatFirmware;
         }
         #endregion
 

@@ -396,7 +396,7 @@ namespace GarsaTia.TK
 
         /// <summary>
         /// Returns whether the text in a CH1 field lies in the allowed range from FileName. The
-        /// first argument to CheckRagnge is the ini section and the second is the key. Unparsable
+        /// first argument to CheckRange is the ini section and the second is the key. Unparsable
         /// text throws, except where int.TryParse is used, and an empty Tag makes Convert.ToInt16
         /// return 0. Any field name that is not listed returns false.
         /// </summary>
@@ -439,44 +439,44 @@ namespace GarsaTia.TK
                     if (int.TryParse(pcxTextEdit.Text.ToString(), out iData) == true)
                     {
                         dData = Convert.ToInt32(pcxTextEdit.Text);
-                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_SetSVE") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(0), Convert.ToInt16(4), dData, FileName));
-                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_TempDifE") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(1), Convert.ToInt16(13), dData, FileName));
-                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_TempScopeE") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(1), Convert.ToInt16(14), dData, FileName));
-                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_ShowPV") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(1), Convert.ToInt16(41), dData, FileName));
-                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_ERRDBWE") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(2), Convert.ToInt16(20), dData, FileName));
-                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_DeadBand") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(1), Convert.ToInt16(39), dData, FileName));
-                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_HeatAdjust") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(1), Convert.ToInt16(35), dData, FileName));
-                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_CoolAdjust") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(1), Convert.ToInt16(36), dData, FileName));
-                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Hystersis") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(2), Convert.ToInt16(25), dData, FileName));
-                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output1AlarmE") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(1), Convert.ToInt16(27), dData, FileName));
-                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output1Alarm2E") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(1), Convert.ToInt16(28), dData, FileName));
-                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output2AlarmE") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(1), Convert.ToInt16(29), dData, FileName));
-                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output2Alarm2E") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(1), Convert.ToInt16(30), dData, FileName));
-                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_WaitFunction") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(3), Convert.ToInt16(26), dData, FileName));
+                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_SetSVE") return (ReadRangeIni.CheckRange(Convert.ToInt16(0), Convert.ToInt16(4), dData, FileName));
+                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_TempDifE") return (ReadRangeIni.CheckRange(Convert.ToInt16(1), Convert.ToInt16(13), dData, FileName));
+                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_TempScopeE") return (ReadRangeIni.CheckRange(Convert.ToInt16(1), Convert.ToInt16(14), dData, FileName));
+                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_ShowPV") return (ReadRangeIni.CheckRange(Convert.ToInt16(1), Convert.ToInt16(41), dData, FileName));
+                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_ERRDBWE") return (ReadRangeIni.CheckRange(Convert.ToInt16(2), Convert.ToInt16(20), dData, FileName));
+                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_DeadBand") return (ReadRangeIni.CheckRange(Convert.ToInt16(1), Convert.ToInt16(39), dData, FileName));
+                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_HeatAdjust") return (ReadRangeIni.CheckRange(Convert.ToInt16(1), Convert.ToInt16(35), dData, FileName));
+                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_CoolAdjust") return (ReadRangeIni.CheckRange(Convert.ToInt16(1), Convert.ToInt16(36), dData, FileName));
+                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Hystersis") return (ReadRangeIni.CheckRange(Convert.ToInt16(2), Convert.ToInt16(25), dData, FileName));
+                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output1AlarmE") return (ReadRangeIni.CheckRange(Convert.ToInt16(1), Convert.ToInt16(27), dData, FileName));
+                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output1Alarm2E") return (ReadRangeIni.CheckRange(Convert.ToInt16(1), Convert.ToInt16(28), dData, FileName));
+                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output2AlarmE") return (ReadRangeIni.CheckRange(Convert.ToInt16(1), Convert.ToInt16(29), dData, FileName));
+                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output2Alarm2E") return (ReadRangeIni.CheckRange(Convert.ToInt16(1), Convert.ToInt16(30), dData, FileName));
+                        if (pcxTextEdit.Name == "cxTextEdit_TKCH1_WaitFunction") return (ReadRangeIni.CheckRange(Convert.ToInt16(3), Convert.ToInt16(26), dData, FileName));
                         // Tag 88 takes this route even when the name is not in the list. It is
                         // also matched again at line 461, which this branch never reaches.
-                        if (Convert.ToInt16(pcxTextEdit.Tag) == 88) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(4), Convert.ToInt16(11), dData, FileName));
+                        if (Convert.ToInt16(pcxTextEdit.Tag) == 88) return (ReadRangeIni.CheckRange(Convert.ToInt16(4), Convert.ToInt16(11), dData, FileName));
                     }
                     else return (false);
                 }
                 else
                 {
                     dData = Convert.ToDouble(pcxTextEdit.Text);
-                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_SetSVE") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(0), Convert.ToInt16(10), dData, FileName));
-                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_TempDifE") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(0), Convert.ToInt16(11), dData, FileName));
-                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_TempScopeE") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(0), Convert.ToInt16(12), dData, FileName));
-                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_ShowPV") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(0), Convert.ToInt16(13), dData, FileName));
-                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_ERRDBWE") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(0), Convert.ToInt16(14), dData, FileName));
-                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_DeadBand") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(0), Convert.ToInt16(15), dData, FileName));
-                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_HeatAdjust") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(0), Convert.ToInt16(16), dData, FileName));
-                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_CoolAdjust") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(0), Convert.ToInt16(17), dData, FileName));
-                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Hystersis") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(0), Convert.ToInt16(18), dData, FileName));
-                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output1AlarmE") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(0), Convert.ToInt16(19), dData, FileName));
-                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output1Alarm2E") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(0), Convert.ToInt16(20), dData, FileName));
-                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output2AlarmE") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(0), Convert.ToInt16(21), dData, FileName));
-                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output2Alarm2E") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(0), Convert.ToInt16(22), dData, FileName));
-                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_WaitFunction") return (ReadRangeIni.CheckRagnge(Convert.ToInt16(0), Convert.ToInt16(23), dData, FileName));
-                    if (Convert.ToInt16(pcxTextEdit.Tag) == 88) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(0), Convert.ToInt16(24), dData, FileName));
+                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_SetSVE") return (ReadRangeIni.CheckRange(Convert.ToInt16(0), Convert.ToInt16(10), dData, FileName));
+                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_TempDifE") return (ReadRangeIni.CheckRange(Convert.ToInt16(0), Convert.ToInt16(11), dData, FileName));
+                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_TempScopeE") return (ReadRangeIni.CheckRange(Convert.ToInt16(0), Convert.ToInt16(12), dData, FileName));
+                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_ShowPV") return (ReadRangeIni.CheckRange(Convert.ToInt16(0), Convert.ToInt16(13), dData, FileName));
+                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_ERRDBWE") return (ReadRangeIni.CheckRange(Convert.ToInt16(0), Convert.ToInt16(14), dData, FileName));
+                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_DeadBand") return (ReadRangeIni.CheckRange(Convert.ToInt16(0), Convert.ToInt16(15), dData, FileName));
+                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_HeatAdjust") return (ReadRangeIni.CheckRange(Convert.ToInt16(0), Convert.ToInt16(16), dData, FileName));
+                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_CoolAdjust") return (ReadRangeIni.CheckRange(Convert.ToInt16(0), Convert.ToInt16(17), dData, FileName));
+                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Hystersis") return (ReadRangeIni.CheckRange(Convert.ToInt16(0), Convert.ToInt16(18), dData, FileName));
+                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output1AlarmE") return (ReadRangeIni.CheckRange(Convert.ToInt16(0), Convert.ToInt16(19), dData, FileName));
+                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output1Alarm2E") return (ReadRangeIni.CheckRange(Convert.ToInt16(0), Convert.ToInt16(20), dData, FileName));
+                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output2AlarmE") return (ReadRangeIni.CheckRange(Convert.ToInt16(0), Convert.ToInt16(21), dData, FileName));
+                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_Output2Alarm2E") return (ReadRangeIni.CheckRange(Convert.ToInt16(0), Convert.ToInt16(22), dData, FileName));
+                    if (pcxTextEdit.Name == "cxTextEdit_TKCH1_WaitFunction") return (ReadRangeIni.CheckRange(Convert.ToInt16(0), Convert.ToInt16(23), dData, FileName));
+                    if (Convert.ToInt16(pcxTextEdit.Tag) == 88) return (ReadRangeIni.CheckRange(Convert.ToInt16(0), Convert.ToInt16(24), dData, FileName));
                 }
             }
             else
@@ -488,31 +488,31 @@ namespace GarsaTia.TK
 
             // These checks accept both CH1 and CH2 names, so the same range keys serve both
             // channels.
-            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_FactorE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_FactorE")) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(1), Convert.ToInt16(15), dData, FileName));
-            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_COFEE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_COFEE")) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(1), Convert.ToInt16(31), dData, FileName));
-            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_MissMaxE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_MissMaxE")) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(1), Convert.ToInt16(32), dData, FileName));
-            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_MissMinE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_MissMinE")) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(1), Convert.ToInt16(33), dData, FileName));
-            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_Output1UpperE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_Output1UpperE")) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(1), Convert.ToInt16(19), dData, FileName));
-            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_Output1LowerE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_Output1LowerE")) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(1), Convert.ToInt16(20), dData, FileName));
-            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_Output1CycE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_Output1CycE")) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(1), Convert.ToInt16(23), dData, FileName));
-            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_Output2CycE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_Output2CycE")) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(1), Convert.ToInt16(24), dData, FileName));
+            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_FactorE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_FactorE")) return (ReadRangeIni.CheckRange(Convert.ToInt16(1), Convert.ToInt16(15), dData, FileName));
+            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_COFEE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_COFEE")) return (ReadRangeIni.CheckRange(Convert.ToInt16(1), Convert.ToInt16(31), dData, FileName));
+            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_MissMaxE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_MissMaxE")) return (ReadRangeIni.CheckRange(Convert.ToInt16(1), Convert.ToInt16(32), dData, FileName));
+            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_MissMinE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_MissMinE")) return (ReadRangeIni.CheckRange(Convert.ToInt16(1), Convert.ToInt16(33), dData, FileName));
+            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_Output1UpperE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_Output1UpperE")) return (ReadRangeIni.CheckRange(Convert.ToInt16(1), Convert.ToInt16(19), dData, FileName));
+            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_Output1LowerE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_Output1LowerE")) return (ReadRangeIni.CheckRange(Convert.ToInt16(1), Convert.ToInt16(20), dData, FileName));
+            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_Output1CycE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_Output1CycE")) return (ReadRangeIni.CheckRange(Convert.ToInt16(1), Convert.ToInt16(23), dData, FileName));
+            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_Output2CycE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_Output2CycE")) return (ReadRangeIni.CheckRange(Convert.ToInt16(1), Convert.ToInt16(24), dData, FileName));
 
-            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_MoutE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_MoutE")) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(2), Convert.ToInt16(12), dData, FileName));
-            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_Alpha") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_Alpha")) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(2), Convert.ToInt16(13), dData, FileName));
-            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_Beta") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_Beta")) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(2), Convert.ToInt16(26), dData, FileName));
-            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_DefaultIntegerValue") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_DefaultIntegerValue")) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(2), Convert.ToInt16(35), dData, FileName));
-            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_MVMax") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_MVMax")) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(2), Convert.ToInt16(36), dData, FileName));
-            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_MVMin") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_MVMin")) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(2), Convert.ToInt16(37), dData, FileName));
-            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_KcKpE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_KcKpE")) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(2), Convert.ToInt16(14), dData, FileName));
-            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_TiKiE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_TiKiE")) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(2), Convert.ToInt16(15), dData, FileName));
-            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_TdKdE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_TdKdE")) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(2), Convert.ToInt16(16), dData, FileName));
-            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_TfE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_TfE")) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(2), Convert.ToInt16(17), dData, FileName));
-            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_BiasE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_BiasE")) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(2), Convert.ToInt16(21), dData, FileName));
-            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_RepeatNumE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_RepeatNumE")) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(3), Convert.ToInt16(13), dData, FileName));
+            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_MoutE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_MoutE")) return (ReadRangeIni.CheckRange(Convert.ToInt16(2), Convert.ToInt16(12), dData, FileName));
+            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_Alpha") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_Alpha")) return (ReadRangeIni.CheckRange(Convert.ToInt16(2), Convert.ToInt16(13), dData, FileName));
+            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_Beta") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_Beta")) return (ReadRangeIni.CheckRange(Convert.ToInt16(2), Convert.ToInt16(26), dData, FileName));
+            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_DefaultIntegerValue") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_DefaultIntegerValue")) return (ReadRangeIni.CheckRange(Convert.ToInt16(2), Convert.ToInt16(35), dData, FileName));
+            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_MVMax") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_MVMax")) return (ReadRangeIni.CheckRange(Convert.ToInt16(2), Convert.ToInt16(36), dData, FileName));
+            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_MVMin") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_MVMin")) return (ReadRangeIni.CheckRange(Convert.ToInt16(2), Convert.ToInt16(37), dData, FileName));
+            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_KcKpE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_KcKpE")) return (ReadRangeIni.CheckRange(Convert.ToInt16(2), Convert.ToInt16(14), dData, FileName));
+            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_TiKiE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_TiKiE")) return (ReadRangeIni.CheckRange(Convert.ToInt16(2), Convert.ToInt16(15), dData, FileName));
+            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_TdKdE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_TdKdE")) return (ReadRangeIni.CheckRange(Convert.ToInt16(2), Convert.ToInt16(16), dData, FileName));
+            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_TfE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_TfE")) return (ReadRangeIni.CheckRange(Convert.ToInt16(2), Convert.ToInt16(17), dData, FileName));
+            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_BiasE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_BiasE")) return (ReadRangeIni.CheckRange(Convert.ToInt16(2), Convert.ToInt16(21), dData, FileName));
+            if ((pcxTextEdit.Name == "cxTextEdit_TKCH1_RepeatNumE") || (pcxTextEdit.Name == "cxTextEdit_TKCH2_RepeatNumE")) return (ReadRangeIni.CheckRange(Convert.ToInt16(3), Convert.ToInt16(13), dData, FileName));
             // Tag 99 is matched only after every name above. A field whose name matches earlier is
             // checked against that name's key instead.
-            if (Convert.ToInt16(pcxTextEdit.Tag) == 99) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(4), Convert.ToInt16(21), dData, FileName));
-            if (Convert.ToInt16(pcxTextEdit.Tag) == 88) return (ReadRangeIni.CheckRagnge(Convert.ToInt16(4), Convert.ToInt16(11), dData, FileName));
+            if (Convert.ToInt16(pcxTextEdit.Tag) == 99) return (ReadRangeIni.CheckRange(Convert.ToInt16(4), Convert.ToInt16(21), dData, FileName));
+            if (Convert.ToInt16(pcxTextEdit.Tag) == 88) return (ReadRangeIni.CheckRange(Convert.ToInt16(4), Convert.ToInt16(11), dData, FileName));
 
             return false;
         }

@@ -727,8 +727,8 @@ namespace GarsaTia.TK
             // Only versions that read as 410 or higher are treated as supporting floating-point
             // values. Because the dots are removed before comparing, "v4.9" reads as 49 and counts
             // as older.
-            if (ver < 410) IsNew_SupportFloatFrimware = false;
-            else IsNew_SupportFloatFrimware = true;
+            if (ver < 410) IsNew_SupportFloatFirmware = false;
+            else IsNew_SupportFloatFirmware = true;
         }
     }
 }

@@ -18,34 +18,34 @@ namespace GarsaTia.TK
         /// resets it to 0 before a transfer, TKComm advances it through the ref argument, and it is
         /// set to 100 only on success.
         /// </summary>
-        private static int PrograssBarVal = 0;
+        private static int ProgressBarVal = 0;
         #region ProgressBar
         /// <summary>
         /// The progress dialog calls this to poll the shared progress value while the worker runs.
         /// </summary>
-        public int GetPrograssBarVal()
+        public int GetProgressBarVal()
         {
-            return PrograssBarVal;
+            return ProgressBarVal;
         }
         /// <summary>
         /// Called by the progress dialog when it finishes or is cancelled. The status argument is
         /// ignored; this only cancels the token of the whole-controller transfer that is running.
         /// </summary>
-        public void PrograssBarFinish(int status)
+        public void ProgressBarFinish(int status)
         {
             cts.Cancel();
         }
         /// <summary>
         /// Cancels the serial-port settings write. The status argument is ignored.
         /// </summary>
-        public void PrograssBarFinish_COM(int status)
+        public void ProgressBarFinish_COM(int status)
         {
             cts_COMSetting.Cancel();
         }
         /// <summary>
         /// Cancels the single-module read started by TU_Upload_Click.
         /// </summary>
-        public void PrograssBar_TU_Finish(int status)
+        public void ProgressBar_TU_Finish(int status)
         {
             cts_uploadTU.Cancel();
         }
@@ -53,28 +53,28 @@ namespace GarsaTia.TK
         /// Cancels cts_Upload_TUModule. That source is recreated by both scan methods, but no shown
         /// transfer reads its token.
         /// </summary>
-        public void PrograssBarTU_UploadFinish(int status)
+        public void ProgressBarTU_UploadFinish(int status)
         {
             cts_Upload_TUModule.Cancel();
         }
         /// <summary>
         /// Cancels the scan started by TK_Scan_Action or TK_Scan_Action_ThermalTracer.
         /// </summary>
-        public void PrograssBarTKTU_Finish(int status)
+        public void ProgressBarTKTU_Finish(int status)
         {
             cts_Connect.Cancel();
         }
         /// <summary>
         /// Cancels the single-module write started by either TU_Download method.
         /// </summary>
-        public void PrograssBar_TUDownload_Finish(int status)
+        public void ProgressBar_TUDownload_Finish(int status)
         {
             cts_TUDownload.Cancel();
         }
         /// <summary>
         /// Cancels the write of the selected modules.
         /// </summary>
-        public void PrograssBar_DownloadSelectMod_Finish(int status)
+        public void ProgressBar_DownloadSelectMod_Finish(int status)
         {
             cts_DownloadSelectMod.Cancel();
         }
@@ -133,12 +133,12 @@ namespace GarsaTia.TK
             cts_Online_Connect = new CancellationTokenSource();
             cts_Upload_TUModule = new CancellationTokenSource();
 
-            PrograssBarVal = 0;
+            ProgressBarVal = 0;
             // The dialog and the worker must be wired through TKTUSetText and TKTUSetProgressClose
             // before the task starts, because Scan_TKTUModule returns null when TKTUSetText is
             // unset.
-            TKTUprogress = new ProgressBarForm(GarsaTia_MainFrm.MsgList[64] + "...", GetPrograssBarVal, PrograssBarTKTU_Finish);
-            TKTUSetText = TKTUprogress.SetTxet;
+            TKTUprogress = new ProgressBarForm(GarsaTia_MainFrm.MsgList[64] + "...", GetProgressBarVal, ProgressBarTKTU_Finish);
+            TKTUSetText = TKTUprogress.SetText;
             TKTUSetProgressClose = TKTUprogress.SetProgressClose;
             var task01 = Task<TUstruct[]>.Factory.StartNew(() => { return Scan_TKTUModule(cts_Connect.Token); });
 
@@ -181,9 +181,9 @@ namespace GarsaTia.TK
             cts_Online_Connect = new CancellationTokenSource();
             cts_Upload_TUModule = new CancellationTokenSource();
 
-            PrograssBarVal = 0;
-            var TKTUprogress = new ProgressBarForm(GarsaTia_MainFrm.MsgList[64] + "...", GetPrograssBarVal, PrograssBarTKTU_Finish);
-            TKTUSetText = TKTUprogress.SetTxet;
+            ProgressBarVal = 0;
+            var TKTUprogress = new ProgressBarForm(GarsaTia_MainFrm.MsgList[64] + "...", GetProgressBarVal, ProgressBarTKTU_Finish);
+            TKTUSetText = TKTUprogress.SetText;
             TKTUSetProgressClose = TKTUprogress.SetProgressClose;
             var task01 = Task<TUstruct[]>.Factory.StartNew(() => { return Scan_TKTUModule(cts_Connect.Token); });
             // ShowDialog blocks the UI thread until the dialog closes, either by itself, through a
@@ -219,7 +219,7 @@ namespace GarsaTia.TK
         public TUstruct[] Scan_TKTUModule(CancellationToken token)
         {
             if (TKTUSetText == null) return null;
-            PrograssBarVal = 0;
+            ProgressBarVal = 0;
 
             try
             {
@@ -232,7 +232,7 @@ namespace GarsaTia.TK
                 }
                 byte[] retBytes;
 
-                if (!TKComm.Scan_TKTUModule(ref retTkParaTUPage, out retBytes, ref PrograssBarVal, token, TKTUSetText))
+                if (!TKComm.Scan_TKTUModule(ref retTkParaTUPage, out retBytes, ref ProgressBarVal, token, TKTUSetText))
                 {
                     XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[150] + ".Fail03", "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     TKTUSetProgressClose();
@@ -246,7 +246,7 @@ namespace GarsaTia.TK
                     TKTUSetProgressClose();
                     return null;
                 }
-                PrograssBarVal = 100;
+                ProgressBarVal = 100;
 
                 return retTkParaTUPage;
              
@@ -272,9 +272,9 @@ namespace GarsaTia.TK
         {
             cts_uploadTU = new CancellationTokenSource();
 
-            PrograssBarVal = 0;
-            var progress = new ProgressBarForm(GarsaTia_MainFrm.MsgList[64] + "...", GetPrograssBarVal, PrograssBar_TU_Finish);
-            SetText = progress.SetTxet;
+            ProgressBarVal = 0;
+            var progress = new ProgressBarForm(GarsaTia_MainFrm.MsgList[64] + "...", GetProgressBarVal, ProgressBar_TU_Finish);
+            SetText = progress.SetText;
             SetProgressClose = progress.SetProgressClose;
 
             var task01 = Task<TUstruct>.Factory.StartNew(() => { return ProjectInfoUploadTU(cts_uploadTU.Token, TUModuleID); });
@@ -307,18 +307,18 @@ namespace GarsaTia.TK
                    (Thread.CurrentThread.CurrentUICulture.LCID);
                 Localizer.Active = new LocalizerDX();
 
-                PrograssBarVal = 0;
+                ProgressBarVal = 0;
                 byte[] retBytes;
 
                 TUstruct retTkParaTUPage = new TUstruct();
                 // Unlike the controller read, this path does not check retBytes for emptiness.
-                if (!TKComm.Uplaod_TU_Project(ref retTkParaTUPage, out retBytes, ref PrograssBarVal, token, SetText, TUModuleID))
+                if (!TKComm.Upload_TU_Project(ref retTkParaTUPage, out retBytes, ref ProgressBarVal, token, SetText, TUModuleID))
                 {
                     XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[150] + ".Fail03", "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     SetProgressClose();
                     return null;
                 }
-                PrograssBarVal = 100;
+                ProgressBarVal = 100;
                 return retTkParaTUPage;
             }
             catch (Exception ex)
@@ -339,9 +339,9 @@ namespace GarsaTia.TK
         {
             cts = new CancellationTokenSource();
 
-            PrograssBarVal = 0;
-            var progress = new ProgressBarForm(GarsaTia_MainFrm.MsgList[64] + "...", GetPrograssBarVal, PrograssBarFinish);
-            SetText = progress.SetTxet;
+            ProgressBarVal = 0;
+            var progress = new ProgressBarForm(GarsaTia_MainFrm.MsgList[64] + "...", GetProgressBarVal, ProgressBarFinish);
+            SetText = progress.SetText;
             SetProgressClose = progress.SetProgressClose;
 
             var task01 = Task<TUstruct>.Factory.StartNew(() => { return ProjectInfoUpload(cts.Token); });
@@ -374,14 +374,14 @@ namespace GarsaTia.TK
             if (SetText == null) return null;
             SetText(GarsaTia_MainFrm.MsgList[64]);
 
-            PrograssBarVal = 0;
+            ProgressBarVal = 0;
             byte[] retBytes;
             TUstruct[] retTkParaTUPage = new TUstruct[8];
             for (int i = 0; i < 8; i++)
             {
                 retTkParaTUPage[i] = new TUstruct();
             }
-            if (!TKComm.UplaodTUModule(ref retTkParaTUPage, out retBytes, ref PrograssBarVal, token, SetText))
+            if (!TKComm.UploadTUModule(ref retTkParaTUPage, out retBytes, ref ProgressBarVal, token, SetText))
             {
                 XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[150] + ".Fail03", "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 SetProgressClose();
@@ -393,8 +393,8 @@ namespace GarsaTia.TK
                 SetProgressClose();
                 return null;
             }
-            PrograssBarVal = 90;
-            PrograssBarVal = 100;
+            ProgressBarVal = 90;
+            ProgressBarVal = 100;
             return retTkParaTUPage;
         }
 
@@ -413,11 +413,11 @@ namespace GarsaTia.TK
                    (Thread.CurrentThread.CurrentUICulture.LCID);
                 Localizer.Active = new LocalizerDX();
 
-                PrograssBarVal = 0;
+                ProgressBarVal = 0;
                 byte[] retBytes;
 
                 TUstruct retTkParaTUPage = new TUstruct();
-                if (!TKComm.UplaodProject(ref retTkParaTUPage, out retBytes, ref PrograssBarVal, token, SetText))
+                if (!TKComm.UploadProject(ref retTkParaTUPage, out retBytes, ref ProgressBarVal, token, SetText))
                 {
                     XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[150] + ".Fail03", "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     SetProgressClose();
@@ -429,7 +429,7 @@ namespace GarsaTia.TK
                     SetProgressClose();
                     return null;
                 }
-                PrograssBarVal = 100;
+                ProgressBarVal = 100;
                 return retTkParaTUPage;
 
             }
@@ -451,9 +451,9 @@ namespace GarsaTia.TK
         {
             cts_DownloadSelectMod = new CancellationTokenSource();
 
-            PrograssBarVal = 0;
-            var TKTUprogress = new ProgressBarForm(GarsaTia_MainFrm.MsgList[84] + "...", GetPrograssBarVal, PrograssBar_DownloadSelectMod_Finish);
-            TKTUSetText = TKTUprogress.SetTxet;
+            ProgressBarVal = 0;
+            var TKTUprogress = new ProgressBarForm(GarsaTia_MainFrm.MsgList[84] + "...", GetProgressBarVal, ProgressBar_DownloadSelectMod_Finish);
+            TKTUSetText = TKTUprogress.SetText;
             TKTUSetProgressClose = TKTUprogress.SetProgressClose;
             var task01 = Task<bool>.Factory.StartNew(() => { return DownloadSelectMod(cts_DownloadSelectMod.Token, cTKstruct, cTUstruct, TU_ModuleImgChkList); });
 
@@ -474,9 +474,9 @@ namespace GarsaTia.TK
         /// <summary>
         /// On failure the dialog is closed here so that the blocked ShowDialog can return.
         /// </summary>
-        private bool DownloadSelectMod(CancellationToken token, TUstruct cTKstruct, TUstruct[] cultrue, List<CheckBox> TU_ModuleImgChkList)
+        private bool DownloadSelectMod(CancellationToken token, TUstruct cTKstruct, TUstruct[] cTUstruct, List<CheckBox> TU_ModuleImgChkList)
         {
-            var result = ProjectInfoDownloadSelectMod(token, cTKstruct, cultrue, TU_ModuleImgChkList);
+            var result = ProjectInfoDownloadSelectMod(token, cTKstruct, cTUstruct, TU_ModuleImgChkList);
             if (result==false)
             {
                 TKTUSetProgressClose();
@@ -484,7 +484,7 @@ namespace GarsaTia.TK
             }
             return result;
         }
-        private bool ProjectInfoDownloadSelectMod(CancellationToken token, TUstruct cTKstruct, TUstruct[] cultrue, List<CheckBox> TU_ModuleImgChkList)
+        private bool ProjectInfoDownloadSelectMod(CancellationToken token, TUstruct cTKstruct, TUstruct[] cTUstruct, List<CheckBox> TU_ModuleImgChkList)
         {
             if (TKTUSetText == null)
                 return false;
@@ -495,10 +495,10 @@ namespace GarsaTia.TK
                 XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[180], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
-            PrograssBarVal = 0;
+            ProgressBarVal = 0;
             try
             {
-                if (!TKComm.Download_SelectModProject(cTKstruct, ref PrograssBarVal, token, TKTUSetText, cultrue, TU_ModuleImgChkList))
+                if (!TKComm.Download_SelectModProject(cTKstruct, ref ProgressBarVal, token, TKTUSetText, cTUstruct, TU_ModuleImgChkList))
                 {
                     XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[188], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
@@ -509,7 +509,7 @@ namespace GarsaTia.TK
                 XtraMessageBox.Show("通訊格式錯誤 :" + ex.Message, "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
-            PrograssBarVal = 100;
+            ProgressBarVal = 100;
             return true;
         }
 
@@ -523,9 +523,9 @@ namespace GarsaTia.TK
         {
             cts_COMSetting = new CancellationTokenSource();
 
-            PrograssBarVal = 0;
-            var TKTUprogress = new ProgressBarForm(GarsaTia_MainFrm.MsgList[196] + "...", GetPrograssBarVal, PrograssBarFinish_COM);
-            SetText_COM = TKTUprogress.SetTxet;
+            ProgressBarVal = 0;
+            var TKTUprogress = new ProgressBarForm(GarsaTia_MainFrm.MsgList[196] + "...", GetProgressBarVal, ProgressBarFinish_COM);
+            SetText_COM = TKTUprogress.SetText;
             SetProgressClose_COM = TKTUprogress.SetProgressClose;
             var task01 = Task<bool>.Factory.StartNew(() => { return COMSetDownload(cts_COMSetting.Token, getcurTKstruct); });
 
@@ -562,11 +562,11 @@ namespace GarsaTia.TK
                 XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[180], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
-            PrograssBarVal = 0;
+            ProgressBarVal = 0;
 
             try
             {
-                if (!TKComm.DownloadRS485COMSet(getcurTKstruct, ref PrograssBarVal, token, SetText_COM))
+                if (!TKComm.DownloadRS485COMSet(getcurTKstruct, ref ProgressBarVal, token, SetText_COM))
                 {
                     XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[198], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
@@ -577,7 +577,7 @@ namespace GarsaTia.TK
                 XtraMessageBox.Show("通訊格式錯誤 :" + ex.Message, "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
-            PrograssBarVal = 100;
+            ProgressBarVal = 100;
             return true;
         }
 
@@ -597,9 +597,9 @@ namespace GarsaTia.TK
         {
             cts = new CancellationTokenSource();
 
-            PrograssBarVal = 0;
-            var progress = new ProgressBarForm(GarsaTia_MainFrm.MsgList[84] + "...", GetPrograssBarVal, PrograssBarFinish);
-            SetText = progress.SetTxet;
+            ProgressBarVal = 0;
+            var progress = new ProgressBarForm(GarsaTia_MainFrm.MsgList[84] + "...", GetProgressBarVal, ProgressBarFinish);
+            SetText = progress.SetText;
             SetProgressClose =  progress.SetProgressClose;
             var task01 = Task<bool>.Factory.StartNew(() => { return Download(cts.Token, cTKstruct); });
 
@@ -630,12 +630,12 @@ namespace GarsaTia.TK
                 XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[180], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
-            PrograssBarVal = 0;
+            ProgressBarVal = 0;
             // A fixed id of 1 is passed on to DownloadProject.
             int id = 1;
             try
             {
-                if (!TKComm.DownloadProject(cTKstruct, ref PrograssBarVal, token, SetText,id))
+                if (!TKComm.DownloadProject(cTKstruct, ref ProgressBarVal, token, SetText,id))
                 {
                     XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[188], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
@@ -646,7 +646,7 @@ namespace GarsaTia.TK
                 XtraMessageBox.Show("通訊格式錯誤 :" + ex.Message, "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
-            PrograssBarVal = 100;
+            ProgressBarVal = 100;
             return true;
         }
         #endregion
@@ -655,9 +655,9 @@ namespace GarsaTia.TK
         {
             cts_TUDownload = new CancellationTokenSource();
 
-            PrograssBarVal = 0;
-            var progress = new ProgressBarForm(GarsaTia_MainFrm.MsgList[84] + "...", GetPrograssBarVal, PrograssBar_TUDownload_Finish);
-            SetText = progress.SetTxet;
+            ProgressBarVal = 0;
+            var progress = new ProgressBarForm(GarsaTia_MainFrm.MsgList[84] + "...", GetProgressBarVal, ProgressBar_TUDownload_Finish);
+            SetText = progress.SetText;
             SetProgressClose = progress.SetProgressClose;
             var task01 = Task<bool>.Factory.StartNew(() => { return OneTU_Download(cts_TUDownload.Token, cTUstruct, CurTUModuleID); });
          
@@ -675,9 +675,9 @@ namespace GarsaTia.TK
         {
             cts_TUDownload = new CancellationTokenSource();
 
-            PrograssBarVal = 0;
-            var progress = new ProgressBarForm(GarsaTia_MainFrm.MsgList[84] + "...", GetPrograssBarVal, PrograssBar_TUDownload_Finish);
-            SetText = progress.SetTxet;
+            ProgressBarVal = 0;
+            var progress = new ProgressBarForm(GarsaTia_MainFrm.MsgList[84] + "...", GetProgressBarVal, ProgressBar_TUDownload_Finish);
+            SetText = progress.SetText;
             SetProgressClose = progress.SetProgressClose;
             var task01 = Task<bool>.Factory.StartNew(() => { return OneTU_Download(cts_TUDownload.Token, cTUstruct, CurTUModuleID); });
 
@@ -713,16 +713,16 @@ namespace GarsaTia.TK
                     XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[180], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
-                PrograssBarVal = 0;
+                ProgressBarVal = 0;
                 int id = 1;
                 // The whole array is passed together with the index of the module to write and a
                 // fixed id of 1.
-                if (!TKComm.DownloadTU_Project(cTUstruct, ref PrograssBarVal, token, SetText, CurTUModuleID,id))
+                if (!TKComm.DownloadTU_Project(cTUstruct, ref ProgressBarVal, token, SetText, CurTUModuleID,id))
                 {
                     XtraMessageBox.Show(GarsaTia_MainFrm.MsgList[188], "GarsaTia", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
-                PrograssBarVal = 100;
+                ProgressBarVal = 100;
                 return true;
             }
             catch (Exception ex)
