@@ -107,34 +107,34 @@ namespace GarsaTia.Communication {
             getTUstruct[RackPos].Page1_CH1.MOUT_AUTO = Convert.ToInt16(F_commgr2.ReverseBytes(br3.ReadUInt16())); //0
             // The inner cast has already produced an Int16, so the outer Convert cannot overflow
             // here. Negative outputs and gains are kept.
-            getTUstruct[RackPos].Page1_CH1.MOUT = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br3.ReadUInt16()));
+            getTUstruct[RackPos].Page1_CH1.MOUT = (Int16)F_commgr2.ReverseBytes(br3.ReadUInt16());
             getTUstruct[RackPos].Page1_CH1.CYCLE = Convert.ToInt16(F_commgr2.ReverseBytes(br3.ReadUInt16()));  //2
-            getTUstruct[RackPos].Page1_CH1.Kc_Kp = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br3.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.Ti_Ki = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br3.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.Td_Kd = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br3.ReadUInt16()));//5
-            getTUstruct[RackPos].Page1_CH1.Tf = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br3.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.PID_EQ = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br3.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.PID_DE = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br3.ReadUInt16()));  //8
-            getTUstruct[RackPos].Page1_CH1.ERR_DBW = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br3.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.BIAS = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br3.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.Output1_MV = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br3.ReadUInt16()));//11
+            getTUstruct[RackPos].Page1_CH1.Kc_Kp = (Int16)F_commgr2.ReverseBytes(br3.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.Ti_Ki = (Int16)F_commgr2.ReverseBytes(br3.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.Td_Kd = (Int16)F_commgr2.ReverseBytes(br3.ReadUInt16());//5
+            getTUstruct[RackPos].Page1_CH1.Tf = (Int16)F_commgr2.ReverseBytes(br3.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.PID_EQ = (Int16)F_commgr2.ReverseBytes(br3.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.PID_DE = (Int16)F_commgr2.ReverseBytes(br3.ReadUInt16());  //8
+            getTUstruct[RackPos].Page1_CH1.ERR_DBW = (Int16)F_commgr2.ReverseBytes(br3.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.BIAS = (Int16)F_commgr2.ReverseBytes(br3.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.Output1_MV = (Int16)F_commgr2.ReverseBytes(br3.ReadUInt16());//11
             // Low and high halves are stored as separate Int16 fields in the order the device
             // sends them, low word first.
             getTUstruct[RackPos].Page1_CH1.I_MV_LowWord = (Int16)F_commgr2.ReverseBytes(br3.ReadUInt16());
             getTUstruct[RackPos].Page1_CH1.I_MV_HighWord = (Int16)F_commgr2.ReverseBytes(br3.ReadUInt16());
             getTUstruct[RackPos].Page1_CH1.PID_Hysis = Convert.ToInt16(F_commgr2.ReverseBytes(br3.ReadUInt16())); //14
             getTUstruct[RackPos].Page1_CH1.Beta = Convert.ToInt16(F_commgr2.ReverseBytes(br3.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.Kc_Kp_LowWord = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br3.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.Kc_Kp_HighWord = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br3.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.Ti_Ki_LowWord = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br3.ReadUInt16()));//18
-            getTUstruct[RackPos].Page1_CH1.Ti_Ki_HighWord = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br3.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.Td_Kd_LowWord = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br3.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.Td_Kd_HighWord = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br3.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.Tf_LowWord = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br3.ReadUInt16()));//22
-            getTUstruct[RackPos].Page1_CH1.Tf_HighWord = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br3.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.DefaultIntegerValue = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br3.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.MVMax = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br3.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.MVMin = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br3.ReadUInt16()));
+            getTUstruct[RackPos].Page1_CH1.Kc_Kp_LowWord = (Int16)F_commgr2.ReverseBytes(br3.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.Kc_Kp_HighWord = (Int16)F_commgr2.ReverseBytes(br3.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.Ti_Ki_LowWord = (Int16)F_commgr2.ReverseBytes(br3.ReadUInt16());//18
+            getTUstruct[RackPos].Page1_CH1.Ti_Ki_HighWord = (Int16)F_commgr2.ReverseBytes(br3.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.Td_Kd_LowWord = (Int16)F_commgr2.ReverseBytes(br3.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.Td_Kd_HighWord = (Int16)F_commgr2.ReverseBytes(br3.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.Tf_LowWord = (Int16)F_commgr2.ReverseBytes(br3.ReadUInt16());//22
+            getTUstruct[RackPos].Page1_CH1.Tf_HighWord = (Int16)F_commgr2.ReverseBytes(br3.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.DefaultIntegerValue = (Int16)F_commgr2.ReverseBytes(br3.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.MVMax = (Int16)F_commgr2.ReverseBytes(br3.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.MVMin = (Int16)F_commgr2.ReverseBytes(br3.ReadUInt16());
             br3.Close();
             ProgressBarVal = ProgressBarVal + 16;
 
@@ -345,32 +345,32 @@ namespace GarsaTia.Communication {
             }
             BinaryReader br11 = new BinaryReader(new MemoryStream(getData));
             getTUstruct[RackPos].Page1_CH2.MOUT_AUTO = Convert.ToInt16(F_commgr2.ReverseBytes(br11.ReadUInt16()));//0
-            getTUstruct[RackPos].Page1_CH2.MOUT = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br11.ReadUInt16()));
+            getTUstruct[RackPos].Page1_CH2.MOUT = (Int16)F_commgr2.ReverseBytes(br11.ReadUInt16());
             getTUstruct[RackPos].Page1_CH2.CYCLE = Convert.ToInt16(F_commgr2.ReverseBytes(br11.ReadUInt16()));//2
-            getTUstruct[RackPos].Page1_CH2.Kc_Kp = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br11.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Ti_Ki = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br11.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Td_Kd = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br11.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Tf = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br11.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.PID_EQ = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br11.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.PID_DE = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br11.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.ERR_DBW = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br11.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.BIAS = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br11.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Output1_MV = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br11.ReadUInt16()));
+            getTUstruct[RackPos].Page1_CH2.Kc_Kp = (Int16)F_commgr2.ReverseBytes(br11.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.Ti_Ki = (Int16)F_commgr2.ReverseBytes(br11.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.Td_Kd = (Int16)F_commgr2.ReverseBytes(br11.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.Tf = (Int16)F_commgr2.ReverseBytes(br11.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.PID_EQ = (Int16)F_commgr2.ReverseBytes(br11.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.PID_DE = (Int16)F_commgr2.ReverseBytes(br11.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.ERR_DBW = (Int16)F_commgr2.ReverseBytes(br11.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.BIAS = (Int16)F_commgr2.ReverseBytes(br11.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.Output1_MV = (Int16)F_commgr2.ReverseBytes(br11.ReadUInt16());
             getTUstruct[RackPos].Page1_CH2.I_MV_LowWord = (Int16)F_commgr2.ReverseBytes(br11.ReadUInt16());
             getTUstruct[RackPos].Page1_CH2.I_MV_HighWord = (Int16)F_commgr2.ReverseBytes(br11.ReadUInt16());
             getTUstruct[RackPos].Page1_CH2.PID_Hysis = Convert.ToInt16(F_commgr2.ReverseBytes(br11.ReadUInt16()));
             getTUstruct[RackPos].Page1_CH2.Beta = Convert.ToInt16(F_commgr2.ReverseBytes(br11.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Kc_Kp_LowWord = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br11.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Kc_Kp_HighWord = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br11.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Ti_Ki_LowWord = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br11.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Ti_Ki_HighWord = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br11.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Td_Kd_LowWord = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br11.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Td_Kd_HighWord = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br11.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Tf_LowWord = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br11.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Tf_HighWord = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br11.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.DefaultIntegerValue = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br11.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.MVMax = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br11.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.MVMin = Convert.ToInt16((Int16)F_commgr2.ReverseBytes(br11.ReadUInt16()));
+            getTUstruct[RackPos].Page1_CH2.Kc_Kp_LowWord = (Int16)F_commgr2.ReverseBytes(br11.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.Kc_Kp_HighWord = (Int16)F_commgr2.ReverseBytes(br11.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.Ti_Ki_LowWord = (Int16)F_commgr2.ReverseBytes(br11.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.Ti_Ki_HighWord = (Int16)F_commgr2.ReverseBytes(br11.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.Td_Kd_LowWord = (Int16)F_commgr2.ReverseBytes(br11.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.Td_Kd_HighWord = (Int16)F_commgr2.ReverseBytes(br11.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.Tf_LowWord = (Int16)F_commgr2.ReverseBytes(br11.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.Tf_HighWord = (Int16)F_commgr2.ReverseBytes(br11.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.DefaultIntegerValue = (Int16)F_commgr2.ReverseBytes(br11.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.MVMax = (Int16)F_commgr2.ReverseBytes(br11.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.MVMin = (Int16)F_commgr2.ReverseBytes(br11.ReadUInt16());
             br11.Close();
             ProgressBarVal = ProgressBarVal + 53;
 

@@ -695,21 +695,21 @@ namespace GarsaTia.Communication
 
             var reader = new BinaryReader(new MemoryStream(getData));
             COMMGRLib CommFun = new COMMGRLib();
-            // Fields with an (Int16) cast before Convert keep negative values, for example 0xFFFF
+            // Fields read with an (Int16) cast keep negative values, for example 0xFFFF
             // becomes -1. Fields without the cast (MOUT_AUTO, CYCLE, PID_Hysis, Beta) throw
             // OverflowException above 32767.
             getTUstruct[RackPos].Page1_CH2.MOUT_AUTO = Convert.ToInt16(CommFun.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.MOUT = Convert.ToInt16((Int16)CommFun.ReverseBytes(reader.ReadUInt16()));
+            getTUstruct[RackPos].Page1_CH2.MOUT = (Int16)CommFun.ReverseBytes(reader.ReadUInt16());
             getTUstruct[RackPos].Page1_CH2.CYCLE = Convert.ToInt16(CommFun.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Kc_Kp = Convert.ToInt16((Int16)CommFun.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Ti_Ki = Convert.ToInt16((Int16)CommFun.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Td_Kd = Convert.ToInt16((Int16)CommFun.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Tf = Convert.ToInt16((Int16)CommFun.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.PID_EQ = Convert.ToInt16((Int16)CommFun.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.PID_DE = Convert.ToInt16((Int16)CommFun.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.ERR_DBW = Convert.ToInt16((Int16)CommFun.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.BIAS = Convert.ToInt16((Int16)CommFun.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Output1_MV = Convert.ToInt16((Int16)CommFun.ReverseBytes(reader.ReadUInt16()));
+            getTUstruct[RackPos].Page1_CH2.Kc_Kp = (Int16)CommFun.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.Ti_Ki = (Int16)CommFun.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.Td_Kd = (Int16)CommFun.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.Tf = (Int16)CommFun.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.PID_EQ = (Int16)CommFun.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.PID_DE = (Int16)CommFun.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.ERR_DBW = (Int16)CommFun.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.BIAS = (Int16)CommFun.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.Output1_MV = (Int16)CommFun.ReverseBytes(reader.ReadUInt16());
             // I_MV and each of Kc_Kp, Ti_Ki, Td_Kd and Tf arrive as low word then high word. Each
             // word is stored separately as a signed 16-bit value, so consumers must rebuild the
             // 32-bit value from the raw bit pattern. For example, low = -1 (0xFFFF) and high = 0
@@ -718,19 +718,19 @@ namespace GarsaTia.Communication
             getTUstruct[RackPos].Page1_CH2.I_MV_HighWord = (Int16)CommFun.ReverseBytes(reader.ReadUInt16());
             getTUstruct[RackPos].Page1_CH2.PID_Hysis = Convert.ToInt16(CommFun.ReverseBytes(reader.ReadUInt16()));
             getTUstruct[RackPos].Page1_CH2.Beta = Convert.ToInt16(CommFun.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Kc_Kp_LowWord = Convert.ToInt16((Int16)CommFun.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Kc_Kp_HighWord = Convert.ToInt16((Int16)CommFun.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Ti_Ki_LowWord = Convert.ToInt16((Int16)CommFun.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Ti_Ki_HighWord = Convert.ToInt16((Int16)CommFun.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Td_Kd_LowWord = Convert.ToInt16((Int16)CommFun.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Td_Kd_HighWord = Convert.ToInt16((Int16)CommFun.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Tf_LowWord = Convert.ToInt16((Int16)CommFun.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.Tf_HighWord = Convert.ToInt16((Int16)CommFun.ReverseBytes(reader.ReadUInt16()));
+            getTUstruct[RackPos].Page1_CH2.Kc_Kp_LowWord = (Int16)CommFun.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.Kc_Kp_HighWord = (Int16)CommFun.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.Ti_Ki_LowWord = (Int16)CommFun.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.Ti_Ki_HighWord = (Int16)CommFun.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.Td_Kd_LowWord = (Int16)CommFun.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.Td_Kd_HighWord = (Int16)CommFun.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.Tf_LowWord = (Int16)CommFun.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.Tf_HighWord = (Int16)CommFun.ReverseBytes(reader.ReadUInt16());
             // The last three words follow the split pairs. Moving any earlier read shifts
             // DefaultIntegerValue, MVMax and MVMin onto the wrong registers.
-            getTUstruct[RackPos].Page1_CH2.DefaultIntegerValue = Convert.ToInt16((Int16)CommFun.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.MVMax = Convert.ToInt16((Int16)CommFun.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH2.MVMin = Convert.ToInt16((Int16)CommFun.ReverseBytes(reader.ReadUInt16()));
+            getTUstruct[RackPos].Page1_CH2.DefaultIntegerValue = (Int16)CommFun.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.MVMax = (Int16)CommFun.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH2.MVMin = (Int16)CommFun.ReverseBytes(reader.ReadUInt16());
             reader.Close();
         }
     }

@@ -495,17 +495,17 @@ namespace GarsaTia.Communication
             getTUstruct[RackPos].Page1_CH1.MOUT_AUTO = Convert.ToInt16(CommGr.ReverseBytes(reader.ReadUInt16()));
             // Convert.ToInt16 applied to an (Int16) cast gives the same value as the cast alone.
             // Negative values pass through without throwing.
-            getTUstruct[RackPos].Page1_CH1.MOUT = Convert.ToInt16((Int16)CommGr.ReverseBytes(reader.ReadUInt16()));
+            getTUstruct[RackPos].Page1_CH1.MOUT = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
             getTUstruct[RackPos].Page1_CH1.CYCLE = Convert.ToInt16(CommGr.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.Kc_Kp = Convert.ToInt16((Int16)CommGr.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.Ti_Ki = Convert.ToInt16((Int16)CommGr.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.Td_Kd = Convert.ToInt16((Int16)CommGr.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.Tf = Convert.ToInt16((Int16)CommGr.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.PID_EQ = Convert.ToInt16((Int16)CommGr.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.PID_DE = Convert.ToInt16((Int16)CommGr.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.ERR_DBW = Convert.ToInt16((Int16)CommGr.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.BIAS = Convert.ToInt16((Int16)CommGr.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.Output1_MV = Convert.ToInt16((Int16)CommGr.ReverseBytes(reader.ReadUInt16()));
+            getTUstruct[RackPos].Page1_CH1.Kc_Kp = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.Ti_Ki = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.Td_Kd = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.Tf = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.PID_EQ = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.PID_DE = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.ERR_DBW = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.BIAS = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.Output1_MV = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
             // Each 32-bit value arrives as two registers with the low word first. Both halves are
             // kept separately and are not combined here.
             getTUstruct[RackPos].Page1_CH1.I_MV_LowWord = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
@@ -514,17 +514,17 @@ namespace GarsaTia.Communication
             // values above 32767.
             getTUstruct[RackPos].Page1_CH1.PID_Hysis = Convert.ToInt16(CommGr.ReverseBytes(reader.ReadUInt16()));
             getTUstruct[RackPos].Page1_CH1.Beta = Convert.ToInt16(CommGr.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.Kc_Kp_LowWord = Convert.ToInt16((Int16)CommGr.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.Kc_Kp_HighWord = Convert.ToInt16((Int16)CommGr.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.Ti_Ki_LowWord = Convert.ToInt16((Int16)CommGr.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.Ti_Ki_HighWord = Convert.ToInt16((Int16)CommGr.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.Td_Kd_LowWord = Convert.ToInt16((Int16)CommGr.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.Td_Kd_HighWord = Convert.ToInt16((Int16)CommGr.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.Tf_LowWord = Convert.ToInt16((Int16)CommGr.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.Tf_HighWord = Convert.ToInt16((Int16)CommGr.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.DefaultIntegerValue = Convert.ToInt16((Int16)CommGr.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.MVMax = Convert.ToInt16((Int16)CommGr.ReverseBytes(reader.ReadUInt16()));
-            getTUstruct[RackPos].Page1_CH1.MVMin = Convert.ToInt16((Int16)CommGr.ReverseBytes(reader.ReadUInt16()));
+            getTUstruct[RackPos].Page1_CH1.Kc_Kp_LowWord = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.Kc_Kp_HighWord = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.Ti_Ki_LowWord = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.Ti_Ki_HighWord = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.Td_Kd_LowWord = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.Td_Kd_HighWord = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.Tf_LowWord = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.Tf_HighWord = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.DefaultIntegerValue = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.MVMax = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
+            getTUstruct[RackPos].Page1_CH1.MVMin = (Int16)CommGr.ReverseBytes(reader.ReadUInt16());
             reader.Close();
         }
         /// <summary>

@@ -82,17 +82,17 @@ namespace GarsaTia.Communication
             getTUstruct.Page1_CH1.MOUT_AUTO = Convert.ToInt16(CG.ReverseBytes(br.ReadUInt16()));
             // The (short) cast keeps the 16-bit pattern as a signed value, so a swapped 0xFFFF
             // arrives as -1 rather than 65535.
-            getTUstruct.Page1_CH1.MOUT = Convert.ToInt16((short)CG.ReverseBytes(br.ReadUInt16()));
+            getTUstruct.Page1_CH1.MOUT = (short)CG.ReverseBytes(br.ReadUInt16());
             getTUstruct.Page1_CH1.CYCLE = Convert.ToInt16(CG.ReverseBytes(br.ReadUInt16()));
-            getTUstruct.Page1_CH1.Kc_Kp = Convert.ToInt16((short)CG.ReverseBytes(br.ReadUInt16()));
-            getTUstruct.Page1_CH1.Ti_Ki = Convert.ToInt16((short)CG.ReverseBytes(br.ReadUInt16()));
-            getTUstruct.Page1_CH1.Td_Kd = Convert.ToInt16((short)CG.ReverseBytes(br.ReadUInt16()));
-            getTUstruct.Page1_CH1.Tf = Convert.ToInt16((short)CG.ReverseBytes(br.ReadUInt16()));
-            getTUstruct.Page1_CH1.PID_EQ = Convert.ToInt16((short)CG.ReverseBytes(br.ReadUInt16()));
-            getTUstruct.Page1_CH1.PID_DE = Convert.ToInt16((short)CG.ReverseBytes(br.ReadUInt16()));
-            getTUstruct.Page1_CH1.ERR_DBW = Convert.ToInt16((short)CG.ReverseBytes(br.ReadUInt16()));
-            getTUstruct.Page1_CH1.BIAS = Convert.ToInt16((short)CG.ReverseBytes(br.ReadUInt16()));
-            getTUstruct.Page1_CH1.Output1_MV = Convert.ToInt16((short)CG.ReverseBytes(br.ReadUInt16()));
+            getTUstruct.Page1_CH1.Kc_Kp = (short)CG.ReverseBytes(br.ReadUInt16());
+            getTUstruct.Page1_CH1.Ti_Ki = (short)CG.ReverseBytes(br.ReadUInt16());
+            getTUstruct.Page1_CH1.Td_Kd = (short)CG.ReverseBytes(br.ReadUInt16());
+            getTUstruct.Page1_CH1.Tf = (short)CG.ReverseBytes(br.ReadUInt16());
+            getTUstruct.Page1_CH1.PID_EQ = (short)CG.ReverseBytes(br.ReadUInt16());
+            getTUstruct.Page1_CH1.PID_DE = (short)CG.ReverseBytes(br.ReadUInt16());
+            getTUstruct.Page1_CH1.ERR_DBW = (short)CG.ReverseBytes(br.ReadUInt16());
+            getTUstruct.Page1_CH1.BIAS = (short)CG.ReverseBytes(br.ReadUInt16());
+            getTUstruct.Page1_CH1.Output1_MV = (short)CG.ReverseBytes(br.ReadUInt16());
             // The two halves of I_MV come low word first, then high word, and are stored
             // separately. Reordering these two lines swaps the halves.
             getTUstruct.Page1_CH1.I_MV_LowWord = (short)CG.ReverseBytes(br.ReadUInt16());
@@ -101,17 +101,17 @@ namespace GarsaTia.Communication
             getTUstruct.Page1_CH1.Beta = Convert.ToInt16(CG.ReverseBytes(br.ReadUInt16()));
             // Each 32-bit gain below is again split low word then high word, following the
             // register order.
-            getTUstruct.Page1_CH1.Kc_Kp_LowWord = Convert.ToInt16((short)CG.ReverseBytes(br.ReadUInt16()));
-            getTUstruct.Page1_CH1.Kc_Kp_HighWord = Convert.ToInt16((short)CG.ReverseBytes(br.ReadUInt16()));
-            getTUstruct.Page1_CH1.Ti_Ki_LowWord = Convert.ToInt16((short)CG.ReverseBytes(br.ReadUInt16()));
-            getTUstruct.Page1_CH1.Ti_Ki_HighWord = Convert.ToInt16((short)CG.ReverseBytes(br.ReadUInt16()));
-            getTUstruct.Page1_CH1.Td_Kd_LowWord = Convert.ToInt16((short)CG.ReverseBytes(br.ReadUInt16()));
-            getTUstruct.Page1_CH1.Td_Kd_HighWord = Convert.ToInt16((short)CG.ReverseBytes(br.ReadUInt16()));
-            getTUstruct.Page1_CH1.Tf_LowWord = Convert.ToInt16((short)CG.ReverseBytes(br.ReadUInt16()));
-            getTUstruct.Page1_CH1.Tf_HighWord = Convert.ToInt16((short)CG.ReverseBytes(br.ReadUInt16()));
-            getTUstruct.Page1_CH1.DefaultIntegerValue = Convert.ToInt16((short)CG.ReverseBytes(br.ReadUInt16()));
-            getTUstruct.Page1_CH1.MVMax = Convert.ToInt16((short)CG.ReverseBytes(br.ReadUInt16()));
-            getTUstruct.Page1_CH1.MVMin = Convert.ToInt16((short)CG.ReverseBytes(br.ReadUInt16()));
+            getTUstruct.Page1_CH1.Kc_Kp_LowWord = (short)CG.ReverseBytes(br.ReadUInt16());
+            getTUstruct.Page1_CH1.Kc_Kp_HighWord = (short)CG.ReverseBytes(br.ReadUInt16());
+            getTUstruct.Page1_CH1.Ti_Ki_LowWord = (short)CG.ReverseBytes(br.ReadUInt16());
+            getTUstruct.Page1_CH1.Ti_Ki_HighWord = (short)CG.ReverseBytes(br.ReadUInt16());
+            getTUstruct.Page1_CH1.Td_Kd_LowWord = (short)CG.ReverseBytes(br.ReadUInt16());
+            getTUstruct.Page1_CH1.Td_Kd_HighWord = (short)CG.ReverseBytes(br.ReadUInt16());
+            getTUstruct.Page1_CH1.Tf_LowWord = (short)CG.ReverseBytes(br.ReadUInt16());
+            getTUstruct.Page1_CH1.Tf_HighWord = (short)CG.ReverseBytes(br.ReadUInt16());
+            getTUstruct.Page1_CH1.DefaultIntegerValue = (short)CG.ReverseBytes(br.ReadUInt16());
+            getTUstruct.Page1_CH1.MVMax = (short)CG.ReverseBytes(br.ReadUInt16());
+            getTUstruct.Page1_CH1.MVMin = (short)CG.ReverseBytes(br.ReadUInt16());
 
             br.Close();
 

@@ -203,25 +203,25 @@ namespace GarsaTia.Communication
             getTUstruct.Page1_CH2.MOUT_AUTO = Convert.ToInt16(TU.ReverseBytes(ms32.ReadUInt16())); // AT Mode
             // The (short) cast keeps negative manual output values; Convert.ToInt16 on it changes
             // nothing further.
-            getTUstruct.Page1_CH2.MOUT = Convert.ToInt16((short)TU.ReverseBytes(ms32.ReadUInt16())); // AT Mode
+            getTUstruct.Page1_CH2.MOUT = (short)TU.ReverseBytes(ms32.ReadUInt16()); // AT Mode
             getTUstruct.Page1_CH2.CYCLE = Convert.ToInt16(TU.ReverseBytes(ms32.ReadUInt16())); // PID Cycle Time
-            getTUstruct.Page1_CH2.Kc_Kp = Convert.ToInt16((short)TU.ReverseBytes(ms32.ReadUInt16())); // PV integer
-            getTUstruct.Page1_CH2.Ti_Ki = Convert.ToInt16((short)TU.ReverseBytes(ms32.ReadUInt16())); // PV int
+            getTUstruct.Page1_CH2.Kc_Kp = (short)TU.ReverseBytes(ms32.ReadUInt16()); // PV integer
+            getTUstruct.Page1_CH2.Ti_Ki = (short)TU.ReverseBytes(ms32.ReadUInt16()); // PV int
 
             /*20210118 modify for script error te ==> td*/
-            getTUstruct.Page1_CH2.Td_Kd = Convert.ToInt16((short)TU.ReverseBytes(ms32.ReadUInt16())); // PV int
+            getTUstruct.Page1_CH2.Td_Kd = (short)TU.ReverseBytes(ms32.ReadUInt16()); // PV int
 
-            getTUstruct.Page1_CH2.Tf = Convert.ToInt16((short)TU.ReverseBytes(ms32.ReadUInt16())); // PV integer
+            getTUstruct.Page1_CH2.Tf = (short)TU.ReverseBytes(ms32.ReadUInt16()); // PV integer
 
             /*20201104 modify for script error te ==> td*/
-            getTUstruct.Page1_CH2.PID_EQ = Convert.ToInt16((short)TU.ReverseBytes(ms32.ReadUInt16()));
-            getTUstruct.Page1_CH2.PID_DE = Convert.ToInt16((short)TU.ReverseBytes(ms32.ReadUInt16()));
+            getTUstruct.Page1_CH2.PID_EQ = (short)TU.ReverseBytes(ms32.ReadUInt16());
+            getTUstruct.Page1_CH2.PID_DE = (short)TU.ReverseBytes(ms32.ReadUInt16());
             
-            getTUstruct.Page1_CH2.ERR_DBW = Convert.ToInt16((short)TU.ReverseBytes(ms32.ReadUInt16())); // PID ErrDBW
-            getTUstruct.Page1_CH2.BIAS = Convert.ToInt16((short)TU.ReverseBytes(ms32.ReadUInt16())); // PV int
+            getTUstruct.Page1_CH2.ERR_DBW = (short)TU.ReverseBytes(ms32.ReadUInt16()); // PID ErrDBW
+            getTUstruct.Page1_CH2.BIAS = (short)TU.ReverseBytes(ms32.ReadUInt16()); // PV int
 
             /*20200403 modify for ON_OFF Model initially value*/
-            getTUstruct.Page1_CH2.Output1_MV = Convert.ToInt16((short)TU.ReverseBytes(ms32.ReadUInt16())); // PV int
+            getTUstruct.Page1_CH2.Output1_MV = (short)TU.ReverseBytes(ms32.ReadUInt16()); // PV int
 
             // The low word is read before the high word, and both keep their raw signed bit
             // pattern through the cast. Any 32-bit value is combined from the two words elsewhere.
@@ -234,23 +234,23 @@ namespace GarsaTia.Communication
 
             // The low and high word pairs for Kc, Ti, Td and Tf follow the same low-then-high
             // order as I_MV.
-            getTUstruct.Page1_CH2.Kc_Kp_LowWord = Convert.ToInt16((short)TU.ReverseBytes(ms32.ReadUInt16())); // PV Low word
-            getTUstruct.Page1_CH2.Kc_Kp_HighWord = Convert.ToInt16((short)TU.ReverseBytes(ms32.ReadUInt16())); // PV High word
+            getTUstruct.Page1_CH2.Kc_Kp_LowWord = (short)TU.ReverseBytes(ms32.ReadUInt16()); // PV Low word
+            getTUstruct.Page1_CH2.Kc_Kp_HighWord = (short)TU.ReverseBytes(ms32.ReadUInt16()); // PV High word
 
-            getTUstruct.Page1_CH2.Ti_Ki_LowWord = Convert.ToInt16((short)TU.ReverseBytes(ms32.ReadUInt16())); // PV Low word
-            getTUstruct.Page1_CH2.Ti_Ki_HighWord = Convert.ToInt16((short)TU.ReverseBytes(ms32.ReadUInt16())); // PV High word
+            getTUstruct.Page1_CH2.Ti_Ki_LowWord = (short)TU.ReverseBytes(ms32.ReadUInt16()); // PV Low word
+            getTUstruct.Page1_CH2.Ti_Ki_HighWord = (short)TU.ReverseBytes(ms32.ReadUInt16()); // PV High word
 
-            getTUstruct.Page1_CH2.Td_Kd_LowWord = Convert.ToInt16((short)TU.ReverseBytes(ms32.ReadUInt16())); // PV Low word
-            getTUstruct.Page1_CH2.Td_Kd_HighWord = Convert.ToInt16((short)TU.ReverseBytes(ms32.ReadUInt16())); // PV High word
+            getTUstruct.Page1_CH2.Td_Kd_LowWord = (short)TU.ReverseBytes(ms32.ReadUInt16()); // PV Low word
+            getTUstruct.Page1_CH2.Td_Kd_HighWord = (short)TU.ReverseBytes(ms32.ReadUInt16()); // PV High word
 
-            getTUstruct.Page1_CH2.Tf_LowWord = Convert.ToInt16((short)TU.ReverseBytes(ms32.ReadUInt16())); // PV Low word
-            getTUstruct.Page1_CH2.Tf_HighWord = Convert.ToInt16((short)TU.ReverseBytes(ms32.ReadUInt16())); // PV High word
+            getTUstruct.Page1_CH2.Tf_LowWord = (short)TU.ReverseBytes(ms32.ReadUInt16()); // PV Low word
+            getTUstruct.Page1_CH2.Tf_HighWord = (short)TU.ReverseBytes(ms32.ReadUInt16()); // PV High word
 
-            getTUstruct.Page1_CH2.DefaultIntegerValue = Convert.ToInt16((short)TU.ReverseBytes(ms32.ReadUInt16())); // PV int
+            getTUstruct.Page1_CH2.DefaultIntegerValue = (short)TU.ReverseBytes(ms32.ReadUInt16()); // PV int
 
-            getTUstruct.Page1_CH2.MVMax = Convert.ToInt16((short)TU.ReverseBytes(ms32.ReadUInt16())); // PV int
+            getTUstruct.Page1_CH2.MVMax = (short)TU.ReverseBytes(ms32.ReadUInt16()); // PV int
 
-            getTUstruct.Page1_CH2.MVMin = Convert.ToInt16((short)TU.ReverseBytes(ms32.ReadUInt16())); // PV int
+            getTUstruct.Page1_CH2.MVMin = (short)TU.ReverseBytes(ms32.ReadUInt16()); // PV int
             ms32.Close();
 
             return SwitchGeter;

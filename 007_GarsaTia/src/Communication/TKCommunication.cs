@@ -130,20 +130,20 @@ namespace GarsaTia.Communication
             br = new BinaryReader(new MemoryStream(getData));
             // Page 1 takes 27 of its 32 words. The remaining words are left unread.
             getTKstruct.Page1_CH1.MOUT_AUTO = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
-            // The value is cast to short before Convert.ToInt16, so a raw word above 32767 wraps
+            // The value is cast to short, so a raw word above 32767 wraps
             // to a negative value (0xFFFF becomes -1) instead of throwing OverflowException. The
             // fields read with Convert.ToInt16 alone throw on such words.
-            getTKstruct.Page1_CH1.MOUT = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
+            getTKstruct.Page1_CH1.MOUT = (short)myclass.ReverseBytes(br.ReadUInt16());
             getTKstruct.Page1_CH1.CYCLE = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH1.Kc_Kp = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH1.Ti_Ki = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH1.Td_Kd = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH1.Tf = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH1.PID_EQ = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH1.PID_DE = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH1.ERR_DBW = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH1.BIAS = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH1.Output1_MV = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
+            getTKstruct.Page1_CH1.Kc_Kp = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH1.Ti_Ki = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH1.Td_Kd = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH1.Tf = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH1.PID_EQ = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH1.PID_DE = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH1.ERR_DBW = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH1.BIAS = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH1.Output1_MV = (short)myclass.ReverseBytes(br.ReadUInt16());
             // The integral MV is split over two registers, read low word first and then high word.
             // Both halves use a plain cast because either half can exceed 32767.
             getTKstruct.Page1_CH1.I_MV_LowWord = (short)myclass.ReverseBytes(br.ReadUInt16());
@@ -152,17 +152,17 @@ namespace GarsaTia.Communication
             getTKstruct.Page1_CH1.Beta = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             // The gain values continue as low/high word pairs in device order. Swapping the pair
             // order would put the halves in the wrong fields.
-            getTKstruct.Page1_CH1.Kc_Kp_LowWord = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH1.Kc_Kp_HighWord = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH1.Ti_Ki_LowWord = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH1.Ti_Ki_HighWord = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH1.Td_Kd_LowWord = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH1.Td_Kd_HighWord = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH1.Tf_LowWord = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH1.Tf_HighWord = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
+            getTKstruct.Page1_CH1.Kc_Kp_LowWord = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH1.Kc_Kp_HighWord = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH1.Ti_Ki_LowWord = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH1.Ti_Ki_HighWord = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH1.Td_Kd_LowWord = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH1.Td_Kd_HighWord = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH1.Tf_LowWord = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH1.Tf_HighWord = (short)myclass.ReverseBytes(br.ReadUInt16());
             getTKstruct.Page1_CH1.DefaultIntegerValue = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH1.MVMax = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH1.MVMin = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
+            getTKstruct.Page1_CH1.MVMax = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH1.MVMin = (short)myclass.ReverseBytes(br.ReadUInt16());
             br.Close();
             ProgressBarVal += 5;
 
@@ -365,32 +365,32 @@ namespace GarsaTia.Communication
             br = new BinaryReader(new MemoryStream(getData));
             // The PID page for CH2 is read word for word in the same order as CH1.
             getTKstruct.Page1_CH2.MOUT_AUTO = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH2.MOUT = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
+            getTKstruct.Page1_CH2.MOUT = (short)myclass.ReverseBytes(br.ReadUInt16());
             getTKstruct.Page1_CH2.CYCLE = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH2.Kc_Kp = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH2.Ti_Ki = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH2.Td_Kd = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH2.Tf = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH2.PID_EQ = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH2.PID_DE = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH2.ERR_DBW = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH2.BIAS = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH2.Output1_MV = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
+            getTKstruct.Page1_CH2.Kc_Kp = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH2.Ti_Ki = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH2.Td_Kd = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH2.Tf = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH2.PID_EQ = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH2.PID_DE = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH2.ERR_DBW = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH2.BIAS = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH2.Output1_MV = (short)myclass.ReverseBytes(br.ReadUInt16());
             getTKstruct.Page1_CH2.I_MV_LowWord = (short)myclass.ReverseBytes(br.ReadUInt16());
             getTKstruct.Page1_CH2.I_MV_HighWord = (short)myclass.ReverseBytes(br.ReadUInt16());
             getTKstruct.Page1_CH2.PID_Hysis = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
             getTKstruct.Page1_CH2.Beta = Convert.ToInt16(myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH2.Kc_Kp_LowWord = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH2.Kc_Kp_HighWord = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH2.Ti_Ki_LowWord = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH2.Ti_Ki_HighWord = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH2.Td_Kd_LowWord = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH2.Td_Kd_HighWord = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH2.Tf_LowWord = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH2.Tf_HighWord = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH2.DefaultIntegerValue = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH2.MVMax = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
-            getTKstruct.Page1_CH2.MVMin = Convert.ToInt16((short)myclass.ReverseBytes(br.ReadUInt16()));
+            getTKstruct.Page1_CH2.Kc_Kp_LowWord = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH2.Kc_Kp_HighWord = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH2.Ti_Ki_LowWord = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH2.Ti_Ki_HighWord = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH2.Td_Kd_LowWord = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH2.Td_Kd_HighWord = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH2.Tf_LowWord = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH2.Tf_HighWord = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH2.DefaultIntegerValue = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH2.MVMax = (short)myclass.ReverseBytes(br.ReadUInt16());
+            getTKstruct.Page1_CH2.MVMin = (short)myclass.ReverseBytes(br.ReadUInt16());
             br.Close();
             ProgressBarVal += 5;
 

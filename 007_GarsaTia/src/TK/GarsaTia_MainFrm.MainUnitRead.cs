@@ -164,19 +164,19 @@ namespace GarsaTia.TK
             cTKstruct.Page0_CH1.Reserved_CR40 = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
             cTKstruct.Page0_CH1.ShowPV = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
             cTKstruct.Page1_CH1.MOUT_AUTO = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-            // Here the cast to Int16 happens before Convert.ToInt16, so the conversion never sees
-            // a value out of range and negative values pass through.
-            cTKstruct.Page1_CH1.MOUT = Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+            // Here the word is cast to Int16, so a value above 32767 wraps and negative values
+            // pass through.
+            cTKstruct.Page1_CH1.MOUT = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
             cTKstruct.Page1_CH1.CYCLE = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-            cTKstruct.Page1_CH1.Kc_Kp = Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-            cTKstruct.Page1_CH1.Ti_Ki = Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-            cTKstruct.Page1_CH1.Td_Kd = Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-            cTKstruct.Page1_CH1.Tf = Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-            cTKstruct.Page1_CH1.PID_EQ = Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-            cTKstruct.Page1_CH1.PID_DE = Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-            cTKstruct.Page1_CH1.ERR_DBW = Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-            cTKstruct.Page1_CH1.BIAS = Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-            cTKstruct.Page1_CH1.Output1_MV = Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+            cTKstruct.Page1_CH1.Kc_Kp = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+            cTKstruct.Page1_CH1.Ti_Ki = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+            cTKstruct.Page1_CH1.Td_Kd = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+            cTKstruct.Page1_CH1.Tf = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+            cTKstruct.Page1_CH1.PID_EQ = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+            cTKstruct.Page1_CH1.PID_DE = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+            cTKstruct.Page1_CH1.ERR_DBW = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+            cTKstruct.Page1_CH1.BIAS = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+            cTKstruct.Page1_CH1.Output1_MV = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
             // The I_MV value spans two words, low word first and then high word. Both are cast so
             // that all 16 bits of each half are kept. For example, low 0x0000 and high 0x0001
             // together stand for 65536.
@@ -270,19 +270,19 @@ namespace GarsaTia.TK
             cTKstruct.Page0_CH2.Reserved_CR40 = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
             cTKstruct.Page0_CH2.ShowPV = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
             cTKstruct.Page1_CH2.MOUT_AUTO = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-            cTKstruct.Page1_CH2.MOUT = Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+            cTKstruct.Page1_CH2.MOUT = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
             // CYCLE is cast before conversion here, while the CH1 read converts the raw value. The
             // two channels therefore differ when a word exceeds 32767.
-            cTKstruct.Page1_CH2.CYCLE = Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-            cTKstruct.Page1_CH2.Kc_Kp = Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-            cTKstruct.Page1_CH2.Ti_Ki = Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-            cTKstruct.Page1_CH2.Td_Kd = Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-            cTKstruct.Page1_CH2.Tf = Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-            cTKstruct.Page1_CH2.PID_EQ = Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-            cTKstruct.Page1_CH2.PID_DE = Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-            cTKstruct.Page1_CH2.ERR_DBW = Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-            cTKstruct.Page1_CH2.BIAS = Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-            cTKstruct.Page1_CH2.Output1_MV = Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+            cTKstruct.Page1_CH2.CYCLE = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+            cTKstruct.Page1_CH2.Kc_Kp = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+            cTKstruct.Page1_CH2.Ti_Ki = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+            cTKstruct.Page1_CH2.Td_Kd = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+            cTKstruct.Page1_CH2.Tf = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+            cTKstruct.Page1_CH2.PID_EQ = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+            cTKstruct.Page1_CH2.PID_DE = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+            cTKstruct.Page1_CH2.ERR_DBW = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+            cTKstruct.Page1_CH2.BIAS = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+            cTKstruct.Page1_CH2.Output1_MV = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
             cTKstruct.Page1_CH2.I_MV_LowWord = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
             cTKstruct.Page1_CH2.I_MV_HighWord = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
             cTKstruct.Page1_CH2.PID_Hysis = Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));

@@ -78,19 +78,19 @@ namespace GarsaTia.TK
 
                 // Page1 holds 16 words here plus the 9 split-word fields below, 25 words in total.
                 this.cTUstruct[i].Page1_CH1.MOUT_AUTO = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                // These fields are cast to Int16 before Convert, so values that have the top bit
+                // These fields are cast to Int16, so values that have the top bit
                 // set arrive as negative numbers rather than raising an overflow.
-                this.cTUstruct[i].Page1_CH1.MOUT = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                this.cTUstruct[i].Page1_CH1.MOUT = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 this.cTUstruct[i].Page1_CH1.CYCLE = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTUstruct[i].Page1_CH1.Kc_Kp = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTUstruct[i].Page1_CH1.Ti_Ki = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTUstruct[i].Page1_CH1.Td_Kd = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTUstruct[i].Page1_CH1.Tf = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTUstruct[i].Page1_CH1.PID_EQ = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTUstruct[i].Page1_CH1.PID_DE = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTUstruct[i].Page1_CH1.ERR_DBW = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTUstruct[i].Page1_CH1.BIAS = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTUstruct[i].Page1_CH1.Output1_MV = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                this.cTUstruct[i].Page1_CH1.Kc_Kp = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+                this.cTUstruct[i].Page1_CH1.Ti_Ki = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+                this.cTUstruct[i].Page1_CH1.Td_Kd = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+                this.cTUstruct[i].Page1_CH1.Tf = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+                this.cTUstruct[i].Page1_CH1.PID_EQ = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+                this.cTUstruct[i].Page1_CH1.PID_DE = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+                this.cTUstruct[i].Page1_CH1.ERR_DBW = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+                this.cTUstruct[i].Page1_CH1.BIAS = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+                this.cTUstruct[i].Page1_CH1.Output1_MV = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 // The low and high halves of I_MV are kept as two separate signed words with
                 // casts. They are stored apart, so any 32-bit value must be rebuilt from both
                 // halves where it is used.
@@ -118,9 +118,9 @@ namespace GarsaTia.TK
                 this.cTUstruct[i].Page2_CH1.StartTypeNum = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
                 this.cTUstruct[i].Page2_CH1.StartStepNum = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 this.cTUstruct[i].Page2_CH1.RepeatType = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTUstruct[i].Page2_CH1.Type0_MaxStepNum = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                this.cTUstruct[i].Page2_CH1.Type0_MaxStepNum = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 this.cTUstruct[i].Page2_CH1.Type1_MaxStepNum = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTUstruct[i].Page2_CH1.Type2_MaxStepNum = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                this.cTUstruct[i].Page2_CH1.Type2_MaxStepNum = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 this.cTUstruct[i].Page2_CH1.Type3_MaxStepNum = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
                 this.cTUstruct[i].Page2_CH1.Type4_MaxStepNum = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
                 this.cTUstruct[i].Page2_CH1.Type5_MaxStepNum = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
@@ -187,17 +187,17 @@ namespace GarsaTia.TK
                 this.cTUstruct[i].Page0_CH2.ShowPV = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
 
                 this.cTUstruct[i].Page1_CH2.MOUT_AUTO = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTUstruct[i].Page1_CH2.MOUT = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTUstruct[i].Page1_CH2.CYCLE = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTUstruct[i].Page1_CH2.Kc_Kp = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTUstruct[i].Page1_CH2.Ti_Ki = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTUstruct[i].Page1_CH2.Td_Kd = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTUstruct[i].Page1_CH2.Tf = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTUstruct[i].Page1_CH2.PID_EQ = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTUstruct[i].Page1_CH2.PID_DE = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTUstruct[i].Page1_CH2.ERR_DBW = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTUstruct[i].Page1_CH2.BIAS = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTUstruct[i].Page1_CH2.Output1_MV = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                this.cTUstruct[i].Page1_CH2.MOUT = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+                this.cTUstruct[i].Page1_CH2.CYCLE = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+                this.cTUstruct[i].Page1_CH2.Kc_Kp = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+                this.cTUstruct[i].Page1_CH2.Ti_Ki = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+                this.cTUstruct[i].Page1_CH2.Td_Kd = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+                this.cTUstruct[i].Page1_CH2.Tf = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+                this.cTUstruct[i].Page1_CH2.PID_EQ = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+                this.cTUstruct[i].Page1_CH2.PID_DE = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+                this.cTUstruct[i].Page1_CH2.ERR_DBW = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+                this.cTUstruct[i].Page1_CH2.BIAS = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+                this.cTUstruct[i].Page1_CH2.Output1_MV = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 this.cTUstruct[i].Page1_CH2.I_MV_LowWord = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 this.cTUstruct[i].Page1_CH2.I_MV_HighWord = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 this.cTUstruct[i].Page1_CH2.PID_Hysis = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
@@ -217,10 +217,10 @@ namespace GarsaTia.TK
                 
                 this.cTUstruct[i].Page2_CH2.StartTypeNum = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
                 this.cTUstruct[i].Page2_CH2.StartStepNum = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
-                // RepeatType for CH2 is cast before Convert, whereas the CH1 version is not, so
+                // RepeatType for CH2 is cast, whereas the CH1 version goes through Convert, so
                 // the two channels handle out-of-range words differently.
-                this.cTUstruct[i].Page2_CH2.RepeatType = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16())); 
-                this.cTUstruct[i].Page2_CH2.Type0_MaxStepNum = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                this.cTUstruct[i].Page2_CH2.RepeatType = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()); 
+                this.cTUstruct[i].Page2_CH2.Type0_MaxStepNum = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 this.cTUstruct[i].Page2_CH2.Type1_MaxStepNum = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
                 this.cTUstruct[i].Page2_CH2.Type2_MaxStepNum = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
                 this.cTUstruct[i].Page2_CH2.Type3_MaxStepNum = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
@@ -293,17 +293,17 @@ namespace GarsaTia.TK
                 // min, in module order. The main unit's four words follow, as SaveTuValue writes them.
                 for (int i = 0; i < this.MoudleNum; i++)
                 {
-                    // MVMax here goes through Convert without a cast, while MVMin is cast first. A
+                    // MVMax here goes through Convert, while MVMin is cast. A
                     // MVMax word above 32767 would therefore throw instead of wrapping.
                     this.cTUstruct[i].Page1_CH1.MVMax = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                    this.cTUstruct[i].Page1_CH1.MVMin = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                    this.cTUstruct[i].Page1_CH1.MVMin = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                     this.cTUstruct[i].Page1_CH2.MVMax = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                    this.cTUstruct[i].Page1_CH2.MVMin = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                    this.cTUstruct[i].Page1_CH2.MVMin = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
                 }
-                this.cTKstruct.Page1_CH1.MVMax = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTKstruct.Page1_CH1.MVMin = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTKstruct.Page1_CH2.MVMax = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                this.cTKstruct.Page1_CH2.MVMin = System.Convert.ToInt16((Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
+                this.cTKstruct.Page1_CH1.MVMax = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+                this.cTKstruct.Page1_CH1.MVMin = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+                this.cTKstruct.Page1_CH2.MVMax = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
+                this.cTKstruct.Page1_CH2.MVMin = (Int16)TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16());
             }
 
             // SaveTuValue writes the return words of every module, then the main unit's, whatever
