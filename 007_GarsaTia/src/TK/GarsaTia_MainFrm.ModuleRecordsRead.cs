@@ -30,7 +30,7 @@ namespace GarsaTia.TK
                 // MachineType and FirmwareVer are read before everything else in the module.
                 this.cTUstruct[i].TU_DetailInfo.MachineType = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
                 this.cTUstruct[i].TU_DetailInfo.FirmwareVer = System.Convert.ToInt16(TKReadFile.ReverseBytes(ReadFile_reader.ReadUInt16()));
-                // CH1_SV uses a plain (Int16) cast, which wraps values above 32767 into negatives.
+                // CH1_SV and CH2_SV use a plain (Int16) cast, which wraps values above 32767 into negatives.
                 // Most other fields go through System.Convert.ToInt16, which throws
                 // OverflowException for any value outside -32768..32767 instead of wrapping, so
                 // the two forms do not behave the same on large words.
