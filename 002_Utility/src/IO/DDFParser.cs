@@ -442,24 +442,20 @@ namespace Utility.IO
                 }
                 // Versions are compared part by part (CompareVersion), so "1.10" is above "1.9".
                 // The padded number (each '.' turned into '0') only marks that a match was found.
-                string requestedVersion = reqVersion;
-                while (reqVersion.Length < 8)
-                    reqVersion = "0" + reqVersion;
-
-                reqVersion = reqVersion.Replace(".", "0");
                 int targetVer = -1;
                 foreach (var node in sub_Nodes_temp)
                 {
                     // A child without FWVer throws here, which gives ERROR_RC. A non-numeric
                     // result from the conversion also throws.
-                    string checkVer = node.Attribute("FWVer").Value;
+                    string nodeVersion = node.Attribute("FWVer").Value;
+                    string checkVer = nodeVersion;
                     while (checkVer.Length < 8)
                         checkVer = "0" + checkVer;
 
                     checkVer = checkVer.Replace(".", "0");
                     // Keeps the highest version strictly below the request. Only children newer
                     // than the request give STRUCTUREERROR_RC.
-                    if (CompareVersion(requestedVersion, node.Attribute("FWVer").Value) > 0 && (targetVer == -1 || CompareVersion(node.Attribute("FWVer").Value, xmlDoc.Attribute("FWVer").Value) > 0))
+                    if (CompareVersion(reqVersion, nodeVersion) > 0 && (targetVer == -1 || CompareVersion(nodeVersion, xmlDoc.Attribute("FWVer").Value) > 0))
                     {
                         targetVer = Convert.ToInt32(checkVer);
                         xmlDoc = node;
