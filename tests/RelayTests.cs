@@ -127,6 +127,9 @@ namespace GarsaTia.Tests
                 Assert.Equal("", relay.Run("Upload_TU_Project", upload, out bool uploaded));
                 Assert.True(uploaded);
                 Assert.Equal(Written(written), Written((TUstruct)upload[0]));
+                // The pages of an empty slot can't be read, so its upload fails.
+                relay.Run("Upload_TU_Project", new object[] { new TUstruct(), null, 0, CancellationToken.None, NoText, 3 }, out uploaded);
+                Assert.False(uploaded);
             }
         }
 

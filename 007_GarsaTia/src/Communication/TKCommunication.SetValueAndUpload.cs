@@ -452,7 +452,9 @@ namespace GarsaTia.Communication
                 ProgressBarVal = ProgressBarVal + (int)e;
             }
             
-            return true;
+            // Every page reader sets LastErrorMsg when it returns false, a cancelled read
+            // included, so a message here means a page was not read.
+            return LastErrorMsg == "";
         }
 
         /// <summary>
