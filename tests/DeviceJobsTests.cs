@@ -54,6 +54,7 @@ namespace GarsaTia.Tests
                 TUstruct host = Distinct(2000);
                 host.TU_DetailInfo.MachineType = 1359;
                 host.TU_DetailInfo.FirmwareVer = 0x0104;
+                host.TU_DetailInfo.CH2_SV = -100;
                 Assert.Equal("", relay.Run("DownloadProject", new object[] { host, 0, CancellationToken.None, NoText, 1 }, out downloaded));
                 Assert.True(downloaded);
 

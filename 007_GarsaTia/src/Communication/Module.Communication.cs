@@ -40,10 +40,10 @@ namespace GarsaTia.Communication {
             // land on word 4.
             F_commgr2.ReverseBytes(br.ReadUInt16());                                                                    //2
             F_commgr2.ReverseBytes(br.ReadUInt16());
-            // The cast keeps a negative set value. For example, 0xFF9C is stored as -100 instead
-            // of throwing.
+            // The cast keeps a negative set value on both channels. For example, 0xFF9C is stored
+            // as -100 instead of throwing.
             getTUstruct[RackPos].TU_DetailInfo.CH1_SV = (Int16)F_commgr2.ReverseBytes(br.ReadUInt16());                 //4
-            getTUstruct[RackPos].TU_DetailInfo.CH2_SV = Convert.ToInt16(F_commgr2.ReverseBytes(br.ReadUInt16()));
+            getTUstruct[RackPos].TU_DetailInfo.CH2_SV = (Int16)F_commgr2.ReverseBytes(br.ReadUInt16());
             getTUstruct[RackPos].TU_DetailInfo.CH1_Status = Convert.ToInt16(F_commgr2.ReverseBytes(br.ReadUInt16()));
             getTUstruct[RackPos].TU_DetailInfo.CH2_Status = Convert.ToInt16(F_commgr2.ReverseBytes(br.ReadUInt16()));   //7
             getTUstruct[RackPos].TU_DetailInfo.CH1_AutoTune = Convert.ToInt16(F_commgr2.ReverseBytes(br.ReadUInt16()));//8
