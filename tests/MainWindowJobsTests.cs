@@ -104,6 +104,10 @@ namespace GarsaTia.Tests
                     slots[1].Page2_CH2.ReturnTypeNum = 3;
                     host.Page2_CH1.ReturnTypeNum = 4;
                     Answering(() => Call(form, "saveToolStripMenuItem_Click", null, EventArgs.Empty), box => Choose(box, first));
+                    // Without a file name nothing is saved, and the edits still count as unsaved.
+                    GarsaTia_MainFrm.DataChangeFg = true;
+                    Call(form, "SaveIn_TKTU", (string)null);
+                    Assert.True(GarsaTia_MainFrm.DataChangeFg);
                 }
                 using (GarsaTia_MainFrm form = MainWindowTests.Start(new List<string>()))
                 {

@@ -297,13 +297,10 @@ namespace GarsaTia.TK
         /// <summary>
         /// Builds the whole project file in memory and writes it to disk in one call. Nothing
         /// reaches disk until every section has been serialized. When the name is null, nothing is
-        /// written at all.
+        /// written at all, and the unsaved-changes flag stays as it was.
         /// </summary>
         private void SaveIn_TKTU(string SaveFileName)
         {
-            // The unsaved-changes flag is cleared before the null check and before any write. It
-            // ends up false even when no file is produced or when writing throws.
-            DataChangeFg = false;
             if (null != SaveFileName)
             {
                 // The bytes are gathered in memory so that File.WriteAllBytes can create or
@@ -331,9 +328,10 @@ namespace GarsaTia.TK
                 // The module records, the conditional serial-link words and the trailing MV and
                 // return-step sections are appended here, in that order.
                 this.SaveTuValue(Write_SaveIn_writer, TKSaveWrite, moduleCount);
-                // WriteAllBytes replaces any existing file with this name. If it throws, the flag
-                // cleared above stays false.
+                // WriteAllBytes replaces any existing file with this name. The unsaved-changes flag
+                // is cleared only once the file is written; if the write throws, it stays set.
                 File.WriteAllBytes(SaveFileName, SaveIn_ms.ToArray());
+                DataChangeFg = false;
             }
         }
         #endregion
