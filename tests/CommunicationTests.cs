@@ -1,3 +1,5 @@
+using System.Net;
+using System.Net.Sockets;
 using Communication.Connector;
 using Communication.Protocol;
 using Xunit;
@@ -40,6 +42,20 @@ namespace GarsaTia.Tests
             Assert.Equal("Communication manager exception code 0x05", comLib.GetLastError());
             Assert.False(comLib.Unpack(new byte[] { 0x01, 0x02, 0x00, 0x19, 0x00 }, 5));
             Assert.Equal("Communication manager returned an unknown exception code", comLib.GetLastError());
+        }
+
+        [Fact]
+        public void Udp_sends_count_bytes_from_the_offset()
+        {
+            using (UdpClient peer = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)) { Client = { ReceiveTimeout = 5000 } })
+            {
+                Udp udp = new Udp(0, (IPEndPoint)peer.Client.LocalEndPoint);
+                udp.Open();
+                udp.Send(new byte[] { 1, 2, 3, 4, 5, 6 }, 3, 2);
+                IPEndPoint from = null;
+                Assert.Equal(new byte[] { 3, 4, 5 }, peer.Receive(ref from));
+                udp.Close();
+            }
         }
 
         [Fact]

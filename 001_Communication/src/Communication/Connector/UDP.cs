@@ -85,9 +85,9 @@ namespace Communication.Connector
         {
             if (offset > 0)
             {
-                // Here length is the end index: bytes from offset to length are sent, e.g. offset
-                // 2 and length 10 sends 8 bytes.
-                int dataLength = length - offset;
+                // length is the byte count, as for the other connectors: offset 2 and length 10
+                // sends the 10 bytes from index 2.
+                int dataLength = length;
                 byte[] sendData = new byte[dataLength];
                 Array.Copy(buffer, offset, sendData, 0, dataLength);
                 lock (this)
