@@ -384,14 +384,14 @@ namespace GarsaTia.TK
                     sRange.v_Enabled = true;
                 }
 
-                // v_ReadOnly comes out false only for "<R>" and true for every other entry.
+                // v_ReadOnly comes out true only for "<R>" and false for every other entry.
                 if (SourceStr == "<R>") // ReadOnly
                 {
-                    sRange.v_ReadOnly = false;
+                    sRange.v_ReadOnly = true;
                 }
                 else
                 {
-                    sRange.v_ReadOnly = true;
+                    sRange.v_ReadOnly = false;
                 }
 
                 return true;
